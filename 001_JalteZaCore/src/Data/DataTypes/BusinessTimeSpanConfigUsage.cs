@@ -1,0 +1,7 @@
+namespace JalteZa.Core.Data.DataTypes
+{
+    /// <summary>
+    /// Which business time span configuration applies.
+    /// </summary>
+    public enum BusinessTimeSpanConfigUsage { UseGlobal, UseProject, UseCustom }
+}

@@ -1,0 +1,24 @@
+using System;
+
+namespace JalteZa.Core.Data.DataTypes
+{
+    /// <summary>
+    /// Values start at 1, so January is 1 and December is 12, as DateTime.Month returns.
+    /// </summary>
+    [Serializable]
+    public enum Month
+    {
+        January=1,
+        February=2,
+        March=3,
+        April=4,
+        May=5,
+        June=6,
+        July=7,
+        August=8,
+        September=9,
+        October=10,
+        November=11,
+        December=12
+    }
+}

@@ -1,0 +1,21 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Xml.Serialization;
+
+namespace JalteZa.Core.Ensemble.Applications {
+	[GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+	[SerializableAttribute()]
+	[XmlTypeAttribute(Namespace="http://vendor.example/ensemble")]
+	public enum PermissionType {
+		
+		Unknown,
+		
+		User,
+		
+		Group,
+		
+		Permission,
+		
+		Organization,
+	}
+}

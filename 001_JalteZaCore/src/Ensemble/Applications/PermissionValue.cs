@@ -1,0 +1,17 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Xml.Serialization;
+
+namespace JalteZa.Core.Ensemble.Applications {
+	[GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+	[SerializableAttribute()]
+	[XmlTypeAttribute(Namespace="http://vendor.example/ensemble")]
+	public enum PermissionValue {
+		
+		Inherited,
+		
+		Allow,
+		
+		Deny,
+	}
+}

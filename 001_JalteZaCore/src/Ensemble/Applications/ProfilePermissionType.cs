@@ -1,0 +1,24 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Xml.Serialization;
+
+namespace JalteZa.Core.Ensemble.Applications {
+	[GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+	[SerializableAttribute()]
+	[XmlTypeAttribute(Namespace="http://vendor.example/ensemble")]
+	[Flags]
+	public enum ProfilePermissionType {
+		
+		None = 1,
+		
+		CanEdit = 2,
+		
+		CanDelete = 4,
+		
+		CanView = 8,
+		
+		CanExecute = 16,
+		
+		UserDefault = 32,
+	}
+}

@@ -1,0 +1,22 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Xml.Serialization;
+
+namespace JalteZa.Core.Ensemble.Applications {
+	[GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+	[SerializableAttribute()]
+	[XmlTypeAttribute(Namespace="http://vendor.example/ensemble")]
+	[Flags]
+	public enum ProfileStructurePermissionType {
+		
+		None = 1,
+		
+		CanView = 2,
+		
+		CanEdit = 4,
+		
+		CanDelete = 8,
+		
+		CanUse = 16,
+	}
+}

@@ -1,0 +1,18 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Xml.Serialization;
+
+namespace JalteZa.Core.Ensemble.Applications {
+	[GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+	[SerializableAttribute()]
+	[XmlTypeAttribute(Namespace="http://vendor.example/ensemble")]
+	[Flags]
+	public enum SearchFlags {
+		
+		NoSearch = 1,
+		
+		SearchName = 2,
+		
+		SearchDescription = 4,
+	}
+}

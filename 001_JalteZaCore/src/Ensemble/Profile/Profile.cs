@@ -1,0 +1,59 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace JalteZa.Core.Ensemble.Profile
+{
+    [XmlType(Namespace = "http://ensemble.example/ensemble")]
+    [Serializable]
+    [GeneratedCode("System.Xml", "2.0.50727.3082")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class Profile : EntityBase
+    {
+        private string profileIDField;
+        private string profileDefinitionIDField;
+        private string nameField;
+        private string descriptionField;
+        private string referenceTypeIDField;
+        private string referenceIDField;
+
+        public string ProfileID
+        {
+            get { return profileIDField; }
+            set { profileIDField = value; }
+        }
+
+        public string ProfileDefinitionID
+        {
+            get { return profileDefinitionIDField; }
+            set { profileDefinitionIDField = value; }
+        }
+
+        public string Name
+        {
+            get { return nameField; }
+            set { nameField = value; }
+        }
+
+        public string Description
+        {
+            get { return descriptionField; }
+            set { descriptionField = value; }
+        }
+
+        public string ReferenceTypeID
+        {
+            get { return referenceTypeIDField; }
+            set { referenceTypeIDField = value; }
+        }
+
+        public string ReferenceID
+        {
+            get { return referenceIDField; }
+            set { referenceIDField = value; }
+        }
+    }
+}

@@ -1,0 +1,48 @@
+using Enums=JalteZa.Core.Models.Enums;
+using Codeblocks;
+using JalteZa.Xml;
+using JalteZa.Validation;
+using Ensemble;
+using JalteZa.Core.Utilities.Manager;
+using JalteZa.Core.Ensemble.Applications;
+using JalteZa.Core.Ensemble;
+using JalteZa.Core.Data;
+using JalteZa.Core.Data.DataTypes;
+using JalteZa.Core.Operators;
+using NUnit.Framework;
+using JalteZa.Core.Components.XmlHandling;
+using JalteZa.Core.Data.DataTypesGui;
+using JalteZa.Core.Cache;
+using JalteZa.Core.CodeBlocks;
+using JalteZa.Core.Logging;
+using JalteZa.Framework;
+
+
+namespace JalteZa.Components.Ensemble
+{
+	/// <summary>
+	/// Component that handles webservice calls for Ensemble's applications web service.
+	/// </summary>
+	/// <remarks>
+	/// This component make calls to Ensemble's <code>Application.Core.Applications.Applications</code>.
+	/// </remarks>
+	public abstract class AbstractMultiPathApplicationComponent : AbstractMultiPathEnsembleServiceComponent<ApplicationService>, IApplicationsProxyComponent
+	{
+		/// <inheritdoc/>
+		protected override string DefaultRelativeWebServiceUrl
+		{
+			get
+			{
+				return @"/Applications/Applications.asmx"; 
+			}
+		}
+
+		/// <inheritdoc/>
+		protected override string LoginUser(IData data, string email, string password)
+		{
+			// Login goes through the same configured client, so it uses the same URL, timeout and
+			// HTTP proxy settings as the service calls.
+			return GetProxy(data).LoginUser(email,password);
+		}
+	}
+}

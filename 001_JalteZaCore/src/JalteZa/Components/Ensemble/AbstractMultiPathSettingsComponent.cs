@@ -1,0 +1,29 @@
+using JalteZa.Framework;
+using JalteZa.Core.Data;
+using JalteZa.Components;
+using JalteZa.Core.Data.DataTypes;
+using JalteZa.Core.PropertySheets;
+using JalteZa.Core.Ensemble;
+using JalteZa.Core.Ensemble.Settings;
+using JalteZa.Core.Data.TypeEditors;
+using System.Drawing.Design;
+
+namespace JalteZa.Components.Ensemble
+{
+	/// <summary>
+	/// Settings service component with several exit paths. The default relative address must match
+	/// EnsembleServiceLocations.SettingsService.
+	/// </summary>
+	public abstract class AbstractMultiPathSettingsComponent : AbstractMultiPathEnsembleServiceComponent<SettingsService>, ISettingsProxyComponent, IEnsembleSessionComponent
+	{
+		protected override string DefaultRelativeWebServiceUrl { get { return "/Settings/SettingsService.asmx"; } }
+		/// <summary>
+		/// Signs in through the SettingsService proxy for this data and returns the result of that
+		/// service's LoginUser.
+		/// </summary>
+		protected override string LoginUser(IData data, string email, string password)
+		{
+			return GetProxy(data).LoginUser(email, password);
+		}
+	}
+}

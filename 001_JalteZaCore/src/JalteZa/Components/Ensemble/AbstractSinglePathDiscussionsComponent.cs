@@ -1,0 +1,45 @@
+using JalteZa.Core.Ensemble.Discussions;
+using Enums=JalteZa.Core.Models.Enums;
+using Codeblocks;
+using JalteZa.Xml;
+using JalteZa.Validation;
+using Ensemble;
+using JalteZa.Core.Utilities.Manager;
+using JalteZa.Core.Ensemble;
+using JalteZa.Core.Data;
+using JalteZa.Core.Data.DataTypes;
+using JalteZa.Core.Data.DataTypesGui;
+using JalteZa.Core.Cache;
+using JalteZa.Core.Logging;
+using JalteZa.Framework;
+
+namespace JalteZa.Components.Ensemble
+{
+	/// <summary>
+	/// Component that handles webservice calls for Ensemble's <see cref="Discussions"/> web service.
+	/// </summary>
+	/// <remarks>
+	/// This component make calls to Ensemble's <code>Application.Core.Discussions.Discussions</code>.
+	/// </remarks>
+	public abstract class AbstractSinglePathDiscussionsComponent:AbstractSinglePathEnsembleServiceComponent<Discussions>, IDiscussionsProxyComponent
+	{
+		/// <inheritdoc/>
+		protected override string DefaultRelativeWebServiceUrl
+		{
+			get
+			{
+				// Appended to the Process Manager base URL through ConcatUrls. One slash at the
+				// join is removed, so the base may end with a slash.
+				return @"/Discussions/Discussions.asmx"; 
+			}
+		}
+
+		/// <inheritdoc/>
+		protected override string LoginUser(IData data, string email, string password)
+		{
+			// Login goes through the configured client and therefore uses the component's URL,
+			// timeout and proxy settings.
+			return GetProxy(data).LoginUser(email,password);
+		}
+	}
+}

@@ -1,0 +1,7 @@
+namespace JalteZa.Core
+{
+    /// <summary>
+    /// Raised when a link moves.
+    /// </summary>
+    public delegate void LinkMoved(IComponentLink source);
+}

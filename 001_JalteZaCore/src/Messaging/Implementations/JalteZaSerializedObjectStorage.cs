@@ -1,0 +1,24 @@
+namespace JalteZa.Core.Messaging.Implementations
+{
+    using JalteZa.Framework;
+    /// <summary>
+    /// Holds a serialized object as raw bytes in one mapped column.
+    /// </summary>
+    [RelationalMappingTable("ObjectSerializedStorage")]
+    public class JalteZaSerializedObjectStorage 
+    {
+        [RelationalMappingField]
+        private byte[] data;
+
+        
+        public byte[] Data
+        {
+            get { return data; }
+            set { data = value; }
+        }
+
+        public JalteZaSerializedObjectStorage()
+        {
+        }
+    }
+}

@@ -1,0 +1,40 @@
+using System;
+using JalteZa.Framework.Data;
+using JalteZa.Framework;
+using System.Collections;
+using JalteZa.Framework.Xml;
+
+namespace JalteZa.Core.Profiles
+{
+    /// <summary>
+    /// Serializable pairing of a profile definition with its values. Nothing is checked; the table
+    /// starts null until set.
+    /// </summary>
+    [Serializable]
+    public class ProfileValueDefinitionHolder
+    {
+        private string profileDefinitionID;
+
+        public string ProfileDefinitionID
+        {
+            get { return profileDefinitionID; }
+            set { profileDefinitionID = value; }
+        }
+
+        private Hashtable profileValues;
+
+        public Hashtable ProfileValues
+        {
+            get { return profileValues; }
+            set { profileValues = value; }
+        }
+
+        private string profileDefinitionName;
+
+        public string ProfileDefinitionName
+        {
+            get { return profileDefinitionName; }
+            set { profileDefinitionName = value; }
+        }
+    }
+}

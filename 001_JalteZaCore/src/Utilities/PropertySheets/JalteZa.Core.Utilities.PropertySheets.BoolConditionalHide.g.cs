@@ -1,0 +1,10 @@
+namespace JalteZa.Core.Utilities.PropertySheets {
+    
+    
+    public enum BoolConditionalHideType {
+        
+        HideIfTrue,
+        
+        HideIfFalse,
+    }
+}

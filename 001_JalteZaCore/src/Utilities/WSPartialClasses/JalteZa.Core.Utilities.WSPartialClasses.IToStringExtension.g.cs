@@ -1,0 +1,8 @@
+namespace JalteZa.Core.Utilities.WSPartialClasses {
+    
+    
+    public interface IToStringExtension {
+        
+        void SetToStringData(string displayName);
+    }
+}

@@ -1,0 +1,8 @@
+using System.ComponentModel;
+
+namespace JalteZa.Framework.SharePoint {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void DeleteListCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+}
