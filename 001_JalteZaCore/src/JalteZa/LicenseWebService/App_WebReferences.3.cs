@@ -1,4 +1,4 @@
-namespace JalteZa.Core.JalteZa.LicenseWebService {
+namespace JalteZa.Licensing.LicenseWebService {
     using System.Web.Services;
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;

@@ -7,7 +7,7 @@ using JalteZa.Framework;
 using JalteZa.Framework.Diagnostics;
 using JalteZa.SecLibrary;
 using System.Collections;
-using JalteZa.Core.JalteZa.LicenseWebService;
+using JalteZa.Licensing.LicenseWebService;
 using JalteZa.Core.JalteZa;
 using System.Globalization;
 using JalteZa.Framework.Translation;
@@ -200,12 +200,12 @@ namespace JalteZa.Licensing
         /// <param name="Lisenses">Machine licenses from the web service.</param>
         /// <param name="client">Client object from the web service.</param>
         /// <returns>null once the data has been installed.</returns>
-        public static string InstallClientData(ClientMachineLicense[] Lisenses, JalteZa.Core.JalteZa.LicenseWebService.Client client)
+        public static string InstallClientData(ClientMachineLicense[] Lisenses, JalteZa.Licensing.LicenseWebService.Client client)
         {
             return InstallClientData(Lisenses, client, false, true);
         }
 
-        public static string InstallClientData(ClientMachineLicense[] Lisenses, JalteZa.Core.JalteZa.LicenseWebService.Client client,
+        public static string InstallClientData(ClientMachineLicense[] Lisenses, JalteZa.Licensing.LicenseWebService.Client client,
             bool skipPermanentLicenses, bool saveData)
         {
             if (Lisenses != null)
