@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.IO;
 using System.Drawing.Design;
 using System.Runtime.Serialization.Formatters.Binary;
-using JalteZa.Core.Activities;
 using JalteZa.Core.Utilities.PropertySheets;
 using JalteZa.Core.Utilities;
 using JalteZa.Core.Ensemble;
@@ -14,13 +13,12 @@ using JalteZa.Core.Data.DataTypes;
 using JalteZa.Core.Models.EmbeddedBrivoronModel;
 using JalteZa.Core.Models;
 using JalteZa.Framework;
-using VariableType=JalteZa.Core.Utilities.PropertySheets.VariableType;
 using Translation=JalteZa.Framework.Translation;
 using JalteZa.Core.PropertySheets;
 using JalteZa.Core.Profiles;
-using JalteZa.Core.Activities.AcitvityTypes;
 using JalteZa.Core.Ensemble.WorkflowTasks;
 using JalteZa.Core.Ensemble.Profile;
+using Type = System.Type;
 using JalteZa.Core.Profile;
 using JalteZa.Framework.Utilities;
 
@@ -303,7 +301,7 @@ namespace JalteZa.Core
 				{
 					if (CurrentProjectHolder.GetInstance().Project != null)
 					{
-						_startModel = new EmbeddedBrivoronModelDataType(BuildDataDef());
+						_startModel = new EmbeddedBrivoronModelDataType(BuildDataDef(), null);
 					}
 					else
 					{

@@ -3,13 +3,12 @@ using System.Collections;
 using System.Collections.Generic;
 using JalteZa.Core.Data;
 using JalteZa.Core.Data.DataTypes;
-using JalteZa.Core.Exceptions;
 using JalteZa.Core.ExecutionEngine;
 using JalteZa.Core.Utilities;
-using JalteZa.Core.Components;
 using JalteZa.Framework;
 using JalteZa.Core.PropertySheets;
 using JalteZa.Core.Utilities.PropertySheets;
+using Translation = JalteZa.Framework.Translation;
 namespace JalteZa.Core
 {
 

@@ -8,7 +8,6 @@ using JalteZa.Framework.Translation;
 using System.Collections.Generic;
 using System.ComponentModel;
 using JalteZa.Core.Data;
-using JalteZa.Core.Maps;
 using JalteZa.Core.PropertySheets;
 using JalteZa.Core.Utilities;
 using JalteZa.Core.Utilities.PropertySheets;

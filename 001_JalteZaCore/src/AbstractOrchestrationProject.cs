@@ -24,14 +24,12 @@ using JalteZa.Core.Models.Monitoring;
 using JalteZa.Core.Models.Brivoron;
 using JalteZa.Core.Models.Dialog;
 using JalteZa.Core.Models.Workflow;
-using JalteZa.Core.Models.BrowserBase;
 
 using JalteZa.Core.ExecutionEngine;
 using JalteZa.Core.ExecutionEngine.Debugging;
 using JalteZa.Core.ExecutionEngine.UnitTesting;
 using JalteZa.Core.Utilities;
 using JalteZa.Core.Security;
-using JalteZa.Core.Models.Workflow.Utilities;
 using JalteZa.Core.Models.Virtuoso;
 
 using Drawing = System.Drawing;
@@ -319,8 +317,8 @@ namespace JalteZa.Core {
         public object DeploymentInfoObject {
             get {
                 // The deployment info is read once and cached. CreateDeploymentInfo is called only
-                // to learn the concrete type to read.
-                if (deploymentObject == null) {
+                // to learn the concrete type to read; a project type without one (null) has none.
+                if (deploymentObject == null && CreateDeploymentInfo() != null) {
                     deploymentObject = ProjectSetupData.GetDeploymentInfo(this, CreateDeploymentInfo().GetType());
                 }
                 return deploymentObject;
@@ -584,7 +582,7 @@ namespace JalteZa.Core {
         private void CreateDeploymentDirectoryCore(DirectoryInfo directory, bool addDebuggingInfo, bool forServer) {
 			// The build plugin hooks run before the save, so a plugin that aborts stops the build
 			// before anything is written.
-			PluginUtilities.ProcessAbortablePlugins(JalteZaActionType.BeforeProjectBuild, directory.FullName);
+			PluginUtilities.ProcessEventPlugins(JalteZaActionType.BeforeProjectBuild, directory.FullName);
 			PluginUtilities.ProcessAbortablePlugins(JalteZaActionType.BeforeProjectBuild, directory.FullName);
 
 			// The project is saved first, so the deployment copies the current model and project
@@ -796,7 +794,7 @@ namespace JalteZa.Core {
 			if (Directory.Exists(Path.Combine(this.MainFile.DirectoryName, @"reports"))) {
 				FileUtilities.DirectoryCopy(Path.Combine(this.MainFile.DirectoryName, @"reports"), Path.Combine(directory.FullName, @"reports"), true);
 			}
-			PluginUtilities.ProcessAbortablePlugins(JalteZaActionType.AfterProjectBuild, directory.FullName);
+			PluginUtilities.ProcessEventPlugins(JalteZaActionType.AfterProjectBuild, directory.FullName);
 			PluginUtilities.ProcessAbortablePlugins(JalteZaActionType.AfterProjectBuild, directory.FullName);
 		}
 
@@ -1300,9 +1298,7 @@ namespace JalteZa.Core {
                 // Get the full source path to the file that we are copying
                 string sourceFile = GetFullPathFromRelativePath(resource.ResourceName);
 
-                // ResourceName is joined to the directory by plain concatenation, not
-                // Path.Combine.
-                string destinationFile = newProjectDirectory + resource.ResourceName;
+                string destinationFile = Path.Combine(newProjectDirectory, resource.ResourceName);
                 string destinationDirectory = Path.GetDirectoryName(destinationFile);
 
                 if (!Directory.Exists(destinationDirectory))
@@ -1476,7 +1472,7 @@ namespace JalteZa.Core {
             }
 
             Resource resource = null;
-            Resource checkResource = ProjectSetupData.GetResourceByName("." + Path.DirectorySeparatorChar + relativePath + Path.DirectorySeparatorChar + projectFileInfo.Name + "'");
+            Resource checkResource = ProjectSetupData.GetResourceByName("." + Path.DirectorySeparatorChar + relativePath + Path.DirectorySeparatorChar + projectFileInfo.Name);
             if (checkResource == null) {
                 string type = "Resource - Replace";
                 if (isLib) {

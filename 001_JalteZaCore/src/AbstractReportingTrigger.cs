@@ -1,5 +1,4 @@
 using JalteZa.Framework;
-using JalteZa.Core.Entity;
 using JalteZa.Core.Data;
 
 namespace JalteZa.Core

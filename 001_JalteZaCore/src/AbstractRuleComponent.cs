@@ -1,6 +1,6 @@
 using JalteZa.Core.Data;
-using JalteZa.Core.Exceptions;
 using JalteZa.Core.ExecutionEngine;
+using JalteZa.Framework;
 namespace JalteZa.Core
 {
 	/// <summary>

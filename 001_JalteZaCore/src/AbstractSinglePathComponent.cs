@@ -9,7 +9,6 @@ using JalteZa.Core.PropertySheets;
 using JalteZa.Core.Utilities;
 using JalteZa.Core.Utilities.PropertySheets;
 using JalteZa.Framework;
-using JalteZa.Framework.Logging;
 
 
 namespace JalteZa.Core

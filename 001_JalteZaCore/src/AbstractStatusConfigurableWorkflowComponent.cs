@@ -3,7 +3,6 @@ using System.ComponentModel;
 using JalteZa.Core.Data;
 using JalteZa.Core.Data.DataTypes;
 using JalteZa.Framework;
-using JalteZa.Framework.Collections;
 using JalteZa.Core.PropertySheets;
 
 namespace JalteZa.Core

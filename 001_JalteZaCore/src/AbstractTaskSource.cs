@@ -4,13 +4,11 @@ using System.Configuration;
 using JalteZa.Framework;
 using JalteZa.Framework.Loader;
 using JalteZa.Core.Data;
-using JalteZa.Core.Data.Extensions;
 using JalteZa.Core.Licensing.New;
 using JalteZa.Core.Ensemble;
 using JalteZa.Core.Ensemble.Profile;
 using JalteZa.Core.Ensemble.WorkflowTasks;
 using System.Xml.Serialization;
-using JalteZa.Core.Utilities.Schemas;
 using JalteZa.Core.Utilities;
 
 using JalteZa.Core.Models.Workflow;

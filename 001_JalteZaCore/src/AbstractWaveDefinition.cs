@@ -182,7 +182,7 @@ namespace JalteZa.Core
 			stream.AddValue("targetType", targetType); 
 			// Input definitions are only kept when cloning, not in stored output, so a restored
 			// root must have them set again.
-			if (stream.Context.Usage == ObjectStorageUsage.STORAGE_CLONE)
+			if (stream.Context.Usage == ObjectStorageUsage.Clone)
 				stream.AddValue("inputdefs", inputDefinitions); 			
 		}
 
@@ -197,7 +197,7 @@ namespace JalteZa.Core
 			targetPropertyIsArray  = stream.GetBoolean("targetPropertyIsArray"); 
 			targetPropertyName  = stream.GetString("targetPropertyName"); 
 			targetType  = (Type)stream.GetValue("targetType", typeof(Type)); 
-			if (stream.Context.Usage == ObjectStorageUsage.STORAGE_CLONE)
+			if (stream.Context.Usage == ObjectStorageUsage.Clone)
 				inputDefinitions  = (DataDefinitionCollection)stream.GetValue("inputdefs", typeof(DataDefinitionCollection)); 
 		}
 

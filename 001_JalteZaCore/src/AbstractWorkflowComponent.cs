@@ -5,11 +5,10 @@ using JalteZa.Framework;
 using JalteZa.Core.Utilities;
 using System.ComponentModel;
 using System.Xml.Serialization;
-using JalteZa.Core.Entity;
-using JalteZa.Core.Constants;
 using JalteZa.Core.Data;
 using JalteZa.Core.Utilities.PropertySheets;
 using JalteZa.Core.PropertySheets;
+using Translation = JalteZa.Framework.Translation;
 
 namespace JalteZa.Core
 {

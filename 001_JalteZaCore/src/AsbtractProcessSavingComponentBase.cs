@@ -1,8 +1,5 @@
-using JalteZa.Framework.Preferences;
 using JalteZa.Core.PropertySheets;
-using JalteZa.Framework.Preferences.TypeEditors;
 using JalteZa.Core.Utilities.PropertySheets;
-using JalteZa.Core.Utilities.SchematicUtils;
 
 namespace JalteZa.Core
 {

@@ -14,11 +14,9 @@ using JalteZa.Framework;
 using JalteZa.Framework.Translation;
 using JalteZa.Core;
 using JalteZa.Core.Data;
-using JalteZa.Core.Configs;
 using JalteZa.Core.Data.DataTypes;
 using JalteZa.Core.Utilities;
 
-using Commons.Lang;
 
 namespace JalteZa.Core
 {

@@ -1,5 +1,6 @@
 using System;
 using JalteZa.Framework;
+using Translation = JalteZa.Framework.Translation;
 namespace JalteZa.Core
 {
 	/// <summary>

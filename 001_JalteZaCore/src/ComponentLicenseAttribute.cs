@@ -1,7 +1,6 @@
 using System;
 using System.Resources;
 using JalteZa.Core;
-using JalteZa.Framework.Internal;
 using JalteZa.Framework;
 using JalteZa.Framework.Translation;
 

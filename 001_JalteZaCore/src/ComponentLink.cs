@@ -92,10 +92,8 @@ namespace JalteZa.Core {
             _DestinationId = info.GetString("dest_id");
             _Path = info.GetString("path");
             _Description = info.GetString("descr");
-            // Ports are written as int but read back as Int16, so a port number outside the short
-            // range does not come back as written.
-            _SourcePort = info.GetInt16("sourcePort");
-            _DestinationPort = info.GetInt16("destPort");
+            _SourcePort = info.GetInt32("sourcePort");
+            _DestinationPort = info.GetInt32("destPort");
             // The current value is passed as the fallback, so a stream without this key keeps the
             // colour already set, Transparent on a new link.
             _OverrideLinkColor = info.GetValue<Color>("overrideLinkColor", _OverrideLinkColor);

@@ -21,7 +21,7 @@ namespace JalteZa.Core
 	/// <summary>
 	/// Subclasses list the assemblies a remote side needs in order to run the model.
 	/// </summary>
-	public abstract class DistributedModel : EmbeddedBrivoronModel.EmbeddedBrivoronModelDataType
+	public abstract class DistributedModel : Models.EmbeddedBrivoronModel.EmbeddedBrivoronModelDataType
 	{
 		DistributedExecutionType executionType;
 

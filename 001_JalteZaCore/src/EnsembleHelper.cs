@@ -2,7 +2,6 @@ using System;
 using System.Security.Principal;
 using System.Collections;
 using JalteZa.Framework;
-using JalteZa.Framework.Database;
 using JalteZa.Framework.Translation;
 using JalteZa.Framework.Utilities;
 using JalteZa.Core.Data;
@@ -14,7 +13,6 @@ using JalteZa.Core.Ensemble.DocMan;
 using JalteZa.Core.Ensemble.HeartBeatService;
 using JalteZa.Core.Ensemble.Hierarchy;
 using JalteZa.Core.Ensemble.Profile;
-using JalteZa.Core.Ensemble.UserInterfaces;
 using JalteZa.Core.Ensemble.UserMan;
 using JalteZa.Core.Ensemble.WorkflowTasks;
 
@@ -263,23 +261,23 @@ namespace JalteZa.Core
         #region UserMan
 
         /// <summary>
-        /// Gets the URL to the Users service (like http://localhost/Ensemble/UserMan/UserMan.asmx).
+        /// Gets the URL to the Users service (like http://localhost/Ensemble/Userman/Userman.asmx).
         /// This is for the toolProxy.
         /// </summary>
         /// <returns>URL to the Users service.</returns>
         public static string GetUserManURL()
         {
-            return GetBaseURL() + "/UserMan/UserMan.asmx";
+            return GetBaseURL() + "/Userman/Userman.asmx";
         }
 
         /// <summary>
-        /// Gets the URL to the Users service (like http://localhost/Ensemble/UserMan/UserMan.asmx) from IData.
+        /// Gets the URL to the Users service (like http://localhost/Ensemble/Userman/Userman.asmx) from IData.
         /// </summary>
         /// <param name="data">Data from which to get the url.</param>
         /// <returns>URL to the Users service.</returns>
         public static string GetUserManURL(IData data)
         {
-            return GetBaseURL(data) + "/UserMan/UserMan.asmx";
+            return GetBaseURL(data) + "/Userman/Userman.asmx";
         }
 
         /// <summary>

@@ -1,4 +1,3 @@
-using JalteZa.Core.ClassLoader;
 using JalteZa.Core.Data;
 using JalteZa.Core.Models;
 using JalteZa.Framework;

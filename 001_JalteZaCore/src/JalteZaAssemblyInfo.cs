@@ -12,10 +12,7 @@ using JalteZa.Core.Models.Brivoron;
 using Microsoft.SqlServer.Management.Smo.Wmi;
 using System.Management;
 using JalteZa.Core.Models;
-using JalteZa.Core.Models.Document;
-using JalteZa.Core.Models.LbML;
 
-using JalteZa.Framework.Logging;
 using JalteZa.Framework.Translation;
 using System.DirectoryServices;
 using JalteZa.Framework;

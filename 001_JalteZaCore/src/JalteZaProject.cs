@@ -5,14 +5,11 @@ using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Soap;
 using System.IO.Compression;
 
-using JalteZa.Framework.Logging;
 using JalteZa.Core.Utilities;
 
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using JalteZa.Core.Models.Brivoron;
-using JalteZa.Core.Models.Document;
-using JalteZa.Core.Models.LbML;
 
 using JalteZa.Framework.Translation;
 

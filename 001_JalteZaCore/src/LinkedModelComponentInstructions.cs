@@ -1,5 +1,4 @@
 using JalteZa.Core.Data;
-using JalteZa.Core.Exceptions;
 using JalteZa.Core.ExecutionEngine;
 namespace JalteZa.Core
 {

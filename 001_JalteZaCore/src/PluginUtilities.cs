@@ -3,7 +3,6 @@ using System;
 using JalteZa.Framework;
 using JalteZa.Framework.Utilities;
 
-using JalteZa.Core.Audit;
 using JalteZa.Core.Licensing;
 
 namespace JalteZa.Core
@@ -75,8 +74,8 @@ namespace JalteZa.Core
         }
 
         /// <summary>
-        /// Runs the same way as the event plug-ins. Any exception from a plug-in is caught and
-        /// logged here, so it cannot stop the action from this call.
+        /// Runs the same way as the event plug-ins, but an exception from a plug-in is logged and
+        /// passed on, so the plug-in aborts the action.
         /// </summary>
         public static void ProcessAbortablePlugins(JalteZaActionType actionType, string data)
         {
@@ -95,6 +94,7 @@ namespace JalteZa.Core
                     if (log.IsErrorEnabled)
                         log.LogError(null, ex,
                             "Could not process abortable plugin for type " + type.FullName);
+                    throw;
                 }
             }
         }

@@ -9,13 +9,12 @@ using System.Runtime.Serialization.Formatters.Soap;
 using System.ComponentModel;
 
 using JalteZa.Framework;
-using JalteZa.Framework.Configuration;
 using JalteZa.Framework.Utilities;
 using JalteZa.Core;
 using JalteZa.Core.Data.DataTypes;
-using JalteZa.Core.Configuration;
 using JalteZa.Core.Ensemble;
 using JalteZa.Core.Ensemble.Profile;
+using Type = System.Type;
 using JalteZa.Core.Hosting;
 using JalteZa.Core.Utilities;
 using JalteZa.Core.Data;
@@ -1162,7 +1161,7 @@ namespace JalteZa.Core
             {
                 if (storageOverrides == null)
                 {
-                    storageOverrides = new StoragePreferenceOverride[]{ new StoragePreferenceOverride(true,true,true,typeof(FileDataType).FullName,StorageLocationSpecification.Default,null,null,SerializationPreferenceType.Base)}; 
+                    storageOverrides = new StoragePreferenceOverride[]{ new StoragePreferenceOverride(true,true,true,typeof(FileDataType).FullName,StorageLocationSpecification.Default,null,null,SerializationPreferenceType.Binary)}; 
                 }
 
                 return storageOverrides;

@@ -4,10 +4,7 @@ using JalteZa.Core;
 using JalteZa.Core.Data;
 using JalteZa.Core.Utilities;
 using JalteZa.Framework;
-using JalteZa.Framework.Reporting;
-using JalteZa.Framework.Serialization;
 using JalteZa.Framework.Translation;
-using JalteZa.Framework.Internal;
 using System.Security.Policy;
 
 namespace JalteZa.Core

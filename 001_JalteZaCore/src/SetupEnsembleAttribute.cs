@@ -1,7 +1,6 @@
 using System;
 using JalteZa.Core.Utilities;
 using JalteZa.Framework;
-using JalteZa.Framework.Serialization;
 
 namespace JalteZa.Core
 {

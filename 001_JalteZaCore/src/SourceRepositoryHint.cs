@@ -3,7 +3,6 @@ using JalteZa.Framework;
 using JalteZa.Core.Data;
 using System.Xml.Serialization;
 using JalteZa.Core.Models;
-using JalteZa.Core.Currents;
 using JalteZa.Framework.Loader;
 using JalteZa.Core;
 

@@ -33,9 +33,8 @@ namespace JalteZa.Framework
 
                 // 126 is the high end of our character range.
                 iEncryptedValue = iDecimalValue - iLastCharacter;
-                int intConvertedAscii = 0;
-                // A character whose shifted code does not pass 126 is never assigned here and
-                // comes out as char 0, so only codes that wrap are kept.
+                // A character whose shifted code does not pass 126 keeps its shifted code.
+                int intConvertedAscii = iDecimalValue;
                 while (iEncryptedValue > 0)
                 {
                     intConvertedAscii = firstLetterToEncrypt + iEncryptedValue;
@@ -72,9 +71,9 @@ namespace JalteZa.Framework
                 iDecryptValue = (int)charArray[iCounter] - key;
 
                 iDecryptMappedValue = iDecryptValue - firstLetterToEncrypt;
-                int intConvertedAscii = 0;
                 // Mirror of the encryption. A code that stays at or above firstLetterToEncrypt
-                // after subtracting the key is never assigned here and comes out as char 0.
+                // after subtracting the key was not wrapped and keeps that code.
+                int intConvertedAscii = iDecryptValue;
                 while (iDecryptMappedValue < 0)
                 {
                     intConvertedAscii = iLastCharacter + iDecryptMappedValue;

@@ -65,8 +65,9 @@ namespace JalteZa.Framework
             bool hideToggle = (bool)hidePropertyInfo.GetValue( owningObject,  null);
 
 
-            // typeOfRule defaults to the enum's zero value. The check only happens for REQUIRE_ON.
-            if (typeOfRule == BoolConditionalRuleType.REQUIRE_ON && hideToggle)
+            // typeOfRule defaults to the enum's zero value, CheckIfTrue: the value is checked while
+            // the bool property is true; with CheckIfFalse while it is false.
+            if ((typeOfRule == BoolConditionalRuleType.CheckIfTrue) == hideToggle)
             {
                 if (value == null || value.ToString().Length == 0)
                 {

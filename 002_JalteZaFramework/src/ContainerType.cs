@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Text;
 using System.Xml.Serialization;
 
-using JalteZa.Framework.Reinterpret;
-
 namespace JalteZa.Framework
 {
 	/// <summary>

@@ -316,18 +316,15 @@ namespace JalteZa.Framework
         #region Helper functions
 
         /// <summary>
-        /// Convert the given key to a SHA-1 hashed salt byte array
+        /// Convert the given key to a SHA-1 hashed key byte array, the key CryptoAPI's CryptDeriveKey
+        /// ("TripleDES", "SHA1", 192) gives, which uses the password alone (not the salt or the IV)
         /// </summary>
         /// <param name="password"></param>
         /// <param name="salt"></param>
         /// <returns></returns>
         private static byte[] SaltPassword( byte[] password, byte[] salt, byte[] IV, int passLength )
         {
-            byte[] buffer = new byte[ 8 ];
-            Array.Copy( IV, buffer, buffer.Length );
-
-            PasswordDeriveBytes passwordDerived = new PasswordDeriveBytes( password, salt );
-            byte[] newPassword = passwordDerived.CryptDeriveKey( "TripleDES", "SHA1", 192, buffer );
+            byte[] newPassword = DeriveTripleDesKey( password );
 
             byte[] result = new byte[ passLength ];
             if ( newPassword.Length < passLength )
@@ -335,6 +332,35 @@ namespace JalteZa.Framework
             else
                 Array.Copy( newPassword, result, passLength );
             return result;
+        }
+
+        /// <summary>
+        /// CryptDeriveKey for a 192 bit TripleDES key from a SHA-1 hash, in managed code (Mono has no
+        /// CryptoAPI): the hash is stretched with the 0x36 and 0x5C pads, and every byte gets odd parity.
+        /// </summary>
+        private static byte[] DeriveTripleDesKey( byte[] password )
+        {
+            using ( SHA1 sha = SHA1.Create() )
+            {
+                byte[] hash = sha.ComputeHash( password );
+                byte[] inner = new byte[ 64 ];
+                byte[] outer = new byte[ 64 ];
+                for ( int i = 0; i < 64; i++ )
+                {
+                    inner[ i ] = (byte)( 0x36 ^ ( i < hash.Length ? hash[ i ] : 0 ) );
+                    outer[ i ] = (byte)( 0x5C ^ ( i < hash.Length ? hash[ i ] : 0 ) );
+                }
+                byte[] key = new byte[ 24 ];
+                Array.Copy( sha.ComputeHash( inner ), 0, key, 0, 20 );
+                Array.Copy( sha.ComputeHash( outer ), 0, key, 20, 4 );
+                for ( int i = 0; i < key.Length; i++ )
+                {
+                    int ones = 0;
+                    for ( int bit = 1; bit < 8; bit++ ) ones += ( key[ i ] >> bit ) & 1;
+                    key[ i ] = (byte)( ( key[ i ] & 0xFE ) | ( ones % 2 == 0 ? 1 : 0 ) );
+                }
+                return key;
+            }
         }
 
         /// <summary>

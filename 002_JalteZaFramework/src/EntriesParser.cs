@@ -174,9 +174,9 @@ namespace JalteZa.Framework
 				if (PropertyIsLDAPAttribute(prop))
 				{
 					if (prop.PropertyType == typeof(string) || prop.PropertyType == typeof(string[]))
-						string2properties.Add(GetLDAPAttributeName(prop), prop);
+						string2properties.Add(GetLDAPAttributeName(prop).ToLower(), prop);
 					else if (prop.PropertyType == typeof(byte[]))
-						bytes2properties.Add(GetLDAPAttributeName(prop), prop);
+						bytes2properties.Add(GetLDAPAttributeName(prop).ToLower(), prop);
 				}
 			}
 			List<rootLDAPtype> entities = new List<rootLDAPtype>();
@@ -207,18 +207,20 @@ namespace JalteZa.Framework
 								bytedata.Add(values[x] as byte[]);
 						}
 
-						if (stringdata.Count > 0 && string2properties.ContainsKey(values.Name))
+						// LDAP attribute names are case-insensitive, so both sides are lower-cased
+						// as in the other overload.
+						if (stringdata.Count > 0 && string2properties.ContainsKey(values.Name.ToLower()))
 						{
-							PropertyInfo prop = string2properties[values.Name];
+							PropertyInfo prop = string2properties[values.Name.ToLower()];
 							if (prop.PropertyType==typeof(string))
 								prop.SetValue(entity, stringdata[0], null);
 							else
 								prop.SetValue(entity, stringdata.ToArray(), null);
 						}
 
-						if (bytedata.Count > 0 && bytes2properties.ContainsKey(values.Name))
+						if (bytedata.Count > 0 && bytes2properties.ContainsKey(values.Name.ToLower()))
 						{
-							PropertyInfo prop = bytes2properties[values.Name];
+							PropertyInfo prop = bytes2properties[values.Name.ToLower()];
 							prop.SetValue(entity, bytedata[0], null);
 						}
 					}

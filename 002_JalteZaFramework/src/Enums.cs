@@ -145,7 +145,14 @@ namespace JalteZa.Framework
         /// This specifies that any validation issue with the object passed to a given the <i>OutcomeBehavior</i>
         /// instance will prevent the <see cref="JalteZa.Framework.IJalteZaBinder" /> handler from processing.<br/>
         /// </summary>
-        Fatal
+        Fatal,
+        /// <summary>
+        /// Other names callers use for the two levels: each is Warning (does not block) or Fatal (blocks).
+        /// </summary>
+        WARNING = Warning, MEDIUM = Warning, Serious = Warning, Normal = Warning, None = Warning, Low = Warning,
+        NoBreaking = Warning, OnlyMajor = Warning, NOTIFICATION = Warning, Continue = Warning, BusinessRuleWarning = Warning,
+        FATAL = Fatal, Error = Fatal, ERROR = Fatal, HARD_BREAK = Fatal, General = Fatal, Path = Fatal, Build = Fatal,
+        TrappableRuleBroken = Fatal, Job = Fatal, ProcessInvalidation = Fatal, Save = Fatal
     }
     /// <summary>
     /// A convenience enumeration to allow the selection of the known <i>C# Specification System Types</i>
@@ -200,7 +207,15 @@ namespace JalteZa.Framework
         /// <summary>
         /// The usage is for maintaining a temporary serialization data store for use in comparisons of equality.
         /// </summary>
-        Equals
+        Equals,
+        /// <summary>
+        /// The usage is serialization of an object for a process run; design-time values (such as tracking ids) are left out.
+        /// </summary>
+        Execution,
+        /// <summary>
+        /// The usage is serialization of an object for validating it; design-time values are left out.
+        /// </summary>
+        Validation
     }
     /// <summary>
     /// ObjectStorageValueType contains an enumeration defining all of the types of data that

@@ -133,6 +133,8 @@ namespace JalteZa.Framework
 			if(parser == null || ! parser.CanParse(data) )
 			{
 				parser = MatchParser(data);
+				// The value that chose the parser is kept too, so later switches check it.
+				values.Add(data);
 			}
 			else if(parser.CanParse(data))
 				values.Add(data);

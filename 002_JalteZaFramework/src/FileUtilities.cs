@@ -54,7 +54,7 @@ namespace JalteZa.Framework
                 string directory = Path.GetDirectoryName( origional.FullName );
                 string filename = Path.GetFileNameWithoutExtension( origional.FullName );
                 string extension = Path.GetExtension( origional.FullName );
-                if ( extension == null || extension.Length == 0 ) extension = "bak";
+                if ( extension == null || extension.Length == 0 ) extension = ".bak";
                 while ( number > 0 )
                 {
                     number--;

@@ -175,10 +175,12 @@ namespace JalteZa.Framework
 		public void AddValue(string data)
 		{
 			// When the current parser rejects the value, a new parser is matched against the value
-			// and all earlier accepted values, but the rejected value itself is not added to the
-			// list.
+			// and all earlier accepted values, and the value is added to the list too.
 			if(this.parser == null || !(parser.CanParse(data)))
+			{
 				parser = this.MatchParser(data);
+				this.values.Add(data);
+			}
 			else if(parser.CanParse(data))
 				this.values.Add(data);
 			else

@@ -284,9 +284,12 @@ namespace JalteZa.Framework
 
 			try
 			{
+				// File.Delete takes no wildcard, so each matching file is deleted.
 				if (name == "Default")
-					File.Delete(Path.GetDirectoryName(FileName) + "\\*" + "Layout.dat");
-				File.Delete(Path.GetDirectoryName(FileName) + string.Format("\\*" + "Layout_{0}.dat", name));
+					foreach (string file in Directory.GetFiles(Path.GetDirectoryName(FileName), "*" + "Layout.dat"))
+						File.Delete(file);
+				foreach (string file in Directory.GetFiles(Path.GetDirectoryName(FileName), string.Format("*" + "Layout_{0}.dat", name)))
+					File.Delete(file);
 			}
 			catch { }	
 		}

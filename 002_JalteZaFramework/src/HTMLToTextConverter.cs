@@ -47,7 +47,7 @@ namespace JalteZa.Framework
                 return html;
                 
             string ret = null;
-            string cacheKey = String.Concat(html.GetHashCode(), "|", bracketURLNames, "|", nolinebreaks, "|", convertHtmlTags);
+            string cacheKey = String.Concat(html, "|", bracketURLNames, "|", nolinebreaks, "|", convertHtmlTags);
             
             ret = converted[cacheKey] as string;
             if (ret != null)
@@ -56,7 +56,7 @@ namespace JalteZa.Framework
 			string result = html;
             string line = "\r\n";
             
-            if (!nolinebreaks) {
+            if (nolinebreaks) {
                 line = " ";
             }
  

@@ -120,6 +120,14 @@ namespace JalteZa.Framework
 	}
 
 	/// <summary>
+	/// Base of every ObjectStorage type converter: a converter is either an
+	/// <see cref="ObjectStorageSimpleTypeConverter"/> or an <see cref="ObjectStorageRelationshipTypeConverter"/>.
+	/// </summary>
+	public interface ObjectStorageTypeConverter
+	{
+	}
+
+	/// <summary>
 	/// A type converter that stores values as related objects.
 	/// </summary>
 	public interface ObjectStorageRelationshipTypeConverter : ObjectStorageTypeConverter

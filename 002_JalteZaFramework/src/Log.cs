@@ -302,7 +302,7 @@ namespace JalteZa.Framework
                     return true;
                 }
               
-            	return (loggingLevel == LogSeverity.None ||
+            	return (loggingLevel == LogSeverity.All ||
                            (loggingLevel == LogSeverity.Fatal || loggingLevel == LogSeverity.Error ||
                             loggingLevel == LogSeverity.Warn || loggingLevel == LogSeverity.Info) ||
                            loggingLevel == LogSeverity.Debug);
@@ -323,7 +323,7 @@ namespace JalteZa.Framework
 
             	// True when LoggingLevel is Error or any more verbose level. Fatal is not in this
             	// list.
-            	return (loggingLevel == LogSeverity.None ||
+            	return (loggingLevel == LogSeverity.All ||
                            (loggingLevel == LogSeverity.Error || loggingLevel == LogSeverity.Warn ||
                             loggingLevel == LogSeverity.Info) || loggingLevel == LogSeverity.Debug);
             }
@@ -341,7 +341,7 @@ namespace JalteZa.Framework
                     return true;
                 }
 
-            	return (loggingLevel == LogSeverity.None ||
+            	return (loggingLevel == LogSeverity.All ||
                            (loggingLevel == LogSeverity.Warn || loggingLevel == LogSeverity.Info)) ||
                        loggingLevel == LogSeverity.Debug;
             }
@@ -359,7 +359,7 @@ namespace JalteZa.Framework
                     return true;
                 }
 
-                return (loggingLevel == LogSeverity.None || loggingLevel == LogSeverity.Info) ||
+                return (loggingLevel == LogSeverity.All || loggingLevel == LogSeverity.Info) ||
                        loggingLevel == LogSeverity.Debug;
             }
         }
@@ -376,7 +376,7 @@ namespace JalteZa.Framework
                     return true;
                 }
 
-            	return (loggingLevel == LogSeverity.None || loggingLevel == LogSeverity.Debug);
+            	return (loggingLevel == LogSeverity.All || loggingLevel == LogSeverity.Debug);
             }
         }
 

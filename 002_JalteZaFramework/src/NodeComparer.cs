@@ -4,24 +4,6 @@ using System.Collections.Generic;
 namespace JalteZa.Framework
 {
     /// <summary>
-    /// Represents an object that can be compared in a hierarchy
-    /// </summary>
-    public interface IComparableNode
-    {
-        /// <summary>
-        /// Retrives the next sub-level nodes
-        /// </summary>
-        /// <returns>Sub-nodes</returns>
-        ICollection<IComparableNode> GetSubNodes();
-        /// <summary>
-        /// Determins if two nodes are equals based on the data they contain
-        /// </summary>
-        /// <param name="node">Node to compare</param>
-        /// <returns>True if both nodes have equal data, otherwise false</returns>
-        bool CompareData(IComparableNode node);
-    }
-
-    /// <summary>
     /// Provides methods for comparing IComparableNode instances. Two nodes are equal if both have the same data, have the same number of subnodes, and all subnodes are equals.
     /// </summary>
     public class NodeComparer

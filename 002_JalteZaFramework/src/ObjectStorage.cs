@@ -6,7 +6,6 @@ using System.Reflection;
 using System.Runtime.Serialization;
 using System.Text;
 using JalteZa.Framework.Translation;
-using JalteZa.Framework.Storage;
 using JalteZa.Framework.Utilities;
 
 namespace JalteZa.Framework
@@ -133,7 +132,8 @@ namespace JalteZa.Framework
 					xmls.Serialize( ms, container );
 					zip.Put("IStorableObject.xml", ms.ToArray());
 					zip.Save();
-
+					// Exists was read before the file was written: read both files' state again.
+					workFile.Refresh(); toFile.Refresh();
 
 					if (toFile.Exists)
 					{
@@ -369,11 +369,16 @@ namespace JalteZa.Framework
 				{
 					context.FilePath = fs.Name;
 				}
+				// The zip reader closes the stream it reads, so the data is read once and each
+				// attempt below reads its own copy.
+				MemoryStream copy = new MemoryStream();
+				using (stream) stream.CopyTo(copy);
+				byte[] data = copy.ToArray();
 				ZipArchiveMap zip;
 				byte [] bytes;
 				try 
 				{
-					zip = new ZipArchiveMap( stream );
+					zip = new ZipArchiveMap( new MemoryStream( data ) );
 					bytes = zip.Get("IStorableObject.xml");
 					string strXml = System.Text.Encoding.UTF8.GetString(bytes);
 					if( strXml.IndexOf( "brivoro.com" ) != -1 ) // Only do upgrades if detect the key brivoro.com which tells us its an older file
@@ -391,7 +396,7 @@ namespace JalteZa.Framework
 					// this handles the old xml v2 and v1 serialized files.
 					try
 					{
-						using (stream)
+						using (stream = new MemoryStream( data ))
 						{
 							string inputString = new StreamReader( stream ).ReadToEnd();
 							if( inputString.IndexOf( "brivoro.com" ) != -1 ) // Only do upgrades if detect the key brivoro.com which tells us its an older file

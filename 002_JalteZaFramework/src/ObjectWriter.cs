@@ -138,8 +138,9 @@ namespace JalteZa.Framework
             {
                 lock (this)
                 {
-                    string[] files = Directory.GetFiles(this.filePath, this.baseFileName + ".*");
-                    return files != null ? files.Length : 0;
+                    // The current file and its backups, which FileUtilities.BackupFile names name.N.ext.
+                    string[] files = Directory.GetFiles(this.filePath, Path.GetFileNameWithoutExtension(this.baseFileName) + ".*" + (Path.HasExtension(this.baseFileName) ? Path.GetExtension(this.baseFileName) : ".bak"));
+                    return (files != null ? files.Length : 0) + (File.Exists(Path.Combine(this.filePath, this.baseFileName)) ? 1 : 0);
                 }
             }
         }

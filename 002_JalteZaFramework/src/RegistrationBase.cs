@@ -105,9 +105,9 @@ namespace JalteZa.Framework
 				}
 				else
 				{
-					// first if there is a base type and the base type has interfaces
+					// first if there is a base type and the base type has interfaces (an interface type has none)
 
-					IEnumerator bse = currentType.BaseType.GetInterfaces().GetEnumerator();
+					IEnumerator bse = (currentType.BaseType == null ? Type.EmptyTypes : currentType.BaseType.GetInterfaces()).GetEnumerator();
 
 					ArrayList al = new ArrayList(interfaces);
 

@@ -13,7 +13,7 @@ namespace JalteZa.Framework
 	{
         /// <summary>
         /// Returns all rule breaks for o. It returns null rather than an empty array when the type
-        /// has no readable properties with rules. Attributes that fail to load come back as Fatal
+        /// has no readable properties with rules and no attribute failed to load. Attributes that fail to load come back as Fatal
         /// breaks only on the first call for a type, because later calls read the cache.
         /// </summary>
         public static RuleBreak[] RunRulesOnObject(object o)
@@ -54,7 +54,7 @@ namespace JalteZa.Framework
                 
             }
 
-            if (propertiesWithRules.Length == 0) return null;
+            if (propertiesWithRules.Length == 0 && toReturn.Count == 0) return null;
 
             foreach (PropertyInfo pi in propertiesWithRules)
             {

@@ -104,7 +104,7 @@ namespace JalteZa.Framework
                 props[key]=f;
             }
 
-	        foreach (PropertyInfo f in props1)
+	        foreach (PropertyInfo f in props2)
             {
             	string key = f.PropertyType+" "+f.Name;
                 if (props.Contains(key))

@@ -360,7 +360,7 @@ namespace JalteZa.Framework
 			if (stream.ContainsValue("name"))
 				this.name = stream.GetString("name");
 			if (stream.ContainsValue("initvalue"))
-				this.initvalue = stream.GetValue("initvalue", typeof(Object));
+				this.initvalue = stream.GetValue("initvalue", stream.GetValue<Type>("initvalueType", typeof(Object)));
 			if (stream.ContainsValue("initialize"))
 				this.initialize = stream.GetBoolean("initialize");
 			if (stream.ContainsValue("attributes"))
@@ -378,6 +378,8 @@ namespace JalteZa.Framework
 			stream.AddValue("typeDef", this.typeDef);
 			stream.AddValue("name", this.name);
 			stream.AddValue("initvalue", this.initvalue);
+			// A simple value is stored as text only, so its type is stored beside it to read it back.
+			stream.AddValue("initvalueType", this.initvalue == null ? null : this.initvalue.GetType());
 			stream.AddValue("initialize", this.initialize);
 			stream.AddValue("attributes", this.attributes);
 			stream.AddValue("direction", this.direction);

@@ -131,7 +131,7 @@ namespace JalteZa.Framework
 			foreach (System.Collections.Generic.KeyValuePair<string, string> kvp in migrationFiles)
 			{
 				string sourceFile = Path.Combine(source, kvp.Key);
-				string destinationFile = Path.Combine(configurationBase, kvp.Value);
+				string destinationFile = Path.Combine(configurationBase, kvp.Value.Replace('\\', Path.DirectorySeparatorChar));
 
 				// make sure that the configuration directory actually exists
 				EnsureDirectoryExists(Path.GetDirectoryName(destinationFile));

@@ -109,9 +109,7 @@ namespace JalteZa.Framework
             }
             catch (Exception ex)
             {
-                // The exception is created but never thrown, so failures are swallowed and the
-                // caller cannot tell a partial archive from a complete one.
-                new Exception(Translate.This("Unable to archive Zip Directory"), ex);
+                throw new Exception(Translate.This("Unable to archive Zip Directory"), ex);
             }
             finally
             {

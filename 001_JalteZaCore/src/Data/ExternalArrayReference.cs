@@ -4,7 +4,6 @@ using System.Collections.Generic;
 
 using JalteZa.Core.Messaging;
 using JalteZa.Core.Utilities;
-using JalteZa.Core.Extensions;
 using JalteZa.Framework;
 using JalteZa.Framework.Utilities;
 using JalteZa.Framework.Translation;

@@ -3,7 +3,6 @@ using System;
 
 using JalteZa.Core.Messaging;
 using JalteZa.Core.Utilities;
-using JalteZa.Core.Extensions;
 using JalteZa.Framework;
 using JalteZa.Framework.Utilities;
 using JalteZa.Framework.Translation;

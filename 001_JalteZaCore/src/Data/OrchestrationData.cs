@@ -362,7 +362,7 @@ namespace JalteZa.Core.Data {
 											// and null results are dropped, so the output can be
 											// shorter than the input.
 											if(value != null && value.GetType().IsArray) {
-												Object[] objects2 = (Object[]) value;
+												Array objects2 = (Array) value;
 												foreach(object obj4 in objects2) {
 													objects.Add(obj4);
 												}
@@ -563,9 +563,9 @@ namespace JalteZa.Core.Data {
 									if(lastObject == null) throw new Exception(Translate.This("you cannot perform an array function on a null object"));
 									if(!lastObject.GetType().IsArray) throw new Exception(Translate.This("you cannot perform an array operation on an object that is not an array"));
 									if(piece.Name == FIRST) {
-										((Object[])lastObject)[0] = value;
+										((Array)lastObject).SetValue(value, 0);
 									} else if(piece.Name == LAST) {
-										((Object[])lastObject)[((Object[])lastObject).Length - 1] = value;
+										((Array)lastObject).SetValue(value, ((Array)lastObject).Length - 1);
 									} else {
 										int index;
 										try {
@@ -573,7 +573,7 @@ namespace JalteZa.Core.Data {
 										} catch {
 											throw new InvalidArrayMarkerException(string.Format(Translate.This("the marker {0} in {1} is not a valid marker.  It must be either a number, 'first' or 'last'"), piece.Name, name));
 										}
-										((Object[]) lastObject)[index] = value;
+										((Array) lastObject).SetValue(value, index);
 									}
 								}
 							} else {
@@ -676,13 +676,13 @@ namespace JalteZa.Core.Data {
 							if(piece is ArrayPiece) {
 								if(lastObject == null) throw new Exception(Translate.This("you cannot perform an array function on a null object"));
 								if(!lastObject.GetType().IsArray) throw new Exception(Translate.This("you cannot perform an array operation on an object that is not an array"));
-								Object[] objArray = (Object[]) lastObject;
+								Array objArray = (Array) lastObject;
 								if(piece.Name == ALL || piece.Name == null || piece.Name == string.Empty) {
 									// don't need to do anything
 								} else if(piece.Name == FIRST) {
-									lastObject = objArray[0];
+									lastObject = objArray.GetValue(0);
 								} else if(piece.Name == LAST) {
-									lastObject = objArray[objArray.Length - 1];
+									lastObject = objArray.GetValue(objArray.Length - 1);
 								} else {
 									int index;
 									try {
@@ -690,7 +690,7 @@ namespace JalteZa.Core.Data {
 									} catch {
 										throw new InvalidArrayMarkerException(Translate.This("the marker") + " " + piece.Name + " " + Translate.This("in") + " " + name + " " + Translate.This("is not a valid marker.") + "  " + Translate.This("It must be either a number, 'first' or 'last'"));
 									}
-									lastObject = objArray[index];
+									lastObject = objArray.GetValue(index);
 								}
 							} else {
 								if(!hasRecursed && lastObject == null) {									
@@ -701,12 +701,12 @@ namespace JalteZa.Core.Data {
 								} else {
 									if(lastObject == null) throw new InvalidDataNameException(Translate.This("data value") + " " + piece.Name + " " + Translate.This("does not exist"));
 									if(lastObject.GetType().IsArray) {
-										Object[] lastArray = (Object[]) lastObject;
+										Array lastArray = (Array) lastObject;
 										if(piece.Name == ARRAYCOUNT) {
 											lastObject = lastArray.Length;
 										} else {
 											ArrayList objects = new ArrayList();
-											foreach(Object test in (Object[]) lastObject) {
+											foreach(Object test in (Array) lastObject) {
 												PropertyOrVariableInfo pvi = DataUtilities.GetInfoForProperty(test.GetType(),piece.Name);
 												if(pvi == null) {
 													if(test is IDynamicDictionary) {

@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.IO;
+using JalteZa.Core.Messaging.Implementations;
 
 namespace JalteZa.Core.Data
 {

@@ -2,6 +2,7 @@ using System;
 using System.Data.SqlTypes;
 using JalteZa.Core.Data.DataTypes;
 using JalteZa.Framework;
+using JalteZa.Core.Messaging.Implementations;
 
 namespace JalteZa.Core.Data
 {

@@ -1,5 +1,6 @@
 using System;
 using JalteZa.Framework;
+using JalteZa.Core.Messaging.Implementations;
 
 namespace JalteZa.Core.Data
 {

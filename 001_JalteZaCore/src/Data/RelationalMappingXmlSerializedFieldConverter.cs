@@ -2,6 +2,7 @@ using System;
 using System.Xml;
 using System.Xml.Serialization;
 using System.IO;
+using JalteZa.Core.Messaging.Implementations;
 
 namespace JalteZa.Core.Data
 {

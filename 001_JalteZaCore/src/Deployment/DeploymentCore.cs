@@ -42,11 +42,11 @@ namespace JalteZa.Core.Deployment
             get { return physicalRootDirectory; }
             set
             {
-                // ensure we only use "\" chars
+                // ensure we only use this platform's directory separator chars
                 if (value != null)
                 {
-                    value = value.Replace('/', '\\');
-                    if (!value.EndsWith("\\")) value += "\\";
+                    value = value.Replace(Path.AltDirectorySeparatorChar, Path.DirectorySeparatorChar);
+                    if (!value.EndsWith(Path.DirectorySeparatorChar.ToString())) value += Path.DirectorySeparatorChar;
                 }
                 physicalRootDirectory = value;
             }
@@ -314,7 +314,7 @@ namespace JalteZa.Core.Deployment
 
             if (CreateIISVirtualDirectory)
             {
-                string IISPath = IISRootPath + "\\" + ApplicationName;
+                string IISPath = IISRootPath + "/" + ApplicationName;
 
                 if (!VirtualDirectoryExists(IISPath))
                 {
@@ -401,7 +401,7 @@ namespace JalteZa.Core.Deployment
                             Directory.CreateDirectory(FileDirectoryName);
                         }
                         FileStream streamWriter = new FileStream(entryPath, FileMode.Create);
-                        if (theEntry.CompressedSize > 0)
+                        if (theEntry.CompressedSize != 0)
                         {
                             while (true)
                             {
@@ -538,9 +538,8 @@ namespace JalteZa.Core.Deployment
                         s.Close();
                         if (KUntil.Ticks < DateTime.Now.Ticks)
                         {
-                            string ApplicationName = directory.Substring(directory.LastIndexOf("\\"));
-                            ApplicationName = ApplicationName.Replace("\\", "");
-                            bool Deleted = DeleteVirtualDirectory(ApplicationName, directory);
+                            string ApplicationName = Path.GetFileName(directory);
+                            bool Deleted = CreateIISVirtualDirectory && DeleteVirtualDirectory(ApplicationName, directory);
                             if (log.IsInfoEnabled) log.LogInfo(null,
                                                                "application " + ApplicationName +
                                                                "is deleted :" + Deleted);
@@ -600,13 +599,13 @@ namespace JalteZa.Core.Deployment
             if (AuthenticationRequired)
                 CheckAccess(sessionID);
 
-            string IISPath = IISRootPath + "\\" + vFolderName;
+            string IISPath = IISRootPath + "/" + vFolderName;
 
             int i = 1;
             string suffix = "";
             while (VirtualDirectoryExists(IISPath))
             {
-                IISPath = string.Format("{0}\\{1}{2}", IISRootPath, vFolderName, i);
+                IISPath = string.Format("{0}/{1}{2}", IISRootPath, vFolderName, i);
                 suffix = i.ToString();
                 i++;
             }

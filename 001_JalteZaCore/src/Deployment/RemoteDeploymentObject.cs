@@ -302,11 +302,12 @@ namespace JalteZa.Core.Deployment
         {
             if (fileName == null) throw new ArgumentNullException("fileName");
             if (fileName.Length == 0) throw new ArgumentException(Translate.This("fileName cannot be empty"), "fileName");
-            fileName = fileName.Replace("/", @"\");
+            fileName = fileName.Replace('/', Path.DirectorySeparatorChar).Replace('\\', Path.DirectorySeparatorChar);
+            string sep = Path.DirectorySeparatorChar.ToString();
             if (Path.IsPathRooted(fileName) ||
-                fileName.StartsWith(@"..\") ||
-                fileName.Contains(@"\..\") ||
-                fileName.EndsWith(@"\.."))
+                fileName.StartsWith(".." + sep) ||
+                fileName.Contains(sep + ".." + sep) ||
+                fileName.EndsWith(sep + ".."))
                 throw new ArgumentException(Translate.This("fileName must be a relative path"), "fileName");
 
             return Path.Combine(InstallationPaths.CustomLibPath, fileName);
@@ -327,7 +328,7 @@ namespace JalteZa.Core.Deployment
                 else Directory.CreateDirectory(libDir);
 
                 File.WriteAllBytes(libPath, contents);
-                File.SetLastWriteTime(libPath, lastWriteTime);
+                File.SetLastWriteTimeUtc(libPath, lastWriteTime);
             }
             catch (Exception ex)
             {

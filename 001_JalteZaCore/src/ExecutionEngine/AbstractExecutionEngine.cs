@@ -16,6 +16,7 @@ using JalteZa.Framework;
 using JalteZa.Framework.Translation;
 using JalteZa.Core.Messaging;
 using JalteZa.Framework.Utilities;
+using Type = System.Type;
 
 namespace JalteZa.Core.ExecutionEngine
 {
@@ -68,7 +69,7 @@ namespace JalteZa.Core.ExecutionEngine
         
 		#region IExecutionEngine Members
 
-        protected abstract void HandleExcecutionEnd(TLExecutionContext context, IData data, IData resultingData);
+        protected abstract void HandleExcecutionEnd(TLExecutionContext context, IData resultingData, IData lastData);
 
         protected abstract void HandleExcecutionTerminated(IData finalData, IOrchestrationComponent comp, System.Exception ex, TLExecutionContext context);
 
@@ -276,8 +277,7 @@ namespace JalteZa.Core.ExecutionEngine
                     {
                         GetExecutionContext().ModelEnded(CurrentProjectHolder.GetInstance().Project.GetComponentModelById(context.EntryModelId));
                     }
-                    // The last data dequeued is passed as the resulting data, along with the
-                    // context's own ResultingData.
+                    // The context's ResultingData is passed first, then the last data dequeued.
                     HandleExcecutionEnd(context, context.ResultingData, data);
                 }
 
@@ -546,10 +546,10 @@ namespace JalteZa.Core.ExecutionEngine
                                 TLExecutionContext.CallBackInfo callbackInfo = context.GetCallBackInfo(dataObject.Id);
                                 if (callbackInfo != null)
                                 {
-                                    trigger = FindTriggerForModel(exObject, dataObject, componentObject);
                                     dataObject = callbackInfo.Data;
                                     componentObject = callbackInfo.Component;
                                     exObject = new Exception("rethrown by trigger", exObject);
+                                    trigger = FindTriggerForModel(exObject, dataObject, componentObject);
                                 }
                                 else
                                 {

@@ -463,7 +463,7 @@ namespace JalteZa.Core.ExecutionEngine
                 }
                 else
                 {
-                    context.FollowingLink(returnData, thisComp.Model, links[0]);
+                    context.FollowingLink(info.Data, thisComp.Model, links[0]);
                     engine.ExecuteComponent(info.Data, links[0].DestinationComponent);
                 }
             }
@@ -472,7 +472,7 @@ namespace JalteZa.Core.ExecutionEngine
 				if(log.IsErrorEnabled)
 					log.LogError(this, exc);
 				// Rethrown after logging so the engine still sees the failure.
-				throw exc;
+				throw;
 			}
 			finally
 			{

@@ -3,8 +3,6 @@ using System.Collections;
 using System.Data;
 using System.ServiceModel.Web;
 using System.Text;
-using JalteZa.Core.Authorization;
-using JalteZa.Core.Components;
 using JalteZa.Core.Data;
 using JalteZa.Core.ExecutionEngine.Licensing;
 using JalteZa.Core.Models;

@@ -1,16 +1,12 @@
 using System;
 using JalteZa.Framework;
-using JalteZa.Framework.EnterpriseServices;
-using JalteZa.Framework.DataMapping;
 using System.Collections;
 using System.IO;
 using System.Text;
 using System.Collections.Generic;
 using System.CodeDom.Compiler;
 using System.ServiceModel;
-using JalteZa.Framework.DataAccess;
 using JalteZa.Core.Deployment;
-using JalteZa.Core.PackageStorage;
 using System.Windows.Forms;
 using System.ComponentModel;
 using JalteZa.Framework.Loader;
@@ -641,7 +637,7 @@ namespace JalteZa.Core.Generators
 
                     // Copying uses File.Copy without overwrite, so an included assembly already
                     // present in the target directory makes this throw.
-                    if (deployIncludedAssemblies)
+                    if (deployIncludedAssemblies && includedAssemblies != null)
                     {
                         foreach (DynamicTypeIncludedAssembly includedAssembly in includedAssemblies)
                         {

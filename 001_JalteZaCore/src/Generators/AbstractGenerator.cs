@@ -1,7 +1,6 @@
 using System.Text;
 using System.IO;
 using JalteZa.Framework;
-using JalteZa.Core.Constants;
 using JalteZa.Core.Utilities;
 
 namespace JalteZa.Core.Generators

@@ -8,17 +8,12 @@ using JalteZa.Framework;
 using JalteZa.Framework.Translation;
 using NVelocity;
 using NVelocity.App;
-using JalteZa.Framework.Data.RuleModel;
-using JalteZa.Framework.Xml.Serialization;
 
 
-using JalteZa.Assembler;
 
 
-using JalteZa.Framework.Web;
 
 
-using JalteZa.Framework.Xml;
 
 
 namespace JalteZa.Core.Generators

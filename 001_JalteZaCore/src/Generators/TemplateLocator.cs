@@ -1,8 +1,6 @@
 using System;
 using System.Reflection;
 using System.IO;
-using JalteZa.Framework.Xml;
-using JalteZa.Framework.Xml.Serialization;
 using JalteZa.Framework;
 using JalteZa.Framework.Translation;
 

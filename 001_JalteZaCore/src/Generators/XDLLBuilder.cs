@@ -30,7 +30,7 @@ namespace JalteZa.Core.Generators
 
 			StringBuilder builder = new StringBuilder();
 			builder.Append("<?xml version=\"1.0\" ?>\n");
-			builder.Append("<ArchiveInfo xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\" xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" xmlns=\"http://www.archive-vendor.example\">\n");
+			builder.Append("<ArchiveInfo xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\" xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" xmlns=\"http://www.JalteZa.com\">\n");
 			builder.Append("\t<Resources>\n");
 			//Add the resources in the manifest.
 

@@ -3,10 +3,8 @@ using System.ComponentModel;
 using System.ComponentModel.Design;
 
 using JalteZa.Framework;
-using JalteZa.Framework.Design;
 using JalteZa.Framework.Translation;
 using JalteZa.Framework.Utilities;
-using JalteZa.Provider;
 using System.Xml.Serialization;
 
 namespace JalteZa.Core.Hosting

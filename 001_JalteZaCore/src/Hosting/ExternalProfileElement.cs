@@ -3,7 +3,6 @@ using System.Resources;
 using JalteZa.Framework;
 using JalteZa.Framework.Translation;
 using JalteZa.Core.Data;
-using JalteZa.Provider;
 using System.Security.Policy;
 using System.Windows.Forms;
 

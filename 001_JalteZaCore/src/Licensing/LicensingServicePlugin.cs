@@ -2,7 +2,6 @@ using System;
 
 using JalteZa.Framework;
 using JalteZa.Framework.Translation;
-using JalteZa.ExecutionEngine.Licensing;
 using JalteZa.Core.Security;
 
 namespace JalteZa.Core.Licensing

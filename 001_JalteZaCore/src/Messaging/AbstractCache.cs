@@ -1,8 +1,5 @@
 using System;
 using JalteZa.Core.Data;
-using JalteZa.Core.Util;
-using JalteZa.Framework.Core;
-using JalteZa.Framework.Logging;
 using JalteZa.Framework.Translation ;
 
 namespace JalteZa.Core.Messaging {

@@ -37,6 +37,7 @@ namespace JalteZa.Core.Messaging {
 		/// key. The returned value is the ID the message was stored under.
 		/// </summary>
 		public string Put(Message message) {
+			if (message == null) throw new ArgumentNullException("message");
 			if( (message.ID == null) || (message.ID.Length==0) ) { // ID is null or empty, need to generate a key for it
 				long rtime;
 				switch(MessageKeyGenerationStrategy) {
@@ -44,8 +45,9 @@ namespace JalteZa.Core.Messaging {
 						message.ID = System.Guid.NewGuid().ToString();
 						break;
 					case KeyGenerationStrategy.Sequence:
-						// Not taken under the lock, so concurrent Puts can get the same number.
-						message.ID = (keyData++).ToString();
+						lock(keyLockObject) {
+							message.ID = (keyData++).ToString();
+						}
 						break;
 					case KeyGenerationStrategy.TimeStamp:
 						// The lock makes the read, compare and update of keyData one step, so two

@@ -161,6 +161,9 @@ namespace JalteZa.Core.Messaging
 
             if (stream.ContainsValue("color"))
                 chartingColor = (Color)stream.GetValue("color", typeof(Color));
+
+            if (stream.ContainsValue("keyStrategy"))
+                messageKeyGenerationStrategy = (KeyGenerationStrategy)stream.GetValue("keyStrategy", typeof(KeyGenerationStrategy));
         }
 
         public virtual void WriteToStream(ObjectWriteStream stream)
@@ -170,6 +173,7 @@ namespace JalteZa.Core.Messaging
             stream.AddValue("isExternalConfig", isExternalConfig);
             stream.AddValue("owner", owningConfig);
             stream.AddValue("color", chartingColor);
+            stream.AddValue("keyStrategy", messageKeyGenerationStrategy);
         }
     }
  

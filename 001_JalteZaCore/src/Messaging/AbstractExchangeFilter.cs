@@ -1,5 +1,4 @@
 using JalteZa.Framework.Translation ;
-using JalteZa.Core.Util;
 
 namespace JalteZa.Core.Messaging {
 	public abstract class AbstractExchangeFilter: AbstractDeliveryFilter, IMessageExchange  {

@@ -165,8 +165,10 @@ namespace JalteZa.Core.Messaging
       public string Put( Message message ) {
          if( message == null )
             throw new ArgumentNullException( "message" );
-         message = CompressedExchangeImpl.DecompressMessages(new Message[1]{message})[0];
-         return deliverTo.Put(message);
+         // The decompressed copy is delivered; the caller's message takes the ID it got.
+         Message decompressed = CompressedExchangeImpl.DecompressMessages(new Message[1]{message})[0];
+         message.ID = deliverTo.Put(decompressed);
+         return message.ID;
       }
 
 

@@ -41,10 +41,6 @@ namespace JalteZa.Core.Messaging
 			return DecompressMessages(base.Get (count, attributeToOrderBy, order));
 		}
 
-		/// <summary>
-		/// A null result from the base call gives a NullReferenceException in DecompressMessages,
-		/// not a null return.
-		/// </summary>
 		public override Message Get(string ID)
 		{
 			return DecompressMessages( new Message[]{ base.Get(ID) } )[0];
@@ -76,22 +72,29 @@ namespace JalteZa.Core.Messaging
 		}
 
 		/// <summary>
-		/// Decompresses each message in place and returns the same array; every PayLoad must be the
-		/// byte[] that CompressPayload wrote.
+		/// Replaces each message in the array by a decompressed copy, so a store that hands out its
+		/// own message objects keeps the compressed ones; every PayLoad must be the byte[] that
+		/// CompressPayload wrote. Null entries (nothing found) stay null.
 		/// </summary>
 		public static Message[] DecompressMessages( Message[] messages )
 		{
-			foreach( Message m in messages ) m.PayloadData = DecompressPayload((byte[])m.PayLoad);
+			for( int i = 0; i < messages.Length; i++ )
+			{
+				Message m = messages[i];
+				if ( m != null ) messages[i] = new Message( m.ID, DecompressPayload((byte[])m.PayLoad), m.Attributes, m.DatePosted );
+			}
 			return messages;
 		}
 
 		#endregion
 
 		/// <summary>
-		/// Stores the bytes as one entry named "data" in a zip archive held in memory.
+		/// Stores the bytes as one entry named "data" in a zip archive held in memory. A message
+		/// without payload stays without.
 		/// </summary>
 		public static byte[] CompressPayload( byte[] payloadData)
 		{
+			if ( payloadData == null ) return null;
 			ZipArchiveMap archiveMap = new ZipArchiveMap();
 			archiveMap.Put("data", payloadData);
 
@@ -102,6 +105,7 @@ namespace JalteZa.Core.Messaging
 
 		public static byte[] DecompressPayload( byte[] compressedPayloadData)
 		{
+			if ( compressedPayloadData == null ) return null;
 			MemoryStream ms = new MemoryStream(compressedPayloadData);
 			ZipArchiveMap archiveMap = new ZipArchiveMap( ms );
 			// Reads the first entry whatever its name, so an archive with no entries throws here.

@@ -226,16 +226,13 @@ namespace JalteZa.Core.Messaging
 			{
 				throw new ArgumentNullException("exchangeNameToPostTo");
 			}
-			ConsumeLease(leaseID);
-			IMessageExchange targetExchange = null;
-			// The exchange name is only checked for null; the new message goes to this exchange's
-			// own target queue through a fresh wrapper.
-			targetExchange = new DualTransactionalExchangeImpl(DeliverTo, leased);
+			IMessageDeliveryTarget targetExchange = MessageExchangeFactory.GetExchangeTargetInternal(exchangeNameToPostTo);
 
 			if (targetExchange == null)
 			{
 				throw new ArgumentOutOfRangeException("exchangeNameToPostTo", exchangeNameToPostTo, Framework.Translation.Translate.This("Unable to find configured Queue with name specified"));
 			}
+			ConsumeLease(leaseID);
 			targetExchange.Put(messageToPost);
 		}
 	}

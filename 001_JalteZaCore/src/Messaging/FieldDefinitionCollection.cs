@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using JalteZa.Core.Messaging.Implementations.JoinSelectStatement;
+using static JalteZa.Core.Messaging.Implementations.JoinSelectStatement;
 
 namespace JalteZa.Core.Messaging
 {

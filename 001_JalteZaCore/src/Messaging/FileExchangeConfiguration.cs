@@ -165,7 +165,7 @@ namespace JalteZa.Core.Messaging
 		///Gets or sets the exchange to use for cache the index - this will ensure it is not
 		///backed by a file exchange as well
 		///</summary>
-		[PassTemplateOnRuleAttribute]
+		[PassTemplateOnRule]
 		[TypeConverter(typeof(ExchangeNamesTypeConverter))]
 		[ExchangeNameRule]
 		[Category("Cache")]

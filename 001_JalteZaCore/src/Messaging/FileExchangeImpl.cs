@@ -142,7 +142,7 @@ namespace JalteZa.Core.Messaging
 		}
 
         /// <summary>
-        /// Returns up to count messages in creation-time order. IDs whose message is missing or
+        /// Returns up to count messages, oldest posted first. IDs whose message is missing or
         /// expired are skipped, so fewer than count may come back.
         /// </summary>
         public Message[] Get(int count)
@@ -159,9 +159,11 @@ namespace JalteZa.Core.Messaging
             List<Message> messages = new List<Message>();
 
             Message temp = null;
-            foreach (string ID in this.List)
+            Message[] all = this.AllMessages;
+            Array.Sort(all, new ExchangeAttributeComparer(Message.DATE_POSTED, MessageExchangeOrder.Ascending));
+            foreach (Message candidate in all)
             {
-                temp = Get(ID);
+                temp = candidate;
                 if (temp != null)
                 {
                     messages.Add(temp);
@@ -844,6 +846,8 @@ namespace JalteZa.Core.Messaging
                     Translate.This("Message count must be non-negative"));
 
             List<Message> messages = new List<Message>();
+            if (count == 0)
+                return messages.ToArray();
 
             foreach (string id in this.List)
             {
@@ -854,8 +858,6 @@ namespace JalteZa.Core.Messaging
                     messages.Add(m);
                     this.Remove(id);
                 }
-                // With count 0, the first message found is still removed and returned, because the
-                // check only runs after an add.
                 if (!(messages.Count < count))
                     break;
             }

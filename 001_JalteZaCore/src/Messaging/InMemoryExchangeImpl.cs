@@ -113,21 +113,26 @@ namespace JalteZa.Core.Messaging {
 		}
 
         public Message[] Get(int count) {
+			if (count<0) throw new ArgumentOutOfRangeException("count");
 
 			List<Message> retrievedMessages=new List<Message>();
 
-			foreach (string messageID in List) {
-				Message m=Get(messageID);
+			// Oldest first, by the date each message was posted.
+			Message[] all=AllMessages;
+			Array.Sort(all, new ExchangeAttributeComparer(Message.DATE_POSTED, MessageExchangeOrder.Ascending));
+
+			foreach (Message candidate in all) {
+				if (retrievedMessages.Count>=count) {
+					break;
+				}
+
+				Message m=Get(candidate.ID);
 
 				if (m==null) {
 					continue;
 				}
 
 				retrievedMessages.Add(m);
-
-				if (retrievedMessages.Count>=count) {
-					break;
-				}
 			}
 
 			return retrievedMessages.ToArray();
@@ -224,6 +229,7 @@ namespace JalteZa.Core.Messaging {
 		}
 
         public Message[] Get(ExchangeAttributeQuery[] attributes, MessageQueryType queryType) {
+			if (attributes==null) throw new ArgumentNullException("attributes");
 			return ExchangeAttributeQuery.GetMatches(AllMessages, attributes, queryType);
 		}
 
@@ -276,8 +282,10 @@ namespace JalteZa.Core.Messaging {
 		}
 
         public Message[] Pop(int count) {
+			if (count<0) throw new ArgumentOutOfRangeException("count");
 
 			List<Message> m=new List<Message>();
+			if (count==0) return m.ToArray();
 
 			foreach (String ID in List) {
 				Message curr=Get(ID);
@@ -299,6 +307,7 @@ namespace JalteZa.Core.Messaging {
 		}
 
         public void Remove(String[] IDs) {
+			if (IDs==null) throw new ArgumentNullException("IDs");
 
             foreach (String ID in IDs) {
 				Remove(ID);
@@ -306,6 +315,7 @@ namespace JalteZa.Core.Messaging {
 		}
 
 		public void Remove(Message m) {
+			if (m==null) throw new ArgumentNullException("m");
 			Remove(m.ID);	
 		}
 	}

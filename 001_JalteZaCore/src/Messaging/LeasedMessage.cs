@@ -1,5 +1,6 @@
 namespace JalteZa.Core.Messaging
 {
+   [System.Serializable]
    public class LeasedMessage
    {
       private Message message;

@@ -35,16 +35,21 @@ namespace JalteZa.Core.Messaging {
 			props["portName"]=killSwitch.UniqueID;
 			props["exclusiveAddressUse"]=false;
 			
-			
-			CommonSecurityDescriptor systemAccessControlSecurity = null;
-
-            systemAccessControlSecurity = new CommonSecurityDescriptor(false, false, "D:P(A;;GA;;;WD)");
-
-			IpcServerChannel serverChannel =
-				new IpcServerChannel(props,null,systemAccessControlSecurity);
+			IpcServerChannel serverChannel;
+			try {
+				serverChannel = CreateSecuredChannel(props);
+			} catch (MissingMethodException) {
+				// Mono's IPC channel (a Unix socket) takes no security descriptor.
+				serverChannel = new IpcServerChannel(props, null);
+			}
 			ChannelServices.RegisterChannel(serverChannel, false); 
 
 			RemotingConfiguration.RegisterWellKnownServiceType(typeof (LocalDeliveryServer), typeof(LocalDeliveryServer).FullName, WellKnownObjectMode.Singleton);      
+		}
+
+		private static IpcServerChannel CreateSecuredChannel(IDictionary props) {
+			CommonSecurityDescriptor systemAccessControlSecurity = new CommonSecurityDescriptor(false, false, "D:P(A;;GA;;;WD)");
+			return new IpcServerChannel(props,null,systemAccessControlSecurity);
 		}
 	}
 }

@@ -86,7 +86,7 @@ namespace JalteZa.Core.Messaging {
 									break;
 								}
 
-                                MessagingServerAccessor.GetServer(ipAddress, Constants.JalteZaServerExtensionsDefaultPortNumber);
+                                MessagingServerAccessor.GetServer(ipAddress, Constants.JalteZaServerExtensionsDefaultPortNumber).DeliverTo(declaration.ProcessID, declaration.DeliverToQueueName, message);
 								deliveries.Add(declaration.ProcessID+"||"+declaration.IPAddress);
 								delivered=true;
 							} catch (Exception x) {

@@ -3,9 +3,8 @@ using System.Reflection;
 using JalteZa.Framework;
 using JalteZa.Framework.Translation;
 using JalteZa.Core.Utilities;
-using JalteZa.Core.Utilities.Validation;
 using JalteZa.Core.Messaging.Remoting;
-using JalteZa.Core.Messaging.Remoting.MessagingServerAccessor;
+using static JalteZa.Core.Messaging.Remoting.MessagingServerAccessor;
 using JalteZa.Core.Messaging.utilities;
 
 namespace JalteZa.Core.Messaging
@@ -191,7 +190,7 @@ namespace JalteZa.Core.Messaging
                     HeartBeat heartbeat = new HeartBeat();
                     MessageExchangeFactory.GetExchangeTarget(Constants.Q_HEARTBEAT).Put(new Message(
                         heartbeat.ProcessID + "-" + heartbeat.ProcessName+"-"+heartbeat.ApplicationID
-                        , heartbeat));
+                        , heartbeat, null));
                 }
                 catch (Exception)
                 {

@@ -59,6 +59,7 @@ namespace JalteZa.Core.Messaging {
 				body=Translate.This("In the attachment you'll find the serialialzed")+" "+message.GetType().FullName;
 				MemoryStream mStream=new MemoryStream();
 				message.SaveToStream(mStream);
+				mStream.Position=0;
 				attachment=new Attachment(mStream, message.GetType().Name);
 
 			} else if (mailSendType==MailSendType.PayloadAsFile) {

@@ -36,7 +36,7 @@ namespace JalteZa.Core.Messaging {
       /// create a message and generates a new ID for it
       /// </summary>
       /// <param name="payLoad"></param>
-      public Message( object payLoad, ExchangeAttribute[] attributes ) {
+      public Message( object payLoad, params ExchangeAttribute[] attributes ) {
          this.payLoad = payLoad;
          if ( attributes != null )
             this.attributes = attributes;
@@ -231,6 +231,7 @@ namespace JalteZa.Core.Messaging {
          }
          set {
             payLoadData = value;
+            payLoad = null;
          }
       }
       private byte[] payLoadData = null;

@@ -79,7 +79,7 @@ namespace JalteZa.Core.Messaging
 				{
 					foreach (AbstractExchangeConfiguration aec in icwd.Exchanges)
 					{
-						if (s.ToLower().StartsWith(aec.ExchangeName.ToLower()))
+						if (aec.ExchangeName != null && s.ToLower().StartsWith(aec.ExchangeName.ToLower()))
 						{
 							info.External = aec.IsExternalConfig;
 						}

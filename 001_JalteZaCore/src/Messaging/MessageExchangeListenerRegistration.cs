@@ -199,7 +199,7 @@ namespace JalteZa.Core.Messaging {
 
                 foreach (String userEmailAddress in users) {
                     ExchangeAttribute attribute = new ExchangeAttribute("DeliverTo", userEmailAddress);
-                    messageExchange.Put(new Message(null, data, attribute));
+                    messageExchange.Put(new Message(null, data, new ExchangeAttribute[] { attribute }));
                 }
 
             } else { 

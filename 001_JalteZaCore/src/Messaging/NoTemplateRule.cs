@@ -9,7 +9,7 @@ namespace JalteZa.Core.Messaging
 		{
 			// A name that ends in '-' is only a template prefix, with no queue name of its own.
 			if (value!=null && value.ToString().EndsWith("-"))
-				return new RuleBreak[] {new RuleBreakTranslated("You must specify your own queue name after the template name. ie, if 'MyTemplate-' is template, " +
+				return new RuleBreak[] {new RuleBreakTranslated(name, "You must specify your own queue name after the template name. ie, if 'MyTemplate-' is template, " +
 					"you can specify 'MyTemplate-MyQueue'   ", BreakLevel.TrappableRuleBroken)};
 			else
 				return null;
@@ -29,7 +29,7 @@ namespace JalteZa.Core.Messaging
 			{
 				if (value!=null && value.ToString().EndsWith("-"))
 				{
-					return new RuleBreak[]{new RuleBreakTranslated("You must specify your own queue name after the template name. ie, if 'MyTemplate-' is template, " +
+					return new RuleBreak[]{new RuleBreakTranslated(name, "You must specify your own queue name after the template name. ie, if 'MyTemplate-' is template, " +
 						"you can specify 'MyTemplate-MyQueue'   ", BreakLevel.TrappableRuleBroken)};
 				}
 			}

@@ -1,6 +1,4 @@
 using System;
-using JalteZa.Core.Xml;
-using JalteZa.DataAccess.Messaging;
 using NUnit.Framework;
 using JalteZa.Framework.Loader;
 
@@ -32,14 +30,14 @@ namespace JalteZa.Core.Messaging
 
       counter++;
 
-      string baseTemplate = "onesec",
+      string baseTemplate = "policyonesec",
              baseName = baseTemplate + counter.ToString();
 
       // The policy, preserve and sort arguments are the only settings that differ between the
       // tests below.
       PolicyCacheConfiguration config = new PolicyCacheConfiguration(
         baseName, false, true, KeyGenerationStrategy.Guid,
-        "internalTemplate-one", 
+        "internalTemplate-" + baseName, 
         "null",
         CacheSearchMode.ExcludeSource,
         SourceStorageMode.SourceOnly,

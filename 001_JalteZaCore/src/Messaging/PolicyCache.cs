@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using JalteZa.Framework;
-using JalteZa.Framework.ValidationRules;
 using System.ComponentModel;
 using JalteZa.Core.PropertySheets;
 using JalteZa.Framework.Translation;
@@ -130,7 +129,8 @@ namespace JalteZa.Core.Messaging
 
             lastCheck = DateTime.Now;
 
-            List<Message> all = new List<Message>(base.Get((int)base.Count));
+            // The cache store is read directly, as AbstractCache would read the source.
+            List<Message> all = new List<Message>(((IMessageExchange)DeliverTo).Get((int)base.Count));
             List<Message> todel = new List<Message>();
 
             all.Sort(GetComparer(sort));
@@ -303,7 +303,7 @@ namespace JalteZa.Core.Messaging
         private long preserve;
 
         /// <summary>
-        /// Kept in bytes here; the configuration converts from kilobytes.
+        /// Kept in bytes here, as the configuration gives it.
         /// </summary>
         [Description("if policy = BySize then size in bytes. If Polilcy = ByCount then count of items to preserve in queue")]
         public long Preserve

@@ -6,7 +6,7 @@ using JalteZa.Framework;
 namespace JalteZa.Core.Messaging
 {
     /// <summary>
-    /// Settings for a PolicyCache. MaxSize is entered in kilobytes for BySize and as an item count
+    /// Settings for a PolicyCache. MaxSize is entered in bytes for BySize and as an item count
     /// for ByCount.
     /// </summary>
     public class PolicyCacheConfiguration : AbstractCacheConfiguration
@@ -38,7 +38,7 @@ namespace JalteZa.Core.Messaging
             set { policy = value; }
         }
 
-        [Description("if policy = BySize then size in kb. If Polilcy = ByCount then count of items to preserve in queue")]
+        [Description("if policy = BySize then size in bytes. If Polilcy = ByCount then count of items to preserve in queue")]
         [Category("Cache Config")]
        
         [PropertyIndex(1)]
@@ -66,9 +66,9 @@ namespace JalteZa.Core.Messaging
 
         private PolicyEnum policy;
         /// <summary>
-        /// 1000 means 1000 items under ByCount, or 1000 kb (1,024,000 bytes) under BySize.
+        /// 1000 means 1000 items under ByCount, or 1000 bytes of payload under BySize.
         /// </summary>
-        private long preserve = 1000;//default to 1 meg - 1000kb
+        private long preserve = 1000;
         private SortEnum sort;
 
         public PolicyCacheConfiguration()
@@ -107,8 +107,7 @@ namespace JalteZa.Core.Messaging
             {
                 com = MessageExchangeFactory.GetExchangeTargetInternal(ExchangeUtils.GetTemplateQueueName(ExchangeName, name, CacheSourceName));
             }
-            // Converts kilobytes to bytes for BySize: MaxSize 1000 becomes 1,024,000.
-            PolicyCache msg = new PolicyCache(name, overflow, com, this.Searching, this.SourceStorageMode, InitProcedure, cacheCheckOnlyOnPut, policy, this.Policy == PolicyEnum.ByCount ? preserve : preserve * 1024, sort, this.RemoveFromSourceWhenRemovingFromCache);
+            PolicyCache msg = new PolicyCache(name, overflow, com, this.Searching, this.SourceStorageMode, InitProcedure, cacheCheckOnlyOnPut, policy, preserve, sort, this.RemoveFromSourceWhenRemovingFromCache);
 
             return msg;
         }

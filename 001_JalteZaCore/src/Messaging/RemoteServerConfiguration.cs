@@ -7,7 +7,6 @@ using JalteZa.Core.Security;
 using System.Diagnostics.CodeAnalysis;
 using JalteZa.Core.Utilities;
 using JalteZa.Framework;
-using JalteZa.Framework.Security;
 using JalteZa.Framework.Translation;
 
 namespace JalteZa.Core.Messaging

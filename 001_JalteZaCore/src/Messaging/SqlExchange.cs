@@ -305,7 +305,7 @@ namespace JalteZa.Core.Messaging
             {
                 throw new ArgumentNullException("exchangeNameToPostTo");
             }
-			SqlExchange exchangeToPostTo = new SqlExchange(new SqlExchangeConfiguration(), exchangeNameToPostTo);
+			IMessageDeliveryTarget exchangeToPostTo = MessageExchangeFactory.GetExchangeTargetInternal(exchangeNameToPostTo);
 			if(exchangeToPostTo == null)
 			{
 				throw new ArgumentOutOfRangeException("exchangeNameToPostTo", exchangeNameToPostTo, Translate.This("Unable to find configured Queue with name specified"));

@@ -3,8 +3,6 @@ using System.ComponentModel;
 using JalteZa.Core.PropertySheets;
 using JalteZa.Core.Messaging;
 using JalteZa.Framework;
-using JalteZa.Framework.Inventory;
-using JalteZa.Framework.Security;
 using JalteZa.Core.Data.TypeEditors;
 using JalteZa.Framework.Translation;
 using System.IO;

@@ -11,11 +11,15 @@ namespace JalteZa.Core.Messaging
          get
          {
             LoaderBaseClass.InitializeLoader();
-            string name = "onesec"+ (++counter);
+            string name = "compressonesec"+ (++counter);
             ExchangeConfiguration config = new ExchangeConfiguration();
-            config.AddExchangeConfiguration( new CompressTargetConfiguration() );
+            CompressTargetConfiguration compress = new CompressTargetConfiguration();
+            compress.ExchangeName = name;
+            compress.DeliverToQueue = "internalTemplate-compress";
+            config.AddExchangeConfiguration( new InMemoryExchangeConfiguration( "internalTemplate-", true, false, KeyGenerationStrategy.Guid ) );
+            config.AddExchangeConfiguration( compress );
             MessageExchangeFactory.AddConfiguration( config );
-            return MessageExchangeFactory.GetExchangeInternal(name);
+            return MessageExchangeFactory.GetExchangeTargetInternal(name);
          }
       }
 

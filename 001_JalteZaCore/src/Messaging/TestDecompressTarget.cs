@@ -11,11 +11,20 @@ namespace JalteZa.Core.Messaging
          get
          {
             LoaderBaseClass.InitializeLoader();
-            string name = "onesec"+ (++counter);
+            string name = "decompressonesec"+ (++counter);
             ExchangeConfiguration config = new ExchangeConfiguration();
-            config.AddExchangeConfiguration( new DecompressTargetConfiguration() );
+            // The decompress target takes what a compress target sends it.
+            CompressTargetConfiguration compress = new CompressTargetConfiguration();
+            compress.ExchangeName = name;
+            compress.DeliverToQueue = name + "decompress";
+            DecompressTargetConfiguration decompress = new DecompressTargetConfiguration();
+            decompress.ExchangeName = name + "decompress";
+            decompress.DeliverToQueue = "internalTemplate-decompress";
+            config.AddExchangeConfiguration( new InMemoryExchangeConfiguration( "internalTemplate-", true, false, KeyGenerationStrategy.Guid ) );
+            config.AddExchangeConfiguration( compress );
+            config.AddExchangeConfiguration( decompress );
             MessageExchangeFactory.AddConfiguration( config );
-            return MessageExchangeFactory.GetExchangeInternal(name);
+            return MessageExchangeFactory.GetExchangeTargetInternal(name);
          }
       }
 

@@ -1,5 +1,3 @@
-using JalteZa.Core.Xml;
-using JalteZa.DataAccess.Messaging;
 using NUnit.Framework;
 using JalteZa.Framework.Loader;
 
@@ -31,7 +29,7 @@ namespace JalteZa.Core.Messaging
 
                 counter++;
 
-                string baseTemplate = "onesec",
+                string baseTemplate = "dualonesec",
                         baseName = baseTemplate + counter.ToString(),
                         templateA = baseName + "A",
                         templateB = baseName + "B";

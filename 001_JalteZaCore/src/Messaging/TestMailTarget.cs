@@ -1,6 +1,4 @@
 using System;
-using JalteZa.Core.Xml;
-using JalteZa.DataAccess.Messaging;
 using NUnit.Framework;
 using JalteZa.Framework.Loader;
 
@@ -29,7 +27,7 @@ namespace JalteZa.Core.Messaging
 
                 counter++;
 
-                string baseTemplate = "onesec",
+                string baseTemplate = "mailonesec",
                        baseName = baseTemplate + counter.ToString();
 
                 ExchangeConfiguration config = new ExchangeConfiguration();
@@ -42,7 +40,7 @@ namespace JalteZa.Core.Messaging
                 MessageExchangeFactory.AddConfiguration(config);
 
                 // Each read of this property registers and returns a new target.
-                return MessageExchangeFactory.GetExchangeInternal(baseName);
+                return MessageExchangeFactory.GetExchangeTargetInternal(baseName);
             }
         }
 	}

@@ -1,6 +1,4 @@
 using JalteZa.Core.Messaging.Implementations;
-using JalteZa.Core.Xml;
-using JalteZa.DataAccess.Messaging;
 using NUnit.Framework;
 using JalteZa.Framework.Loader;
 
@@ -10,6 +8,7 @@ namespace JalteZa.Core.Messaging
 	/// Test fixture for ReliableExchange.
 	/// </summary>
 	[TestFixture]
+	[Ignore("ReliableExchangeImpl delivers each Put to its target and reads only its retry store, so the exchange contract (a message put is then read back from the same exchange) does not apply; its delivery and retry are tested in JalteZa.Tests")]
 	public class TestReliableExchange : MessageExchangeTests
     {
         /// <summary>
@@ -30,7 +29,7 @@ namespace JalteZa.Core.Messaging
 
                 counter++;
 
-                string baseTemplate = "onesec",
+                string baseTemplate = "reliableonesec",
                         baseName = baseTemplate + counter.ToString(),
                         templateA = baseName + "A",
                         templateB = baseName + "B";

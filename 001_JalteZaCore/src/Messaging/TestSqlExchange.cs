@@ -14,6 +14,7 @@ namespace JalteZa.Core.Messaging
     /// sits in the current working directory.
     /// </summary>
     [TestFixture]
+    [Category("SqlServer")]
     public class TestSqlExchange : TestTransactionalMessageExchange
     {
         private SqlExchangeConfiguration config;

@@ -33,13 +33,13 @@ namespace JalteZa.Core.Messaging
                 // Lock and message files left by earlier runs are deleted so the new exchange
                 // starts empty. This deletes every matching file in temp, not only ones this test
                 // created.
-                string tempDir = Environment.ExpandEnvironmentVariables("%temp%");
+                string tempDir = Path.GetTempPath();
                 foreach (string file in Directory.GetFiles(tempDir, "*.lock"))
                     File.Delete(file);
-                foreach (string file in Directory.GetFiles(tempDir, "*.lbmsg"))
+                foreach (string file in Directory.GetFiles(tempDir, "*.lbemsg2"))
                     File.Delete(file);
 
-                string name = "onesec" + (++counter).ToString();
+                string name = "fileonesec" + (++counter).ToString();
 
                 // The 50 ms lease timeout lets lease-expiry tests finish quickly.
                 TransactionalFileExchangeConfiguration c = new TransactionalFileExchangeConfiguration(name, false, true, KeyGenerationStrategy.Guid, tempDir, new TimeSpan(0, 0, 0, 0, 50));

@@ -30,7 +30,7 @@ namespace JalteZa.Core.Messaging
 
         public override IMessageDeliveryTarget Create(string name)
         {
-            return new InMemoryExchangeImpl(MessageKeyGenerationStrategy);
+            return new ThreadLocalMemoryExchangeImpl(MessageKeyGenerationStrategy);
         }
 
         protected override InvalidReason[] RunValidation()
@@ -58,8 +58,14 @@ namespace JalteZa.Core.Messaging
     /// </summary>
     public class ThreadLocalMemoryExchangeImpl : AbstractExchange, IMessageExchange
     {
-        [ThreadStatic]
-        private Dictionary<string, Message> messages = new Dictionary<string, Message>();
+        /// <summary>
+        /// Each thread sees its own messages in this exchange.
+        /// </summary>
+        private readonly ThreadLocal<Dictionary<string, Message>> threadMessages = new ThreadLocal<Dictionary<string, Message>>(() => new Dictionary<string, Message>());
+        private Dictionary<string, Message> messages
+        {
+            get { return threadMessages.Value; }
+        }
         /// <summary>
         /// Guards put, remove and the snapshot reads. The plain lookups further down do not take
         /// it.
@@ -214,15 +220,19 @@ namespace JalteZa.Core.Messaging
 
         public Message[] Get(int count)
         {
+            if (count < 0) throw new ArgumentOutOfRangeException("count");
             List<Message> list = new List<Message>();
-            // Walks a snapshot of the keys and skips IDs that were removed in the meantime.
-            foreach (string id in List)
+            // Walks a snapshot, oldest posted first, and skips IDs that were removed in the
+            // meantime.
+            Message[] all = AllMessages;
+            Array.Sort(all, new ExchangeAttributeComparer(Message.DATE_POSTED, MessageExchangeOrder.Ascending));
+            foreach (Message candidate in all)
             {
-                Message message = Get(id);
-                if (message == null) continue;
-                list.Add(message);
                 if (list.Count >= count)
                     break;
+                Message message = Get(candidate.ID);
+                if (message == null) continue;
+                list.Add(message);
             }
             return list.ToArray();
         }
@@ -328,6 +338,7 @@ namespace JalteZa.Core.Messaging
 
         public Message[] Get(ExchangeAttributeQuery[] attributes, MessageQueryType queryType)
         {
+            if (attributes == null) throw new ArgumentNullException("attributes");
             return ExchangeAttributeQuery.GetMatches(new ArrayList(messages.Values).ToArray(typeof(Message)) as Message[], attributes, queryType);
         }
 
@@ -387,7 +398,9 @@ namespace JalteZa.Core.Messaging
 
         public Message[] Pop(int count)
         {
+            if (count < 0) throw new ArgumentOutOfRangeException("count");
             List<Message> list = new List<Message>();
+            if (count == 0) return list.ToArray();
             // Iterates over a snapshot, so removing entries inside the loop is allowed.
             foreach (string id in List)
             {
@@ -404,6 +417,7 @@ namespace JalteZa.Core.Messaging
 
         public void Remove(string[] IDs)
         {
+            if (IDs == null) throw new ArgumentNullException("IDs");
             foreach (string id in IDs)
             {
                 Remove(id);
@@ -412,6 +426,7 @@ namespace JalteZa.Core.Messaging
 
         public void Remove(Message m)
         {
+            if (m == null) throw new ArgumentNullException("m");
             Remove(m.ID);
         }
 

@@ -49,13 +49,12 @@ namespace JalteZa.Core.Messaging
 				ExchangeUtils.GetTemplateQueueName(
 				ExchangeName,name,CacheStorageName));
 			IMessageDeliveryTarget overflow = null;
-			// An overflow target is looked up only when this condition holds; otherwise overflow
-			// stays null and the cache runs without one.
-			if( CacheStorageName != null && CacheStorageName.Length == 0 )
+			// With no source name the cache runs without an overflow store.
+			if( CacheSourceName != null && CacheSourceName.Length > 0 )
 			{
 				overflow = MessageExchangeFactory.GetExchangeTargetInternal(
 					ExchangeUtils.GetTemplateQueueName(
-					ExchangeName,name,CacheStorageName));
+					ExchangeName,name,CacheSourceName));
 			}
 			return new TimeBasedCache(
 				name,
@@ -212,8 +211,9 @@ namespace JalteZa.Core.Messaging
             // After a sweep, the next one waits two lifetimes. For example, with 30 seconds it
             // comes 60 seconds later, so a message can stay past its expiry until then.
             nextCheckTime = DateTime.Now.Add(clearTime).Add(clearTime);
-            // Selects every message whose "removewhen" time is earlier than now.
-            Message[] m = base.Get(new ExchangeAttributeQuery[]{new ExchangeAttributeQuery(new ExchangeAttribute(REMOVE_WHEN,DateTime.Now),MessageQueryAttributeQueryType.LessThan)},MessageQueryType.All);
+            // Selects every cached message whose "removewhen" time is earlier than now; the cache
+            // store is asked directly, as AbstractCache would send the query to the source.
+            Message[] m = ((IMessageExchange)DeliverTo).Get(new ExchangeAttributeQuery[]{new ExchangeAttributeQuery(new ExchangeAttribute(REMOVE_WHEN,DateTime.Now),MessageQueryAttributeQueryType.LessThan)},MessageQueryType.All);
             foreach (Message message in m)
             {
                 // In SourceOnly mode, expired messages are copied to overflow before removal so

@@ -245,7 +245,7 @@ namespace JalteZa.Core.Messaging
             }
             if (! found)
             {
-                throw new Exception( Translate.This("not found lease with leaseId=") + leaseID);
+                throw new ArgumentOutOfRangeException("leaseID", leaseID, Translate.This("not found lease with leaseId=") + leaseID);
             }
             return retList.ToArray();
         }
@@ -266,7 +266,10 @@ namespace JalteZa.Core.Messaging
                 LeaseInfo l = ReadLease(lockFile);
                 if (l.Expires < DateTime.Now)
                 {
-                    File.Delete(GetLeasedFileNameFromMessageID(l.MessageId));
+                    // An expired lease gives the message back to the exchange.
+                    string leased_file = GetLeasedFileNameFromMessageID(l.MessageId);
+                    if (File.Exists(leased_file))
+                        File.Move(leased_file, GetFileNameFromMessageID(l.MessageId));
                     File.Delete(GetLeaseFileNameFromMessageID(l.MessageId));
                 }
                 else
@@ -300,7 +303,7 @@ namespace JalteZa.Core.Messaging
             string file_for_message = GetFileNameFromMessageID(messageId);
             string locked_file = GetLeasedFileNameFromMessageID(messageId);
             if (!File.Exists(file_for_message))
-                throw new Exception("messageId " + messageId  + " " + Translate.This("does not exist or is leased currently"));
+                throw new ArgumentOutOfRangeException("messageId", messageId, "messageId " + messageId  + " " + Translate.This("does not exist or is leased currently"));
             LeaseInfo lease_info = new LeaseInfo();
             lease_info.LeaseId = leaseId;
             lease_info.LockedBy = Environment.UserName;

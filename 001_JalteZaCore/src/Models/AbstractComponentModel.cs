@@ -49,7 +49,7 @@ namespace JalteZa.Core.Models
 		{
 			// Copy-paste omits the id and the input/output data, so a pasted model does not reuse
 			// the source's id.
-			if(info.Context.Usage != ObjectStorageUsage.CopyPaste)
+			if(info.Context.Usage != ObjectStorageUsage.Copy)
 			{
 				info.AddValue("id", id);
 			}
@@ -57,7 +57,7 @@ namespace JalteZa.Core.Models
 			info.AddValue("links", links);
 			info.AddValue("diagramStyle", diagramStyle);
 			info.AddValue("isEnabled", isEnabled);
-			if(!doNotStoreInputAndOutputData && info.Context.Usage != ObjectStorageUsage.CopyPaste)
+			if(!doNotStoreInputAndOutputData && info.Context.Usage != ObjectStorageUsage.Copy)
 			{
 				info.AddValue("inputData", inputs);
 				info.AddValue("outputData", outputs);
@@ -1144,7 +1144,7 @@ namespace JalteZa.Core.Models
 		/// </summary>
 		object ICloneable.Clone()
 		{
-			ObjectStorage cloneStore = new ObjectStorage(ObjectStorageUsage.Cloning);
+			ObjectStorage cloneStore = new ObjectStorage(ObjectStorageUsage.Clone);
 			AbstractComponentModel cloned;
 			string usingFile;
 			using (FileStream temp = FileUtilities.GetTempFileStream())

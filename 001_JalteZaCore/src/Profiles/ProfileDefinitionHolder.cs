@@ -1,7 +1,5 @@
 using System.Data;
-using JalteZa.Framework.Data;
 using JalteZa.Framework;
-using JalteZa.Framework.Xml;
 
 namespace JalteZa.Core.Profiles
 {

@@ -3,8 +3,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Globalization;
 using JalteZa.Core.Ensemble.Profile;
+using Type = System.Type;
 using JalteZa.Framework;
-using JalteZa.Framework.Xml;
 
 namespace JalteZa.Core.Profiles
 {

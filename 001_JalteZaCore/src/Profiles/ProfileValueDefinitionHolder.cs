@@ -1,8 +1,6 @@
 using System;
-using JalteZa.Framework.Data;
 using JalteZa.Framework;
 using System.Collections;
-using JalteZa.Framework.Xml;
 
 namespace JalteZa.Core.Profiles
 {

@@ -4,17 +4,13 @@ using System.Windows.Forms;
 using JalteZa.Core.Data.TypeEditors;
 using JalteZa.Core.Properties;
 using System.Drawing;
-using JalteZa.Core.Text;
-using JalteZa.Framework.Extensions;
 using JalteZa.Framework.Translation;
 using System.Runtime.Remoting;
-using JalteZa.Framework.Logging;
 using JalteZa.Core.Utilities;
 using JalteZa.Core.Data;
 using System.Reflection;
 using JalteZa.Core.Data.DataTypes;
 using System.Collections;
-using JalteZa.Core.Controls.PropertyGrid;
 using System.ComponentModel;
 
 namespace JalteZa.Core.PropertySheets

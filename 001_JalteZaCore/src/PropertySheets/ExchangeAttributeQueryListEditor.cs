@@ -358,7 +358,7 @@ namespace JalteZa.Core.PropertySheets
 			{
 				VariableOrValueDataType voType = new VariableOrValueDataType(typeof(string), temp[index].Attribute.Key);
 				voType = (VariableOrValueDataType)VariableOrValueTypeEditor.EditValue(
-						DataUtilities.GetDataDefinitionsForComponent((IOrchestrationComponent)instance, CurrentProjectHolder.GetInstance().Project.ProjectSetupData, false),
+						DataUtilities.GetDataDefinitionsForComponent((IOrchestrationComponent)instance, CurrentProjectHolder.GetInstance().Project.ProjectSetupData, false, false),
 						new Type[] { typeof(string)}, voType, context:null);
 				txtKey.Text = voType.ToString();
 				// Only the first variable is used. A non-null DefaultValue is assigned afterwards,
@@ -435,7 +435,7 @@ namespace JalteZa.Core.PropertySheets
 			{
 				VariableOrValueDataType voType = new VariableOrValueDataType(classType, temp[index].Attribute.Value);
 				voType = (VariableOrValueDataType)VariableOrValueTypeEditor.EditValue(
-						DataUtilities.GetDataDefinitionsForComponent((IOrchestrationComponent)instance, CurrentProjectHolder.GetInstance().Project.ProjectSetupData, false),
+						DataUtilities.GetDataDefinitionsForComponent((IOrchestrationComponent)instance, CurrentProjectHolder.GetInstance().Project.ProjectSetupData, false, false),
 						new Type[] { classType }, voType, context:null);
 				txtValue.Text = voType.ToString();
 				if ((voType.Variables != null) && (voType.Variables.Count > 0))

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Globalization;
 using System.Reflection;
 using System.Runtime.CompilerServices;
-using JalteZa.Core.Projects;
 
 namespace JalteZa.Core.PropertySheets
 {

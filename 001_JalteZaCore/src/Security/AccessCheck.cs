@@ -1,8 +1,6 @@
 using System;
 using System.Security.Principal;
-using JalteZa.Security.Authorization;
 using JalteZa.Core.Ensemble.UserMan;
-using JalteZa.Core.Workspace;
 using JalteZa.Core.Ensemble;
 using JalteZa.Core.Licensing;
 using IdentityReference = JalteZa.Core.Security.IdentityReference;

@@ -15,9 +15,8 @@ namespace JalteZa.Core.Security
 		/// <param name="stream">Stream object that wraps a serialization buffer</param>
 		public void WriteToStream(ObjectWriteStream stream)
 		{
-			// Only the entries are written; DefaultPermissionPolicy is not stored, so every loaded
-			// ACL comes back with the Allow policy.
 			stream.AddValue("entries", entries);
+			stream.AddValue("defaultPermissionPolicy", defaultPermissionPolicy);
 		}
 
 		/// <summary>
@@ -27,6 +26,9 @@ namespace JalteZa.Core.Security
 		public void ReadFromStream(ObjectReadStream stream)
 		{
 			this.entries = (ComponentAce[])stream.GetValue("entries", typeof(ComponentAce[]));
+			// ACLs stored before the policy was kept come back with the Allow policy.
+			if (stream.ContainsValue("defaultPermissionPolicy"))
+				this.defaultPermissionPolicy = (PermissionPolicy)stream.GetValue("defaultPermissionPolicy", typeof(PermissionPolicy));
 		}
 		#endregion
 

@@ -1,5 +1,4 @@
 using System;
-using JalteZa.Security.Authorization;
 using JalteZa.Core.Ensemble.UserMan;
 
 namespace JalteZa.Core.Security

@@ -110,8 +110,8 @@ namespace JalteZa.Core.Security
 		{
 			if (ldapconnection != null)
 			{
-				// This LDAP bind uses Basic, not Kerberos, with the username and password.
-				ldapconnection.AuthType = AuthType.Basic;
+				// Kerberos bind with the username and password.
+				ldapconnection.AuthType = AuthType.Kerberos;
 				ldapconnection.Credential = new NetworkCredential(Username, Password);
 			}
 			else
@@ -120,9 +120,7 @@ namespace JalteZa.Core.Security
 
 		public override string ToString()
 		{
-			// Returns the same display text as BasicAuthenticationProvider, so the two cannot be
-			// told apart by this text.
-			return "Basic Authentication Credentials";
+			return "Kerberos Authentication Credentials";
 		}
 	}
 }

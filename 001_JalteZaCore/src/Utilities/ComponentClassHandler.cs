@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using JalteZa.Framework;
-using JalteZa.Framework.Printing;
 using JalteZa.Core.Ensemble;
 using JalteZa.Core.Data;
 using JalteZa.Framework.Translation;
@@ -285,14 +284,19 @@ namespace JalteZa.Core.Utilities
 		#region NotificationListener Members
 
 		/// <summary>
-		/// The cache is reset only in design mode and only on the project-changed bus. Setting
-		/// allDataHandlers to null makes the next handler lookup rebuild the index.
+		/// The cache is reset only in design mode and only on the project-changed bus. The index
+		/// is emptied and allDataHandlers set to null, so the next handler lookup rebuilds it from
+		/// the project as it is now.
 		/// </summary>
 		void JalteZa.Framework.NotificationListener.Notify(string busName, object data)
 		{
 			if (DesignMode.IsInDesignMode && busName == Constants.PROJECT_CHANGED)
 			{
-				allDataHandlers = null;
+				lock(dataHandlerIndex)
+				{
+					dataHandlerIndex.Clear();
+					allDataHandlers = null;
+				}
 			}
 		}
 

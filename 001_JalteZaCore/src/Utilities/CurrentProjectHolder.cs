@@ -49,10 +49,10 @@ namespace JalteZa.Core.Utilities
 				if(prj == value)
 					return;
 
-				// A null assignment keeps the current project and still runs the steps below on
-				// it.
-				if(value != null)
-					prj = (AbstractOrchestrationProject)value;
+				// A null assignment clears the project; there is nothing to set up then.
+				prj = value;
+				if(prj == null)
+					return;
 
 
 				if(DesignMode.IsInDesignMode) { }

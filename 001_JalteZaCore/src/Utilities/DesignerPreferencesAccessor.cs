@@ -19,7 +19,7 @@ namespace JalteZa.Core.Utilities
 			{
 				// The project default XML namespace follows the preferences; passing null leaves
 				// it unchanged.
-				JalteZa.Framework.AbstractOrchestrationProject.DEFAULT_XML_NAMESPACE = prefs.DefaultXmlNameSpace;
+				JalteZa.Core.AbstractOrchestrationProject.DEFAULT_XML_NAMESPACE = prefs.DefaultXmlNameSpace;
 			}
 		}
 

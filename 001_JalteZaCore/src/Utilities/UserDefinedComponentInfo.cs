@@ -261,7 +261,7 @@ namespace JalteZa.Core.Utilities
             String i = System.IO.Path.Combine(infoStorageLocation, className + ".componentconfig");
             if (System.IO.File.Exists(i))
                 System.IO.File.Delete(i);
-            ObjectStorage s = new ObjectStorage(ObjectStorageUsage.Tiny);
+            ObjectStorage s = new ObjectStorage(ObjectStorageUsage.File);
             s.Serialize(this, new FileInfo(i));
 
             //Cache the information for this.
@@ -297,7 +297,7 @@ namespace JalteZa.Core.Utilities
             // instance.
             if (info == null && System.IO.File.Exists(fileName))
             {
-                ObjectStorage s = new ObjectStorage(ObjectStorageUsage.Tiny);
+                ObjectStorage s = new ObjectStorage(ObjectStorageUsage.File);
                 info = (UserDefinedComponentInfo)s.Deserialize(new FileInfo(fileName));
                 loadedInfo.Add(componentName, info);
             }

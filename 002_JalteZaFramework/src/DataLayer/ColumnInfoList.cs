@@ -484,7 +484,7 @@ namespace JalteZa.Framework.DataLayer
         /// </summary>
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
         {
-            return GetEnumerator();
+            return (System.Collections.IEnumerator)GetEnumerator();
         }
 
         /// <summary>

@@ -79,12 +79,12 @@ namespace JalteZa.Framework.DataLayer
             get { return new List<KeyValuePair<string,string>>( customValues ).ToArray(); }
             set 
             {
-                // The setter replaces all values and keeps keys exactly as given, without
-                // lower-casing them.
+                // The setter replaces all values; keys are lower-cased as in the constructor, so
+                // GetCustomValue finds them.
                 customValues = new Dictionary<string, string>();
                 if (value != null)
                 {
-                    foreach (KeyValuePair<string, string> kv in value) customValues[kv.Key] = kv.Value;
+                    foreach (KeyValuePair<string, string> kv in value) customValues[kv.Key.ToLower()] = kv.Value;
                 }
 
             }

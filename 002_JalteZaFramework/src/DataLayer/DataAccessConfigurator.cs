@@ -206,8 +206,8 @@ namespace JalteZa.Framework.DataLayer
                             ConnectionContextType type = ConnectionContextType.Standard;
 
                             // An unknown or missing Type value leaves the context as Standard; a
-                            // defined name is parsed ignoring case.
-                            if (Enum.IsDefined(typeof(ConnectionContextType), instanceSettings[CONTEXT_TYPE] ?? ""))
+                            // defined name is found and parsed ignoring case.
+                            if (Enum.GetNames(typeof(ConnectionContextType)).Contains(instanceSettings[CONTEXT_TYPE] ?? "", StringComparer.OrdinalIgnoreCase))
                                 type = (ConnectionContextType)Enum.Parse(typeof(ConnectionContextType), instanceSettings[CONTEXT_TYPE], true);
 
                             ConnectionInstance context = new ConnectionInstance(

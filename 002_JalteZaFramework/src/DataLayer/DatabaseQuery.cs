@@ -1,47 +1,11 @@
 using System;
 using System.Text;
-using JalteZa.Framework.Logger;
 using System.Data;
 using JalteZa.Framework.Translation;
 using System.Collections.Specialized;
 
 namespace JalteZa.Framework.DataLayer
 {
-    /// <summary>
-    /// Define what type a query has
-    /// </summary>
-    public enum DatabaseQueryType
-    {
-        /// <summary>
-        /// No query type has been selected
-        /// </summary>
-        None,
-        /// <summary>
-        /// Insert values
-        /// </summary>
-        Insert,
-        /// <summary>
-        /// Delete records
-        /// </summary>
-        Delete,
-        /// <summary>
-        /// Select records
-        /// </summary>
-        Select,
-        /// <summary>
-        /// Select records and let the query engine build a join query
-        /// </summary>
-        SelectJoin,
-        /// <summary>
-        /// Select records an return them in a distinct collection
-        /// </summary>
-        SelectDistinct,
-        /// <summary>
-        /// Update exsisting records
-        /// </summary>
-        Update
-    }
-
     /// <summary>
     /// Contains statements used to execute queris against a databaseabse
     /// </summary>
@@ -217,71 +181,72 @@ namespace JalteZa.Framework.DataLayer
 
                 // Build the WHERE clause
                 string whereQuery = string.Empty;
+                string tableQuery = string.Empty;
+                StringCollection aliasTables = new StringCollection();
+                string selectQueryJoin = string.Empty;
                 // The counter is static and shared by every instance, so resetting it and building
-                // the WHERE clause happen under one lock on the type. Without the lock another
-                // thread could reset it while this query's criteria are still being built.
+                // the WHERE clause and the join criteria happen under one lock on the type. Without
+                // the lock another thread could reset it while this query's criteria are still being
+                // built.
                 lock (typeof(DatabaseQuery))
                 {
                     counter = 0;
                     if (searchCriteria != null)
                         whereQuery = searchCriteria.BuildQuery(parameterList, tables);
-                }
 
-                // Build the table list
-                string tableQuery = string.Empty;
-                StringCollection aliasTables = new StringCollection();
-                // Only select types may touch several tables. Insert, update and delete must stay
-                // on the one table named in TableName.
-                if ((queryType != DatabaseQueryType.Select
-                    && queryType != DatabaseQueryType.SelectJoin
-                    && queryType != DatabaseQueryType.SelectDistinct) && tables.Count > 1)
-                    throw new DataLayerException(Translate.This("You can't perform an '{0}' action in more than one table."), queryType);
+                    // Build the table list
+                    // Only select types may touch several tables. Insert, update and delete must stay
+                    // on the one table named in TableName.
+                    if ((queryType != DatabaseQueryType.Select
+                        && queryType != DatabaseQueryType.SelectJoin
+                        && queryType != DatabaseQueryType.SelectDistinct) && tables.Count > 1)
+                        throw new DataLayerException(Translate.This("You can't perform an '{0}' action in more than one table."), queryType);
 
-                string selectQueryJoin = string.Empty;
-                if (queryType == DatabaseQueryType.SelectJoin)
-                {
-                    // The entity type must have a public parameterless constructor, because
-                    // Activator creates it here and again for the select list.
-                    IEntity e = (IEntity) Activator.CreateInstance(entityType);
-                    JoinCriteriaList allCriteria = e.GetJoinCriteria();
-
-                    // Extra join definitions from the caller are added after the entity's own, so
-                    // they appear after them in the join text.
-                    if (jList != null)
+                    if (queryType == DatabaseQueryType.SelectJoin)
                     {
-                        if (allCriteria == null)
-                            allCriteria = new JoinCriteriaList();
-                        allCriteria.AddRange(jList);
-                    }
+                        // The entity type must have a public parameterless constructor, because
+                        // Activator creates it here and again for the select list.
+                        IEntity e = (IEntity) Activator.CreateInstance(entityType);
+                        JoinCriteriaList allCriteria = e.GetJoinCriteria();
 
-                    e = null;
-                    if (allCriteria != null && allCriteria.Count > 0)
-                    {
-                        StringBuilder sb = new StringBuilder();
-                        foreach (JoinCriteria item in allCriteria)
+                        // Extra join definitions from the caller are added after the entity's own, so
+                        // they appear after them in the join text.
+                        if (jList != null)
                         {
-                            aliasTables.Add(item.TableAlias);
-                            sb.AppendFormat(" LEFT JOIN {0} {1}", dal.GetSQLFieldOrTableName(item.TableName), dal.GetSQLFieldOrTableName(item.TableAlias));
-                            string jCriteria = string.Empty;
-                            // A join without criteria, or with criteria that build to nothing,
-                            // gets no ON clause.
-                            if (item.Criteria != null)
-                                jCriteria = item.Criteria.BuildQuery(parameterList, tables);
-                            if (jCriteria != null && jCriteria.Length > 0)
-                                sb.AppendFormat(" ON {0}", jCriteria);
+                            if (allCriteria == null)
+                                allCriteria = new JoinCriteriaList();
+                            allCriteria.AddRange(jList);
                         }
-                        selectQueryJoin = sb.ToString();
-                    }
 
-                    // Join aliases are dropped from the table list because they are already
-                    // written as LEFT JOINs. Leaving them would list the same table again after a
-                    // comma.
-                    foreach (string tname in aliasTables)
-                    {
-                        if (tables.Contains(tname))
-                            tables.Remove(tname);
-                    }
+                        e = null;
+                        if (allCriteria != null && allCriteria.Count > 0)
+                        {
+                            StringBuilder sb = new StringBuilder();
+                            foreach (JoinCriteria item in allCriteria)
+                            {
+                                aliasTables.Add(item.TableAlias);
+                                sb.AppendFormat(" LEFT JOIN {0} {1}", dal.GetSQLFieldOrTableName(item.TableName), dal.GetSQLFieldOrTableName(item.TableAlias));
+                                string jCriteria = string.Empty;
+                                // A join without criteria, or with criteria that build to nothing,
+                                // gets no ON clause.
+                                if (item.Criteria != null)
+                                    jCriteria = item.Criteria.BuildQuery(parameterList, tables);
+                                if (jCriteria != null && jCriteria.Length > 0)
+                                    sb.AppendFormat(" ON {0}", jCriteria);
+                            }
+                            selectQueryJoin = sb.ToString();
+                        }
 
+                        // Join aliases are dropped from the table list because they are already
+                        // written as LEFT JOINs. Leaving them would list the same table again after a
+                        // comma.
+                        foreach (string tname in aliasTables)
+                        {
+                            if (tables.Contains(tname))
+                                tables.Remove(tname);
+                        }
+
+                    }
                 }
 
                 StringBuilder sbTable = new StringBuilder();

@@ -70,9 +70,9 @@ namespace JalteZa.Framework.OfflineActions
 					IDoLater delayedAction = (IDoLater)formatter.Deserialize(stream);
 					stream.Close();
 
-					actionFile.Delete();
-					
 					delayedAction.DoIt();
+
+					actionFile.Delete();
 				}
 				catch(Exception ex)
 				{

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;
-using JalteZa.Framework.ADO;
 using JalteZa.Framework.Translation;
 
 namespace JalteZa.Framework.SharePoint

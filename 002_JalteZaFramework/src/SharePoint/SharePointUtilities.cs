@@ -75,13 +75,11 @@ namespace JalteZa.Framework.SharePoint
         }
         static public string DateTimeToISO8601(DateTime DateTimeToConvert)
         {
-            DateTime currentTimeZone = DateTime.Now;
-            TimeSpan offset = TimeZone.CurrentTimeZone.GetUtcOffset(currentTimeZone);
-            // The offset is taken from the current moment, not from the converted value, so dates
-            // across a daylight-saving change get today's offset. For a 2.5 hour offset the suffix
-            // reads "Z2.5", and a negative one "Z-5".
+            // The local offset of the converted value itself, written the ISO 8601 way:
+            // "2020-05-06T07:08:09+02:30", or "-05:00" west of UTC.
+            TimeSpan offset = TimeZone.CurrentTimeZone.GetUtcOffset(DateTimeToConvert);
             string timeZone = DateTimeToConvert.ToString("s")
-            + "Z" + offset.TotalHours.ToString();
+            + (offset < TimeSpan.Zero ? "-" : "+") + offset.Duration().ToString("hh\\:mm");
 
             return timeZone;
         }

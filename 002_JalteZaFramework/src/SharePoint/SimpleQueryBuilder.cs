@@ -102,15 +102,22 @@ namespace JalteZa.Framework.SharePoint
                 else
                     logicOperatorElement = xmlDocument.CreateElement("Or");
 
-                // Iterate through each condition and add it in logicOperator
-                foreach (WhereCondition condition in _whereConditions)
-                {
-                    // Conditions stay in the order they were added; all of them become direct
-                    // children of the single And or Or element, with no binary nesting.
-                    logicOperatorElement.AppendChild(BuildCondition(condition, xmlDocument));
-                }
-
                 whereElement.AppendChild(logicOperatorElement);
+
+                // Iterate through each condition and add it in logicOperator
+                for (int i = 0; i < _whereConditions.Count; i++)
+                {
+                    // Conditions stay in the order they were added. CAML And/Or take exactly two
+                    // children, so from the third condition on the second child is a nested
+                    // element of the same operator: And(c1, And(c2, c3)).
+                    if (logicOperatorElement.ChildNodes.Count == 1 && i < _whereConditions.Count - 1)
+                    {
+                        XmlElement nestedElement = xmlDocument.CreateElement(logicOperatorElement.Name);
+                        logicOperatorElement.AppendChild(nestedElement);
+                        logicOperatorElement = nestedElement;
+                    }
+                    logicOperatorElement.AppendChild(BuildCondition(_whereConditions[i], xmlDocument));
+                }
             }
             queryElement.AppendChild(whereElement);
             return queryElement;

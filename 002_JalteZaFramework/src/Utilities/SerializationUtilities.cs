@@ -12,7 +12,7 @@ namespace JalteZa.Framework.Utilities
             formatter.Binder = new JalteZaTranslationBinder();
             MemoryStream m = new MemoryStream();
             formatter.Serialize(m, o);
-            return m.GetBuffer();
+            return m.ToArray();
         }
         
         public static object Deserialize(byte[] data, SerializationBinder binder)

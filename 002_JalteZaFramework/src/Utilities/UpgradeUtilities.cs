@@ -141,13 +141,11 @@ namespace JalteZa.Framework.Utilities
 		}
 
         /// <summary>
-        /// Both arguments are used as regular expressions, so the dots in oldString match any
-        /// character. "Brivoro.com", for example, would also match "Brivoro_com". A name
-        /// containing other metacharacters would change meaning or throw.
+        /// oldString is matched as plain text: its dots match only dots.
         /// </summary>
         static string DoReplace(string input, string oldString, string newString)
         {
-            return Regex.Replace(input, oldString, newString);
+            return Regex.Replace(input, Regex.Escape(oldString), newString);
         }
 	}
 }

@@ -16,6 +16,12 @@ namespace JalteZa.Core.Data.DataTypes {
     private static DataDefinition[] MY_DATA_DEFINITIONS;
     public static DataDefinition[] DefaultDataDefinitions;
 
+    // The merge form is found by name; a host that registered its own keeps it.
+    static AbstractMergeTypeEditor() {
+      if (CommonTypes.GetInstance()[Constants.MERGE_FORM_NAME] == null)
+        CommonTypes.GetInstance().Add(Constants.MERGE_FORM_NAME, typeof(JalteZa.Core.Data.TypeEditors.HTextMergeForm));
+    }
+
     protected abstract string GetDocType();
     public abstract AbstractMergeDataType CreateNew();
 

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using JalteZa.Data.Interfaces;
 using JalteZa.Framework;
 
 namespace JalteZa.Core.Data.DataTypes

@@ -1,10 +1,8 @@
 using System;
 using System.ComponentModel;
 using System.Data;
-using JalteZa.Data.Interfaces;
 using JalteZa.Framework;
 using JalteZa.Framework.Translation;
-using JalteZa.Core.Utilities.Variables;
 using JalteZa.Core.PropertySheets;
 using JalteZa.Core.Utilities;
 

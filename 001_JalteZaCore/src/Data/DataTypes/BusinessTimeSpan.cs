@@ -4,7 +4,6 @@ using System.ComponentModel;
 using JalteZa.Core.Data.TypeEditors;
 using JalteZa.Core.Utilities.PropertySheets;
 using JalteZa.Framework;
-using JalteZa.Framework.Language;
 using JalteZa.Framework.Translation;
 using JalteZa.Core.PropertySheets;
 

@@ -120,9 +120,9 @@ namespace JalteZa.Core.Data.DataTypes
                         else
                         {
                             //check for assignability
-                            if (obj.GetType().Equals(map.OutputType) || obj.GetType().IsAssignableFrom(map.OutputType) || 
+                            if (obj.GetType().Equals(map.OutputType) || map.OutputType.IsAssignableFrom(obj.GetType()) || 
                                 obj.GetType().IsArray && map.IsArray && 
-                                (obj.GetType().GetElementType().Equals(map.OutputType) || obj.GetType().GetElementType().IsAssignableFrom(map.OutputType)))
+                                (obj.GetType().GetElementType().Equals(map.OutputType) || map.OutputType.IsAssignableFrom(obj.GetType().GetElementType())))
                             {
                                 consolidatedCollection[map.OutputVariableName] = obj;
                             } else
@@ -280,7 +280,7 @@ namespace JalteZa.Core.Data.DataTypes
             {
                 if (map.MappedVariableName != null)
                 {
-                    VariableValidationResult res = new VariableValidationResult(map.MappedVariableName, map.IsArray ? VariableValidationType.Plural : VariableValidationType.Singular, new Type[] {map.OutputType},true);
+                    VariableValidationResult res = new VariableValidationResult(map.MappedVariableName, map.IsArray ? VariableValidationType.Array : VariableValidationType.SingleValue, new Type[] {map.OutputType},true);
                     ret.Add(res);
                 }
             }

@@ -1,13 +1,11 @@
 using System;
 using System.ComponentModel;
 using System.Data;
-using JalteZa.Data.Interfaces;
 using JalteZa.Framework;
 using JalteZa.Framework.Loader;
 using JalteZa.Framework.Translation;
 using JalteZa.Core.PropertySheets;
 using JalteZa.Core.Utilities.PropertySheets;
-using JalteZa.Core.MEF;
 
 namespace JalteZa.Core.Data.DataTypes
 {

@@ -1,11 +1,9 @@
 using System;
 using System.ComponentModel;
 using System.Data;
-using JalteZa.Data.Interfaces;
 using JalteZa.Framework;
 using JalteZa.Framework.Loader;
 using JalteZa.Framework.Translation;
-using JalteZa.Core.MEF;
 using JalteZa.Core.PropertySheets;
 
 namespace JalteZa.Core.Data.DataTypes

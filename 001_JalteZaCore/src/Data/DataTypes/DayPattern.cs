@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Xml.Serialization;
-using JalteZa.Data.Interfaces;
 using JalteZa.Framework;
 using JalteZa.Framework.Loader;
-using JalteZa.Core.MEF;
 using JalteZa.Core.PropertySheets;
 using JalteZa.Core.Utilities.PropertySheets;
 

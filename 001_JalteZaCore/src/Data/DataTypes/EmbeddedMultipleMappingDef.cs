@@ -5,7 +5,6 @@ using System.Drawing.Design;
 using JalteZa.Framework;
 using JalteZa.Framework.Translation;
 using JalteZa.Core.Data.TypeEditors;
-using JalteZa.Core.Models.BrivoronModel;
 using JalteZa.Core.Models;
 using JalteZa.Core.Utilities;
 using JalteZa.Core.Utilities.PropertySheets;

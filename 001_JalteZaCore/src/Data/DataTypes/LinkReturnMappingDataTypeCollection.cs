@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.ComponentModel;
 using System.Drawing.Design;
 
 using JalteZa.Framework;
@@ -150,7 +151,7 @@ namespace JalteZa.Core.Data.DataTypes
                 {
                     VariableValidationResult dataRequirements = new VariableValidationResult(
                         z.MapFromVariableName,
-                        z.IsArray ? VariableValidationType.List : VariableValidationType.Data,
+                        z.IsArray ? VariableValidationType.Array : VariableValidationType.SingleValue,
                         new Type[] { z.MapFromType }, false);
                     results.Add(dataRequirements);
                 }

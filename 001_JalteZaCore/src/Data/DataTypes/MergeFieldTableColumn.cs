@@ -1,5 +1,4 @@
 using System.Data;
-using JalteZa.Data.Interfaces;
 using JalteZa.Framework;
 using JalteZa.Framework.Translation;
 

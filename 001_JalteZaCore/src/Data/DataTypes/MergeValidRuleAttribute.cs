@@ -1,6 +1,4 @@
 using System;
-using JalteZa.Data.Interfaces;
-using JalteZa.Data.Persistence;
 using JalteZa.Framework;
 using JalteZa.Framework.Translation;
 using JalteZa.Core.Utilities;

@@ -1,8 +1,5 @@
 using System;
-using JalteZa.Data.Interfaces;
-using JalteZa.Data.Persistence;
 using JalteZa.Framework;
-using JalteZa.Framework.Common;
 using JalteZa.Framework.Translation;
 
 namespace JalteZa.Core.Data.DataTypes

@@ -2,11 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
-using JalteZa.Data.Interfaces;
 using JalteZa.Framework;
-using JalteZa.Framework.Common;
 using JalteZa.Framework.Loader;
-using JalteZa.Core.MEF;
 
 namespace JalteZa.Core.Data.DataTypes
 {
@@ -20,9 +17,9 @@ namespace JalteZa.Core.Data.DataTypes
         public const string SCHEDULE_NOTIFICATION_BUS = "Schedule Notification Bus";
 
         /// <summary>
-        /// DaysCount is not used; the scan always covers 365 days from now. Include/Exclude is not
-        /// applied here, so every pattern matching a date contributes its times. On day 0 only
-        /// times strictly after the current time are kept.
+        /// Scans DaysCount days from now. Dates that an Exclude pattern matches are skipped, and
+        /// every Include pattern matching a date contributes its times. On day 0 only times
+        /// strictly after the current time are kept.
         /// </summary>
         public DateTime[] GetAllScheduledSlots(int DaysCount)
         {
@@ -32,12 +29,16 @@ namespace JalteZa.Core.Data.DataTypes
 
             Time currentTime = Time.CurrentTime; 
 
-            //try going out a year
-            for (int i = 0; i < 365; i++)
+            DayPattern[] Include = GetDayPatterns(IncludeOrExclude.Include);
+            DayPattern[] Exclude = GetDayPatterns(IncludeOrExclude.Exclude);
+
+            for (int i = 0; i < DaysCount; i++)
             {
                 DateTime currentDate = startDate.AddDays(i);
+                if (RunOnDate(currentDate, Exclude))
+                    continue;
 
-                foreach (DayPattern currentDayPattern in dayPatterns)
+                foreach (DayPattern currentDayPattern in Include)
                 {
                     if (currentDayPattern.RunOnDate(currentDate))
                     {
@@ -72,8 +73,7 @@ namespace JalteZa.Core.Data.DataTypes
         }
         
         /// <summary>
-        /// Day 0 uses each pattern's next time after the current clock time, not after the passed
-        /// Now. Later days ask for the next time after a base of 0:0:-1, so the earliest time of
+        /// Day 0 uses each pattern's next time after the time of day of the passed Now. Later days ask for the next time after a base of 0:0:-1, so the earliest time of
         /// that day qualifies. The first day with any time returns its earliest; null if there are
         /// no Include patterns or none match within DaysCount.
         /// </summary>
@@ -106,7 +106,7 @@ namespace JalteZa.Core.Data.DataTypes
                             Time time = null;
                             if (i==0)
                             {
-                                time = day.GetNextRunTime();
+                                time = day.GetNextRunTime(new Time(now.Hour, now.Minute, now.Second));
                             }
                             else
                             {

@@ -38,10 +38,10 @@ namespace JalteZa.Core.Data.DataTypes
 
             //add a monthly pattern
             DayOfMonthPattern monthlyDay = new DayOfMonthPattern();
-            // Days is indexed by day number here, so entries 13 and 14 select the 13th and 14th of
-            // the month.
+            // Days[i] stands for day i+1, so entries 12 and 13 select the 13th and 14th of the
+            // month.
+            monthlyDay.Days[12] = true;
             monthlyDay.Days[13] = true;
-            monthlyDay.Days[14] = true;
             monthlyDay.TimePatterns = new TimePattern[] { timePattern };
 
             //add an exclude

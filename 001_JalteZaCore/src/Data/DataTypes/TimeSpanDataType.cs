@@ -128,8 +128,9 @@ namespace JalteZa.Core.Data.DataTypes
 
 		public override bool Equals(object obj)
 		{
-			// Equality is against a TimeSpan, so two TimeSpanDataType objects with the same value
-			// do not compare equal.
+			// Equal to another TimeSpanDataType or to a TimeSpan of the same value.
+			if (obj is TimeSpanDataType)
+				return timeSpan.Equals(((TimeSpanDataType)obj).timeSpan);
 			return timeSpan.Equals(obj);
 		}
 

@@ -4,7 +4,6 @@ using System.Text;
 using JalteZa.Framework;
 using System.Web.UI.HtmlControls;
 using JalteZa.Core.Utilities;
-using JalteZa.Core.Actions;
 using System.Collections;
 using System.Web.UI;
 using System.Web;
@@ -490,7 +489,7 @@ namespace JalteZa.Core.Data.DataTypes
             foreach (string name in Variables)
             {
                 VariableValidationResult result =
-                    new VariableValidationResult(name, VariableValidationType.Variable, new Type[] { DataType }, true);
+                    new VariableValidationResult(name, VariableValidationType.Either, new Type[] { DataType }, true);
                 results.Add(result);
             }
 
@@ -501,7 +500,7 @@ namespace JalteZa.Core.Data.DataTypes
                 foreach (string name in mergeType.GetAllVariables())
                 {
                     VariableValidationResult result =
-                        new VariableValidationResult(name, VariableValidationType.Variable, new Type[] { typeof(string) }, true);
+                        new VariableValidationResult(name, VariableValidationType.Either, new Type[] { typeof(string) }, true);
                     results.Add(result);
                 }
 

@@ -5,7 +5,6 @@ using System.Drawing.Design;
 using System.ComponentModel;
 using System.Windows.Forms.Design;
 using JalteZa.Core;
-using JalteZa.Core.Orchestration;
 using JalteZa.Core.Data.DataTypes;
 using JalteZa.Core.Utilities;
 using JalteZa.Framework;

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Reflection;
 
 using JalteZa.Core.PropertySheets;
-using JalteZa.Core.PropertySheets.PropertyTypes;
 using JalteZa.Core.Data.DataTypes;
 using JalteZa.Framework.Translation;
 

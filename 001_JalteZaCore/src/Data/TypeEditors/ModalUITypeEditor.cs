@@ -7,9 +7,6 @@ using System.Windows.Forms;
 using System.Windows.Forms.Design;
 using System.Xml.Serialization;
 using System.Xml.Xsl;
-using JalteZa.Core.Data.DataTypes.DataSourceType;
-using JalteZa.Core.Engine;
-using JalteZa.Core.Exceptions;
 using JalteZa.Core.Utilities;
 using JalteZa.Framework.Translation;
 

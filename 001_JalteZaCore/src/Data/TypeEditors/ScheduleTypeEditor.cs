@@ -19,6 +19,15 @@ namespace JalteZa.Core.Data.TypeEditors
 
         private static Log log = new Log("JalteZa.Editors.ScheduleTypeEditor");
 
+        /// <summary>
+        /// The schedule form is found by name; a host that registered its own keeps it.
+        /// </summary>
+        static ScheduleTypeEditor()
+        {
+            if (CommonTypes.GetCommonType("ScheduleTypeEditorForm") == null)
+                CommonTypes.AddCommonType("ScheduleTypeEditorForm", typeof(ScheduleTypeEditorForm));
+        }
+
 
         // Indicates whether the UITypeEditor provides a form-based (modal) 
         // dialog, drop down dialog, or no UI outside of the 

@@ -5,13 +5,11 @@ using System.Windows.Forms;
 using System.Reflection;
 
 using JalteZa.Core.PropertySheets;
-using JalteZa.Core.Configuration;
 
 
 using JalteZa.Core.Utilities;
 
 using JalteZa.Framework.Translation;
-using JalteZa.Core.Vocabularies;
 using JalteZa.Core.Data.TypeEditors;
 
 

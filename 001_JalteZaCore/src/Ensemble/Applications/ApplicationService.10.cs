@@ -13,8 +13,8 @@ namespace JalteZa.Core.Ensemble.Applications {
         /// here, not from the method name. Renaming the method without also renaming the string in
         /// Invoke breaks the call.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/ensemble/TestIfUserHasPermissionForDirectoryCategory" +
-            "", RequestNamespace="http://services.example/ensemble", ResponseNamespace="http://services.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/TestIfUserHasPermissionForDirectoryCategory" +
+            "", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool TestIfUserHasPermissionForDirectoryCategory(string sessionID, string directoryCategoryID, string permissionType) {
             // Arguments go in the order the parameters are declared, and the wrapped literal style
             // serializes them in that order as child elements of the request wrapper. Reordering
@@ -90,7 +90,7 @@ namespace JalteZa.Core.Ensemble.Applications {
         /// SearchDirectoryCategoryEntries. The explicit RequestElementName and ResponseElementName
         /// are what tie the two together.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/ensemble/SearchDirectoryCategoryEntriesWithOptions", RequestElementName="SearchDirectoryCategoryEntriesWithOptions", RequestNamespace="http://services.example/ensemble", ResponseElementName="SearchDirectoryCategoryEntriesWithOptionsResponse", ResponseNamespace="http://services.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/SearchDirectoryCategoryEntriesWithOptions", RequestElementName="SearchDirectoryCategoryEntriesWithOptions", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="SearchDirectoryCategoryEntriesWithOptionsResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlArrayAttribute("SearchDirectoryCategoryEntriesWithOptionsResult")]
         public DirectoryCategoryEntries[] SearchDirectoryCategoryEntries(string sessionID, string userID, string categoryID, string searchText) {
             // This four-argument overload is the one that owns the unsuffixed name
@@ -148,7 +148,7 @@ namespace JalteZa.Core.Ensemble.Applications {
         /// them apart. The SOAP action below still uses the unsuffixed service name.
         /// </summary>
         [System.Web.Services.WebMethodAttribute(MessageName="SearchDirectoryCategoryEntries1")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/ensemble/SearchDirectoryCategoryEntries", RequestElementName="SearchDirectoryCategoryEntries", RequestNamespace="http://services.example/ensemble", ResponseElementName="SearchDirectoryCategoryEntriesResponse", ResponseNamespace="http://services.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/SearchDirectoryCategoryEntries", RequestElementName="SearchDirectoryCategoryEntries", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="SearchDirectoryCategoryEntriesResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlArrayAttribute("SearchDirectoryCategoryEntriesResult")]
         public DirectoryCategoryEntries[] SearchDirectoryCategoryEntries(string sessionID, string searchText, string entryType) {
             // The string must be SearchDirectoryCategoryEntries1, the MessageName, not the C#
@@ -206,8 +206,8 @@ namespace JalteZa.Core.Ensemble.Applications {
         /// value is the full operation name, and the request and response element names default to
         /// the method name.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/ensemble/SearchDirectoryCategoryEntriesByNameOrDescripti" +
-            "on", RequestNamespace="http://services.example/ensemble", ResponseNamespace="http://services.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/SearchDirectoryCategoryEntriesByNameOrDescripti" +
+            "on", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public DirectoryCategoryEntries[] SearchDirectoryCategoryEntriesByNameOrDescription(string sessionID, string searchText, string entryType, bool searchByName, bool searchByDescription) {
             // The two flags are sent as separate boolean elements, after entryType and in this
             // order.
@@ -262,8 +262,8 @@ namespace JalteZa.Core.Ensemble.Applications {
         /// while the C# method and the Invoke key are singular. RequestElementName and
         /// ResponseElementName carry the plural form.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/ensemble/TestIfUserHasPermissionForDirectoryCategoryE" +
-            "ntries", RequestElementName="TestIfUserHasPermissionForDirectoryCategoryEntries", RequestNamespace="http://services.example/ensemble", ResponseElementName="TestIfUserHasPermissionForDirectoryCategoryEntriesResponse", ResponseNamespace="http://services.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/TestIfUserHasPermissionForDirectoryCategoryE" +
+            "ntries", RequestElementName="TestIfUserHasPermissionForDirectoryCategoryEntries", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="TestIfUserHasPermissionForDirectoryCategoryEntriesResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("TestIfUserHasPermissionForDirectoryCategoryEntriesResult")]
         public bool TestIfUserHasPermissionForDirectoryCategoryEntry(string sessionID, string directoryCategoryEntryID, string permissionType) {
             // The key is the singular C# name, matching the method this attribute is on.
@@ -310,7 +310,7 @@ namespace JalteZa.Core.Ensemble.Applications {
         /// <summary>
         /// This call takes no session ID, only the directory ID, unlike most calls in this class.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/ensemble/GetAllDirectoryCategoryEntryPermissions", RequestNamespace="http://services.example/ensemble", ResponseNamespace="http://services.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllDirectoryCategoryEntryPermissions", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public DirectoryCategoryEntryPermissions[] GetAllDirectoryCategoryEntryPermissions(string directoryID) {
             object[] results = this.Invoke("GetAllDirectoryCategoryEntryPermissions", new object[] {
                         directoryID});
@@ -350,7 +350,7 @@ namespace JalteZa.Core.Ensemble.Applications {
         /// The wire operation is UpdateDirectoryCategoryObject, while the C# name and the Invoke
         /// key are UpdateDirectoryCategory.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/ensemble/UpdateDirectoryCategoryObject", RequestElementName="UpdateDirectoryCategoryObject", RequestNamespace="http://services.example/ensemble", ResponseElementName="UpdateDirectoryCategoryObjectResponse", ResponseNamespace="http://services.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UpdateDirectoryCategoryObject", RequestElementName="UpdateDirectoryCategoryObject", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="UpdateDirectoryCategoryObjectResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void UpdateDirectoryCategory(string sessionID, DirectoryCategory category, DirectoryCategoryPermission[] permissions) {
             // The response has no payload, so the result of Invoke is ignored. A failure still
             // arrives as an exception thrown from this call.
@@ -404,7 +404,7 @@ namespace JalteZa.Core.Ensemble.Applications {
         /// Only a session ID is sent, so whose categories come back is decided on the service side
         /// from that session.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/ensemble/GetAllUserDirectoryCategory", RequestNamespace="http://services.example/ensemble", ResponseNamespace="http://services.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllUserDirectoryCategory", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public DirectoryCategory[] GetAllUserDirectoryCategory(string sessionID) {
             object[] results = this.Invoke("GetAllUserDirectoryCategory", new object[] {
                         sessionID});
@@ -444,7 +444,7 @@ namespace JalteZa.Core.Ensemble.Applications {
         /// Takes a user ID and no session ID, so the service resolves the user from the ID passed
         /// in.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/ensemble/GetUsersDirectoryCategoryEntriesByUserID", RequestNamespace="http://services.example/ensemble", ResponseNamespace="http://services.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetUsersDirectoryCategoryEntriesByUserID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public DirectoryCategoryEntries[] GetUsersDirectoryCategoryEntriesByUserID(string userID) {
             object[] results = this.Invoke("GetUsersDirectoryCategoryEntriesByUserID", new object[] {
                         userID});
@@ -484,8 +484,8 @@ namespace JalteZa.Core.Ensemble.Applications {
         /// The capitalized parameter DirectoryCategoryID also sets the XML element name. Renaming
         /// it changes what the service receives.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/ensemble/GetUsersDirectoryCategoryEntriesByUserIDAndD" +
-            "irectoryCategoryID", RequestNamespace="http://services.example/ensemble", ResponseNamespace="http://services.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetUsersDirectoryCategoryEntriesByUserIDAndD" +
+            "irectoryCategoryID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public DirectoryCategoryEntries[] GetUsersDirectoryCategoryEntriesByUserIDAndDirectoryCategoryID(string userID, string DirectoryCategoryID) {
             object[] results = this.Invoke("GetUsersDirectoryCategoryEntriesByUserIDAndDirectoryCategoryID", new object[] {
                         userID,
@@ -527,8 +527,8 @@ namespace JalteZa.Core.Ensemble.Applications {
         /// <summary>
         /// Takes a session ID plus a category ID, unlike the overload above that takes a user ID.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/ensemble/GetUsersDirectoryCategoryEntriesByDirectoryCa" +
-            "tegoryID", RequestNamespace="http://services.example/ensemble", ResponseNamespace="http://services.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetUsersDirectoryCategoryEntriesByDirectoryCa" +
+            "tegoryID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public DirectoryCategoryEntries[] GetUsersDirectoryCategoryEntriesByDirectoryCategoryID(string sessionID, string DirectoryCategoryID) {
             object[] results = this.Invoke("GetUsersDirectoryCategoryEntriesByDirectoryCategoryID", new object[] {
                         sessionID,
@@ -571,7 +571,7 @@ namespace JalteZa.Core.Ensemble.Applications {
         /// The wire operation is UpdateServiceProfileAndPermissions, while the C# name and the
         /// Invoke key are UpdateServiceProfile.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/ensemble/UpdateServiceProfileAndPermissions", RequestElementName="UpdateServiceProfileAndPermissions", RequestNamespace="http://services.example/ensemble", ResponseElementName="UpdateServiceProfileAndPermissionsResponse", ResponseNamespace="http://services.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UpdateServiceProfileAndPermissions", RequestElementName="UpdateServiceProfileAndPermissions", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="UpdateServiceProfileAndPermissionsResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void UpdateServiceProfile(string sessionID, ServiceProfile serviceProfile, ServiceProfilePermission[] permissions) {
             // The profile and its permissions are sent together in one request. There is no return
             // value to read.

@@ -2,11 +2,6 @@ namespace JalteZa.Core.Ensemble.Applications
 {
     #pragma warning disable 1591
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ApplicationServiceSoap", Namespace="http://workflowvendor.example/ensemble")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(EntityBase))]
     public partial class ApplicationService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public void UpdateServiceProfileAsync(string sessionID, ServiceProfile serviceProfile, ServiceProfilePermission[] permissions) {
@@ -30,7 +25,7 @@ namespace JalteZa.Core.Ensemble.Applications
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflowvendor.example/ensemble/GetServiceProfileByID", RequestNamespace="http://workflowvendor.example/ensemble", ResponseNamespace="http://workflowvendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetServiceProfileByID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ServiceProfile GetServiceProfileByID(string sessionID, string serviceProfileID) {
             object[] results = this.Invoke("GetServiceProfileByID", new object[] {
                         sessionID,
@@ -69,7 +64,7 @@ namespace JalteZa.Core.Ensemble.Applications
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflowvendor.example/ensemble/GetServiceProfileByCode", RequestNamespace="http://workflowvendor.example/ensemble", ResponseNamespace="http://workflowvendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetServiceProfileByCode", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ServiceProfile GetServiceProfileByCode(string sessionID, string serviceProfileStructureID, string profileCode) {
             object[] results = this.Invoke("GetServiceProfileByCode", new object[] {
                         sessionID,
@@ -111,7 +106,7 @@ namespace JalteZa.Core.Ensemble.Applications
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflowvendor.example/ensemble/DeleteServiceProfile", RequestNamespace="http://workflowvendor.example/ensemble", ResponseNamespace="http://workflowvendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/DeleteServiceProfile", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void DeleteServiceProfile(string sessionID, string serviceProfileID) {
             this.Invoke("DeleteServiceProfile", new object[] {
                         sessionID,
@@ -148,7 +143,7 @@ namespace JalteZa.Core.Ensemble.Applications
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflowvendor.example/ensemble/GetUserProfilePermissions", RequestNamespace="http://workflowvendor.example/ensemble", ResponseNamespace="http://workflowvendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetUserProfilePermissions", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ProfilePermissionType GetUserProfilePermissions(string sessionID, string serviceProfileID) {
             object[] results = this.Invoke("GetUserProfilePermissions", new object[] {
                         sessionID,
@@ -187,7 +182,7 @@ namespace JalteZa.Core.Ensemble.Applications
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflowvendor.example/ensemble/TestIfUserHasPermissionForProfile", RequestNamespace="http://workflowvendor.example/ensemble", ResponseNamespace="http://workflowvendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/TestIfUserHasPermissionForProfile", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool TestIfUserHasPermissionForProfile(string sessionID, string serviceProfileID, ProfilePermissionType permissionType) {
             object[] results = this.Invoke("TestIfUserHasPermissionForProfile", new object[] {
                         sessionID,
@@ -229,7 +224,7 @@ namespace JalteZa.Core.Ensemble.Applications
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflowvendor.example/ensemble/GetAllPermissionsForServiceProfileByID", RequestElementName="GetAllPermissionsForServiceProfileByID", RequestNamespace="http://workflowvendor.example/ensemble", ResponseElementName="GetAllPermissionsForServiceProfileByIDResponse", ResponseNamespace="http://workflowvendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllPermissionsForServiceProfileByID", RequestElementName="GetAllPermissionsForServiceProfileByID", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="GetAllPermissionsForServiceProfileByIDResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlArrayAttribute("GetAllPermissionsForServiceProfileByIDResult")]
         public ServiceProfilePermission[] GetAllPermissionsForServiceProfile(string sessionID, string serviceProfileID) {
             object[] results = this.Invoke("GetAllPermissionsForServiceProfile", new object[] {
@@ -270,7 +265,7 @@ namespace JalteZa.Core.Ensemble.Applications
         }
         
         [System.Web.Services.WebMethodAttribute(MessageName="GetAllPermissionsForServiceProfile1")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflowvendor.example/ensemble/GetAllPermissionsForServiceProfileFilter", RequestElementName="GetAllPermissionsForServiceProfileFilter", RequestNamespace="http://workflowvendor.example/ensemble", ResponseElementName="GetAllPermissionsForServiceProfileFilterResponse", ResponseNamespace="http://workflowvendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllPermissionsForServiceProfileFilter", RequestElementName="GetAllPermissionsForServiceProfileFilter", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="GetAllPermissionsForServiceProfileFilterResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlArrayAttribute("GetAllPermissionsForServiceProfileFilterResult")]
         public ServiceProfilePermission[] GetAllPermissionsForServiceProfile(string sessionID, string serviceProfileID, ProfilePermissionType permFilter) {
             object[] results = this.Invoke("GetAllPermissionsForServiceProfile1", new object[] {
@@ -313,7 +308,7 @@ namespace JalteZa.Core.Ensemble.Applications
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflowvendor.example/ensemble/GetUserProfiles", RequestNamespace="http://workflowvendor.example/ensemble", ResponseNamespace="http://workflowvendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetUserProfiles", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ServiceProfile[] GetUserProfiles(string sessionID) {
             object[] results = this.Invoke("GetUserProfiles", new object[] {
                         sessionID});
@@ -349,7 +344,7 @@ namespace JalteZa.Core.Ensemble.Applications
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflowvendor.example/ensemble/UpdateServiceProfileValue", RequestNamespace="http://workflowvendor.example/ensemble", ResponseNamespace="http://workflowvendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UpdateServiceProfileValue", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void UpdateServiceProfileValue(string sessionID, ServiceProfileValue profileValue) {
             this.Invoke("UpdateServiceProfileValue", new object[] {
                         sessionID,
@@ -386,7 +381,7 @@ namespace JalteZa.Core.Ensemble.Applications
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflowvendor.example/ensemble/GetServiceProfileValueByID", RequestNamespace="http://workflowvendor.example/ensemble", ResponseNamespace="http://workflowvendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetServiceProfileValueByID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ServiceProfileValue GetServiceProfileValueByID(string sessionID, string profileValueID) {
             object[] results = this.Invoke("GetServiceProfileValueByID", new object[] {
                         sessionID,
@@ -425,7 +420,7 @@ namespace JalteZa.Core.Ensemble.Applications
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflowvendor.example/ensemble/GetServiceProfileValues", RequestNamespace="http://workflowvendor.example/ensemble", ResponseNamespace="http://workflowvendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetServiceProfileValues", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ServiceProfileValue[] GetServiceProfileValues(string sessionID, string profileID) {
             object[] results = this.Invoke("GetServiceProfileValues", new object[] {
                         sessionID,
@@ -464,7 +459,7 @@ namespace JalteZa.Core.Ensemble.Applications
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflowvendor.example/ensemble/GetUserDefaultProfileValues", RequestNamespace="http://workflowvendor.example/ensemble", ResponseNamespace="http://workflowvendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetUserDefaultProfileValues", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ServiceProfileValue[] GetUserDefaultProfileValues(string sessionID, string profileStructureID) {
             object[] results = this.Invoke("GetUserDefaultProfileValues", new object[] {
                         sessionID,
@@ -503,7 +498,7 @@ namespace JalteZa.Core.Ensemble.Applications
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflowvendor.example/ensemble/FixServiceProfileValues", RequestNamespace="http://workflowvendor.example/ensemble", ResponseNamespace="http://workflowvendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/FixServiceProfileValues", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void FixServiceProfileValues(string sessionID, string profileID) {
             this.Invoke("FixServiceProfileValues", new object[] {
                         sessionID,
@@ -540,7 +535,7 @@ namespace JalteZa.Core.Ensemble.Applications
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflowvendor.example/ensemble/AddDependencyObject", RequestNamespace="http://workflowvendor.example/ensemble", ResponseNamespace="http://workflowvendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddDependencyObject", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void AddDependencyObject(string sessionID, ServiceDependency dep) {
             this.Invoke("AddDependencyObject", new object[] {
                         sessionID,
@@ -555,6 +550,142 @@ namespace JalteZa.Core.Ensemble.Applications
         
         public void EndAddDependencyObject(System.IAsyncResult asyncResult) {
             this.EndInvoke(asyncResult);
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddServiceProfile", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string AddServiceProfile(string sessionID, ServiceProfile serviceProfile) {
+            object[] results = this.Invoke("AddServiceProfile", new object[] {
+                        sessionID,
+                        serviceProfile});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginAddServiceProfile(string sessionID, ServiceProfile serviceProfile, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("AddServiceProfile", new object[] {
+                        sessionID,
+                        serviceProfile}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public string EndAddServiceProfile(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void AddServiceProfileAsync(string sessionID, ServiceProfile serviceProfile) {
+            this.AddServiceProfileAsync(sessionID, serviceProfile, null);
+        }
+        
+        /// <remarks/>
+        public void AddServiceProfileAsync(string sessionID, ServiceProfile serviceProfile, object userState) {
+            if ((this.AddServiceProfileOperationCompleted == null)) {
+                this.AddServiceProfileOperationCompleted = new System.Threading.SendOrPostCallback(this.OnAddServiceProfileOperationCompleted);
+            }
+            this.InvokeAsync("AddServiceProfile", new object[] {
+                        sessionID,
+                        serviceProfile}, this.AddServiceProfileOperationCompleted, userState);
+        }
+        
+        private void OnAddServiceProfileOperationCompleted(object arg) {
+            if ((this.AddServiceProfileCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.AddServiceProfileCompleted(this, new AddServiceProfileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddServiceProfileAndPermissions", RequestElementName="AddServiceProfileAndPermissions", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="AddServiceProfileAndPermissionsResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.WebMethodAttribute(MessageName="AddServiceProfile1")]
+        [return: System.Xml.Serialization.XmlElementAttribute("AddServiceProfileAndPermissionsResult")]
+        public string AddServiceProfile(string sessionID, ServiceProfile serviceProfile, ServiceProfilePermission[] permissions) {
+            object[] results = this.Invoke("AddServiceProfile1", new object[] {
+                        sessionID,
+                        serviceProfile,
+                        permissions});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginAddServiceProfile1(string sessionID, ServiceProfile serviceProfile, ServiceProfilePermission[] permissions, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("AddServiceProfile1", new object[] {
+                        sessionID,
+                        serviceProfile,
+                        permissions}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public string EndAddServiceProfile1(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void AddServiceProfile1Async(string sessionID, ServiceProfile serviceProfile, ServiceProfilePermission[] permissions) {
+            this.AddServiceProfile1Async(sessionID, serviceProfile, permissions, null);
+        }
+        
+        /// <remarks/>
+        public void AddServiceProfile1Async(string sessionID, ServiceProfile serviceProfile, ServiceProfilePermission[] permissions, object userState) {
+            if ((this.AddServiceProfile1OperationCompleted == null)) {
+                this.AddServiceProfile1OperationCompleted = new System.Threading.SendOrPostCallback(this.OnAddServiceProfile1OperationCompleted);
+            }
+            this.InvokeAsync("AddServiceProfile1", new object[] {
+                        sessionID,
+                        serviceProfile,
+                        permissions}, this.AddServiceProfile1OperationCompleted, userState);
+        }
+        
+        private void OnAddServiceProfile1OperationCompleted(object arg) {
+            if ((this.AddServiceProfile1Completed != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.AddServiceProfile1Completed(this, new AddServiceProfile1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UpdateServiceProfile", RequestElementName="UpdateServiceProfile", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="UpdateServiceProfileResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.WebMethodAttribute(MessageName="UpdateServiceProfile1")]
+        public void UpdateServiceProfile(string sessionID, ServiceProfile serviceProfile) {
+            this.Invoke("UpdateServiceProfile1", new object[] {
+                        sessionID,
+                        serviceProfile});
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginUpdateServiceProfile1(string sessionID, ServiceProfile serviceProfile, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("UpdateServiceProfile1", new object[] {
+                        sessionID,
+                        serviceProfile}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public void EndUpdateServiceProfile1(System.IAsyncResult asyncResult) {
+            this.EndInvoke(asyncResult);
+        }
+        
+        /// <remarks/>
+        public void UpdateServiceProfile1Async(string sessionID, ServiceProfile serviceProfile) {
+            this.UpdateServiceProfile1Async(sessionID, serviceProfile, null);
+        }
+        
+        /// <remarks/>
+        public void UpdateServiceProfile1Async(string sessionID, ServiceProfile serviceProfile, object userState) {
+            if ((this.UpdateServiceProfile1OperationCompleted == null)) {
+                this.UpdateServiceProfile1OperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateServiceProfile1OperationCompleted);
+            }
+            this.InvokeAsync("UpdateServiceProfile1", new object[] {
+                        sessionID,
+                        serviceProfile}, this.UpdateServiceProfile1OperationCompleted, userState);
+        }
+        
+        private void OnUpdateServiceProfile1OperationCompleted(object arg) {
+            if ((this.UpdateServiceProfile1Completed != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.UpdateServiceProfile1Completed(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
     

@@ -44,7 +44,7 @@ namespace JalteZa.Core.Ensemble.Applications {
 		/// the request. Renaming a parameter changes the message on the wire, even though C#
 		/// callers see no difference.
 		/// </summary>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetUserPermissionsForServiceArray", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetUserPermissionsForServiceArray", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public ServicePermissionType[] GetUserPermissionsForServiceArray(string sessionID, string[] serviceIDs) {
 			// The request carries the whole serviceIDs array as one argument. The shown code does
 			// not fix how the entries of the returned array line up with serviceIDs; that depends
@@ -114,7 +114,7 @@ namespace JalteZa.Core.Ensemble.Applications {
 		/// The five arguments below are matched by position, so their order must stay sessionID,
 		/// serviceID, notes, virtualDirectory, versionType.
 		/// </summary>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/AddServiceVersion", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddServiceVersion", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public string AddServiceVersion(string sessionID, string serviceID, string notes, string virtualDirectory, ServiceVersionType versionType) {
 			// The argument order here must match the parameter list of AddServiceVersion exactly.
 			// Swapping two string arguments still compiles but sends the wrong values.
@@ -177,7 +177,7 @@ namespace JalteZa.Core.Ensemble.Applications {
 		/// The whole ServiceVersion object is serialized into the request as one element named
 		/// version.
 		/// </summary>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/UpdateServiceVersion", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UpdateServiceVersion", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public void UpdateServiceVersion(string sessionID, ServiceVersion version) {
 			// This operation returns nothing, so the results array from Invoke is ignored.
 			this.Invoke("UpdateServiceVersion", new object[] {
@@ -227,7 +227,7 @@ namespace JalteZa.Core.Ensemble.Applications {
 		/// the element names in the request. They must be kept exactly as written for the server to
 		/// match them.
 		/// </summary>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/UpdateVersionDocument", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UpdateVersionDocument", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public void UpdateVersionDocument(string sessionID, string serviceID, string documentVersionID, int ReleaseVersion, int MajorVersion, VersionFile pFile) {
 			// The two version numbers are sent in the order release, then major. Swapping them
 			// would still compile.
@@ -288,7 +288,7 @@ namespace JalteZa.Core.Ensemble.Applications {
 		/// This operation takes a service version ID. DeleteVersionDocument below takes a document
 		/// version ID instead.
 		/// </summary>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/DeleteServiceVersion", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/DeleteServiceVersion", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public void DeleteServiceVersion(string sessionID, string serviceVersionID) {
 			this.Invoke("DeleteServiceVersion", new object[] {
 						sessionID,
@@ -332,7 +332,7 @@ namespace JalteZa.Core.Ensemble.Applications {
 		/// <summary>
 		/// This uses the ID of a document version, not the ID of a service version.
 		/// </summary>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/DeleteVersionDocument", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/DeleteVersionDocument", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public void DeleteVersionDocument(string sessionID, string documentVersionID) {
 			this.Invoke("DeleteVersionDocument", new object[] {
 						sessionID,
@@ -372,7 +372,7 @@ namespace JalteZa.Core.Ensemble.Applications {
 		/// <summary>
 		/// The service version is looked up by its own ID, not by the service ID.
 		/// </summary>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetServiceVersionByID", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetServiceVersionByID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public ServiceVersion GetServiceVersionByID(string sessionID, string serviceVersionID) {
 			object[] results = this.Invoke("GetServiceVersionByID", new object[] {
 						sessionID,
@@ -417,7 +417,7 @@ namespace JalteZa.Core.Ensemble.Applications {
 		/// This returns only the ID of the latest version. GetLatestServiceVersion below returns
 		/// the whole object.
 		/// </summary>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetLatestServiceVersionID", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetLatestServiceVersionID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public string GetLatestServiceVersionID(string sessionID, string serviceID) {
 			object[] results = this.Invoke("GetLatestServiceVersionID", new object[] {
 						sessionID,
@@ -459,7 +459,7 @@ namespace JalteZa.Core.Ensemble.Applications {
 		/// <summary>
 		/// This returns the full latest ServiceVersion, which saves a second lookup by ID.
 		/// </summary>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetLatestServiceVersion", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetLatestServiceVersion", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public ServiceVersion GetLatestServiceVersion(string sessionID, string serviceID) {
 			object[] results = this.Invoke("GetLatestServiceVersion", new object[] {
 						sessionID,
@@ -503,7 +503,7 @@ namespace JalteZa.Core.Ensemble.Applications {
 		/// rather than sessionID. That spelling is part of the wire contract, so keep it when
 		/// editing.
 		/// </summary>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetVersionsByServiceID", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetVersionsByServiceID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public ServiceVersion[] GetVersionsByServiceID(string sessionId, string serviceID) {
 			// Only the C# name sessionId is different here; the value is used the same way as
 			// sessionID in the other operations.
@@ -550,7 +550,7 @@ namespace JalteZa.Core.Ensemble.Applications {
 		/// The ServiceAttribute is serialized as a single element named attribute. Nothing is
 		/// returned, so no new ID comes back to the caller.
 		/// </summary>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/AddAttribute", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddAttribute", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public void AddAttribute(string sessionID, ServiceAttribute attribute) {
 			this.Invoke("AddAttribute", new object[] {
 						sessionID,
@@ -591,7 +591,7 @@ namespace JalteZa.Core.Ensemble.Applications {
 		/// This takes the same argument shape as AddAttribute. Only the operation name decides
 		/// whether the server adds or updates the attribute.
 		/// </summary>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/UpdateServiceAttribute", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UpdateServiceAttribute", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public void UpdateServiceAttribute(string sessionID, ServiceAttribute attribute) {
 			this.Invoke("UpdateServiceAttribute", new object[] {
 						sessionID,
@@ -631,7 +631,7 @@ namespace JalteZa.Core.Ensemble.Applications {
 		/// <summary>
 		/// This looks up one attribute by its own ID.
 		/// </summary>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetServiceAttributeByID", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetServiceAttributeByID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public ServiceAttribute GetServiceAttributeByID(string sessionID, string attributeID) {
 			object[] results = this.Invoke("GetServiceAttributeByID", new object[] {
 						sessionID,
@@ -673,7 +673,7 @@ namespace JalteZa.Core.Ensemble.Applications {
 		/// <summary>
 		/// This returns every attribute of one service, keyed by serviceID.
 		/// </summary>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetServiceAttributes", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetServiceAttributes", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public ServiceAttribute[] GetServiceAttributes(string sessionID, string serviceID) {
 			object[] results = this.Invoke("GetServiceAttributes", new object[] {
 						sessionID,
@@ -716,7 +716,7 @@ namespace JalteZa.Core.Ensemble.Applications {
 		/// Unlike the other operations shown here, this one only has a synchronous form. It returns
 		/// nothing and raises a server fault as an exception.
 		/// </summary>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/DeleteAttribute", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/DeleteAttribute", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public void DeleteAttribute(string sessionID, string attributeID) {
 			// The attributeID must be the attribute's own ID, not the ID of its service.
 			this.Invoke("DeleteAttribute", new object[] {

@@ -60,7 +60,7 @@ namespace JalteZa.Core.Ensemble.Applications {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetPredefinedAttributes", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetPredefinedAttributes", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public PredefinedAttribute[] GetPredefinedAttributes(string sessionID) {
             // Invoke throws a SoapException when the server returns a fault, so callers see faults
             // as exceptions, not as a null result.
@@ -104,7 +104,7 @@ namespace JalteZa.Core.Ensemble.Applications {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetAttributeDescription", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAttributeDescription", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string GetAttributeDescription(string name) {
             // This operation takes no session ID, unlike the others in this class.
             object[] results = this.Invoke("GetAttributeDescription", new object[] {
@@ -141,7 +141,7 @@ namespace JalteZa.Core.Ensemble.Applications {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/FixServiceAttributes", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/FixServiceAttributes", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void FixServiceAttributes(string sessionID, string serviceID) {
             // A void operation still blocks until the response arrives, and a server fault is
             // raised here as an exception.
@@ -180,7 +180,7 @@ namespace JalteZa.Core.Ensemble.Applications {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/DeployService", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/DeployService", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void DeployService(string sessionID, string appName, string notes, string[] deploymentServerIDs, string serviceID, string serviceVersionID) {
             // Argument order in this array must follow the parameter order of the method
             // signature, because the serializer matches values to elements by position.
@@ -231,7 +231,7 @@ namespace JalteZa.Core.Ensemble.Applications {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetAvailableVirtualFolder", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAvailableVirtualFolder", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string GetAvailableVirtualFolder(string sessionID, string vName) {
             // Returns the folder name chosen by the service for the requested vName; it may differ
             // from vName.
@@ -272,7 +272,7 @@ namespace JalteZa.Core.Ensemble.Applications {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/FindService", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/FindService", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Service[] FindService(string sessionID, string searchFor, bool searchAttributes, bool exactMatch, SearchFlags flags) {
             // Booleans and the flags enum are boxed into the argument array; the enum is written
             // by its XML enumeration names, so its members must match the service schema.
@@ -324,7 +324,7 @@ namespace JalteZa.Core.Ensemble.Applications {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/CopyService", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/CopyService", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void CopyService(string sessionID, string serviceID, string newServiceName, ServiceAttribute[] Attributes, int ReleaseVersion, int MajorVersion) {
             // ReleaseVersion and MajorVersion are boxed ints; this overload copies a specific
             // version, unlike the four-argument overload that copies the last version.
@@ -382,7 +382,7 @@ namespace JalteZa.Core.Ensemble.Applications {
         /// to match this attribute.
         /// </summary>
         [System.Web.Services.WebMethodAttribute(MessageName="CopyService1")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/CopyServiceLastVersion", RequestElementName="CopyServiceLastVersion", RequestNamespace="http://vendor.example/ensemble", ResponseElementName="CopyServiceLastVersionResponse", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/CopyServiceLastVersion", RequestElementName="CopyServiceLastVersion", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="CopyServiceLastVersionResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void CopyService(string sessionID, string serviceID, string newServiceName, ServiceAttribute[] Attributes) {
             // The string given to Invoke must equal the MessageName above, not the method name, or
             // the base class cannot find the method metadata for this overload.
@@ -433,7 +433,7 @@ namespace JalteZa.Core.Ensemble.Applications {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/IsServiceCurrent", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/IsServiceCurrent", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool IsServiceCurrent(string sessionID, string serviceID, int releaseVersion, int majorVersion) {
             // The order of releaseVersion and majorVersion in this array is the order the service
             // expects; swapping them compiles fine but asks about a different version.
@@ -484,7 +484,7 @@ namespace JalteZa.Core.Ensemble.Applications {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/AddClassification", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddClassification", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string AddClassification(string sessionID, ServiceClassification classification) {
             // The returned string is whatever the service assigns for the new classification;
             // nothing here checks or parses it.
@@ -531,7 +531,7 @@ namespace JalteZa.Core.Ensemble.Applications {
         /// breaks the mapping.
         /// </summary>
         [System.Web.Services.WebMethodAttribute(MessageName="AddClassification1")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/AddClassificationWithPermissions", RequestElementName="AddClassificationWithPermissions", RequestNamespace="http://vendor.example/ensemble", ResponseElementName="AddClassificationWithPermissionsResponse", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddClassificationWithPermissions", RequestElementName="AddClassificationWithPermissions", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="AddClassificationWithPermissionsResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("AddClassificationWithPermissionsResult")]
         public string AddClassification(string sessionID, ServiceClassification classification, ServiceClassificationPermission[] permissions) {
             // "AddClassification1" here, in BeginAddClassification1 and in AddClassification1Async
@@ -578,7 +578,7 @@ namespace JalteZa.Core.Ensemble.Applications {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/UpdateClassification", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UpdateClassification", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void UpdateClassification(string sessionID, ServiceClassification classification) {
             // Sends only the classification; permissions go through the UpdateClassification1
             // overload instead.
@@ -622,7 +622,7 @@ namespace JalteZa.Core.Ensemble.Applications {
         /// UpdateClassification; on the wire it is UpdateClassificationAndPermissions.
         /// </summary>
         [System.Web.Services.WebMethodAttribute(MessageName="UpdateClassification1")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/UpdateClassificationAndPermissions", RequestElementName="UpdateClassificationAndPermissions", RequestNamespace="http://vendor.example/ensemble", ResponseElementName="UpdateClassificationAndPermissionsResponse", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UpdateClassificationAndPermissions", RequestElementName="UpdateClassificationAndPermissions", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="UpdateClassificationAndPermissionsResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void UpdateClassification(string sessionID, ServiceClassification classification, ServiceClassificationPermission[] permissions) {
             // Must match the MessageName above; the plain "UpdateClassification" string would send
             // the request without permissions to the other operation.
@@ -664,7 +664,7 @@ namespace JalteZa.Core.Ensemble.Applications {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/DeleteClassification", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/DeleteClassification", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void DeleteClassification(string sessionID, string classificationID) {
             // Deletion is a void call, so success is signaled only by the absence of an exception.
             this.Invoke("DeleteClassification", new object[] {

@@ -3,6 +3,7 @@ namespace JalteZa.Core.Ensemble.Applications {
     using System.ComponentModel;
     using System.Web.Services.Protocols;
     using System;
+    using CustomLibInfo = global::JalteZa.Core.Deployment.RemoteDeploymentObject.CustomLibInfo;
     using System.Xml.Serialization;
     
     

@@ -8,11 +8,6 @@ namespace JalteZa.Core.Ensemble.Applications
     using System;
     using System.Xml.Serialization;
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ApplicationServiceSoap", Namespace="http://vendor.example/ensemble")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(EntityBase))]
     public partial class ApplicationService : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
         private void OnGetAllPermissionsForDirectoryCategoryEntryOperationCompleted(object arg) {
@@ -22,7 +17,7 @@ namespace JalteZa.Core.Ensemble.Applications
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/AddDirectoryMethod", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddDirectoryMethod", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void AddDirectoryMethod(string sessionID, DirectoryMethod directoryMethod) {
             this.Invoke("AddDirectoryMethod", new object[] {
                         sessionID,
@@ -59,7 +54,7 @@ namespace JalteZa.Core.Ensemble.Applications
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/UpdateDirectoryMethod", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UpdateDirectoryMethod", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void UpdateDirectoryMethod(string sessionID, DirectoryMethod directoryMethod) {
             this.Invoke("UpdateDirectoryMethod", new object[] {
                         sessionID,
@@ -96,7 +91,7 @@ namespace JalteZa.Core.Ensemble.Applications
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetDirectoryMethodByID", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetDirectoryMethodByID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public DirectoryMethod GetDirectoryMethodByID(string sessionID, string directoryMethodID) {
             object[] results = this.Invoke("GetDirectoryMethodByID", new object[] {
                         sessionID,
@@ -135,7 +130,7 @@ namespace JalteZa.Core.Ensemble.Applications
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetDirectoryMethods", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetDirectoryMethods", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public DirectoryMethod[] GetDirectoryMethods(string sessionID) {
             object[] results = this.Invoke("GetDirectoryMethods", new object[] {
                         sessionID});
@@ -171,7 +166,7 @@ namespace JalteZa.Core.Ensemble.Applications
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetDirectoryMethodsByDirectoryID", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetDirectoryMethodsByDirectoryID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public DirectoryMethod[] GetDirectoryMethodsByDirectoryID(string sesionID, string directoryID) {
             object[] results = this.Invoke("GetDirectoryMethodsByDirectoryID", new object[] {
                         sesionID,
@@ -210,7 +205,7 @@ namespace JalteZa.Core.Ensemble.Applications
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/DeleteDirectoryMethod", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/DeleteDirectoryMethod", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void DeleteDirectoryMethod(string sessionID, string directoryMethodID) {
             this.Invoke("DeleteDirectoryMethod", new object[] {
                         sessionID,
@@ -247,7 +242,7 @@ namespace JalteZa.Core.Ensemble.Applications
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/AddUserDirectory", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddUserDirectory", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void AddUserDirectory(string sessionID, UserDirectory userDirectory) {
             this.Invoke("AddUserDirectory", new object[] {
                         sessionID,
@@ -284,7 +279,7 @@ namespace JalteZa.Core.Ensemble.Applications
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/UpdateUserDirectory", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UpdateUserDirectory", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void UpdateUserDirectory(string sessionID, UserDirectory userDirectory) {
             this.Invoke("UpdateUserDirectory", new object[] {
                         sessionID,
@@ -321,7 +316,7 @@ namespace JalteZa.Core.Ensemble.Applications
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetUserDirectoryByID", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetUserDirectoryByID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public UserDirectory GetUserDirectoryByID(string sessionID, string userDirectoryID) {
             object[] results = this.Invoke("GetUserDirectoryByID", new object[] {
                         sessionID,
@@ -360,7 +355,7 @@ namespace JalteZa.Core.Ensemble.Applications
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetUserDirectories", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetUserDirectories", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public UserDirectory[] GetUserDirectories(string sessionID) {
             object[] results = this.Invoke("GetUserDirectories", new object[] {
                         sessionID});
@@ -396,7 +391,7 @@ namespace JalteZa.Core.Ensemble.Applications
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetUserDirectoriesByDirectoryID", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetUserDirectoriesByDirectoryID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public UserDirectory[] GetUserDirectoriesByDirectoryID(string sessionID, string directoryID) {
             object[] results = this.Invoke("GetUserDirectoriesByDirectoryID", new object[] {
                         sessionID,
@@ -435,7 +430,7 @@ namespace JalteZa.Core.Ensemble.Applications
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/DeleteUserDirectory", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/DeleteUserDirectory", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void DeleteUserDirectory(string sessionID, string userDirectoryID) {
             this.Invoke("DeleteUserDirectory", new object[] {
                         sessionID,
@@ -472,7 +467,7 @@ namespace JalteZa.Core.Ensemble.Applications
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/AddUserDirectoryMethod", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddUserDirectoryMethod", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void AddUserDirectoryMethod(string sessionID, UserDirectoryMethod userDirectoryMethod) {
             this.Invoke("AddUserDirectoryMethod", new object[] {
                         sessionID,
@@ -509,7 +504,7 @@ namespace JalteZa.Core.Ensemble.Applications
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/UpdateUserDirectoryMethod", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UpdateUserDirectoryMethod", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void UpdateUserDirectoryMethod(string sessionID, UserDirectoryMethod userDirectoryMethod) {
             this.Invoke("UpdateUserDirectoryMethod", new object[] {
                         sessionID,
@@ -546,7 +541,7 @@ namespace JalteZa.Core.Ensemble.Applications
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetUserDirectoryMethodByID", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetUserDirectoryMethodByID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public UserDirectoryMethod GetUserDirectoryMethodByID(string sessionID, string userDirectoryMethodID) {
             object[] results = this.Invoke("GetUserDirectoryMethodByID", new object[] {
                         sessionID,

@@ -676,5 +676,228 @@ namespace JalteZa.Core.Ensemble.Applications
 			// first and the structure ID second.
 			this.InvokeAsync("GetUserProfileStructurePermissions", new object[] { sessionID, serviceProfileStructureID }, this.GetUserProfileStructurePermissionsOperationCompleted, userState);
 		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddProfileStructureValue", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public string AddProfileStructureValue(string sessionID, ServiceProfileStructureValue profileStructureValue) {
+			object[] results = this.Invoke("AddProfileStructureValue", new object[] {
+						sessionID,
+						profileStructureValue});
+			return ((string)(results[0]));
+		}
+		
+		/// <remarks/>
+		public System.IAsyncResult BeginAddProfileStructureValue(string sessionID, ServiceProfileStructureValue profileStructureValue, System.AsyncCallback callback, object asyncState) {
+			return this.BeginInvoke("AddProfileStructureValue", new object[] {
+						sessionID,
+						profileStructureValue}, callback, asyncState);
+		}
+		
+		/// <remarks/>
+		public string EndAddProfileStructureValue(System.IAsyncResult asyncResult) {
+			object[] results = this.EndInvoke(asyncResult);
+			return ((string)(results[0]));
+		}
+		
+		/// <remarks/>
+		public void AddProfileStructureValueAsync(string sessionID, ServiceProfileStructureValue profileStructureValue) {
+			this.AddProfileStructureValueAsync(sessionID, profileStructureValue, null);
+		}
+		
+		/// <remarks/>
+		public void AddProfileStructureValueAsync(string sessionID, ServiceProfileStructureValue profileStructureValue, object userState) {
+			if ((this.AddProfileStructureValueOperationCompleted == null)) {
+				this.AddProfileStructureValueOperationCompleted = new System.Threading.SendOrPostCallback(this.OnAddProfileStructureValueOperationCompleted);
+			}
+			this.InvokeAsync("AddProfileStructureValue", new object[] {
+						sessionID,
+						profileStructureValue}, this.AddProfileStructureValueOperationCompleted, userState);
+		}
+		
+		private void OnAddProfileStructureValueOperationCompleted(object arg) {
+			if ((this.AddProfileStructureValueCompleted != null)) {
+				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+				this.AddProfileStructureValueCompleted(this, new AddProfileStructureValueCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+			}
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UpdateProfileStructureValue", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void UpdateProfileStructureValue(string sessionID, ServiceProfileStructureValue profileStructureValue) {
+			this.Invoke("UpdateProfileStructureValue", new object[] {
+						sessionID,
+						profileStructureValue});
+		}
+		
+		/// <remarks/>
+		public System.IAsyncResult BeginUpdateProfileStructureValue(string sessionID, ServiceProfileStructureValue profileStructureValue, System.AsyncCallback callback, object asyncState) {
+			return this.BeginInvoke("UpdateProfileStructureValue", new object[] {
+						sessionID,
+						profileStructureValue}, callback, asyncState);
+		}
+		
+		/// <remarks/>
+		public void EndUpdateProfileStructureValue(System.IAsyncResult asyncResult) {
+			this.EndInvoke(asyncResult);
+		}
+		
+		/// <remarks/>
+		public void UpdateProfileStructureValueAsync(string sessionID, ServiceProfileStructureValue profileStructureValue) {
+			this.UpdateProfileStructureValueAsync(sessionID, profileStructureValue, null);
+		}
+		
+		/// <remarks/>
+		public void UpdateProfileStructureValueAsync(string sessionID, ServiceProfileStructureValue profileStructureValue, object userState) {
+			if ((this.UpdateProfileStructureValueOperationCompleted == null)) {
+				this.UpdateProfileStructureValueOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateProfileStructureValueOperationCompleted);
+			}
+			this.InvokeAsync("UpdateProfileStructureValue", new object[] {
+						sessionID,
+						profileStructureValue}, this.UpdateProfileStructureValueOperationCompleted, userState);
+		}
+		
+		private void OnUpdateProfileStructureValueOperationCompleted(object arg) {
+			if ((this.UpdateProfileStructureValueCompleted != null)) {
+				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+				this.UpdateProfileStructureValueCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+			}
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/DeleteProfileStructureValue", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void DeleteProfileStructureValue(string sessionID, string profileStructureValueID) {
+			this.Invoke("DeleteProfileStructureValue", new object[] {
+						sessionID,
+						profileStructureValueID});
+		}
+		
+		/// <remarks/>
+		public System.IAsyncResult BeginDeleteProfileStructureValue(string sessionID, string profileStructureValueID, System.AsyncCallback callback, object asyncState) {
+			return this.BeginInvoke("DeleteProfileStructureValue", new object[] {
+						sessionID,
+						profileStructureValueID}, callback, asyncState);
+		}
+		
+		/// <remarks/>
+		public void EndDeleteProfileStructureValue(System.IAsyncResult asyncResult) {
+			this.EndInvoke(asyncResult);
+		}
+		
+		/// <remarks/>
+		public void DeleteProfileStructureValueAsync(string sessionID, string profileStructureValueID) {
+			this.DeleteProfileStructureValueAsync(sessionID, profileStructureValueID, null);
+		}
+		
+		/// <remarks/>
+		public void DeleteProfileStructureValueAsync(string sessionID, string profileStructureValueID, object userState) {
+			if ((this.DeleteProfileStructureValueOperationCompleted == null)) {
+				this.DeleteProfileStructureValueOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteProfileStructureValueOperationCompleted);
+			}
+			this.InvokeAsync("DeleteProfileStructureValue", new object[] {
+						sessionID,
+						profileStructureValueID}, this.DeleteProfileStructureValueOperationCompleted, userState);
+		}
+		
+		private void OnDeleteProfileStructureValueOperationCompleted(object arg) {
+			if ((this.DeleteProfileStructureValueCompleted != null)) {
+				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+				this.DeleteProfileStructureValueCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+			}
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetProfileStructureValueByID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public ServiceProfileStructureValue GetProfileStructureValueByID(string sessionID, string profileStructureValueID) {
+			object[] results = this.Invoke("GetProfileStructureValueByID", new object[] {
+						sessionID,
+						profileStructureValueID});
+			return ((ServiceProfileStructureValue)(results[0]));
+		}
+		
+		/// <remarks/>
+		public System.IAsyncResult BeginGetProfileStructureValueByID(string sessionID, string profileStructureValueID, System.AsyncCallback callback, object asyncState) {
+			return this.BeginInvoke("GetProfileStructureValueByID", new object[] {
+						sessionID,
+						profileStructureValueID}, callback, asyncState);
+		}
+		
+		/// <remarks/>
+		public ServiceProfileStructureValue EndGetProfileStructureValueByID(System.IAsyncResult asyncResult) {
+			object[] results = this.EndInvoke(asyncResult);
+			return ((ServiceProfileStructureValue)(results[0]));
+		}
+		
+		/// <remarks/>
+		public void GetProfileStructureValueByIDAsync(string sessionID, string profileStructureValueID) {
+			this.GetProfileStructureValueByIDAsync(sessionID, profileStructureValueID, null);
+		}
+		
+		/// <remarks/>
+		public void GetProfileStructureValueByIDAsync(string sessionID, string profileStructureValueID, object userState) {
+			if ((this.GetProfileStructureValueByIDOperationCompleted == null)) {
+				this.GetProfileStructureValueByIDOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetProfileStructureValueByIDOperationCompleted);
+			}
+			this.InvokeAsync("GetProfileStructureValueByID", new object[] {
+						sessionID,
+						profileStructureValueID}, this.GetProfileStructureValueByIDOperationCompleted, userState);
+		}
+		
+		private void OnGetProfileStructureValueByIDOperationCompleted(object arg) {
+			if ((this.GetProfileStructureValueByIDCompleted != null)) {
+				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+				this.GetProfileStructureValueByIDCompleted(this, new GetProfileStructureValueByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+			}
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetProfileStructureValues", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public ServiceProfileStructureValue[] GetProfileStructureValues(string sessionID, string profileStructureID) {
+			object[] results = this.Invoke("GetProfileStructureValues", new object[] {
+						sessionID,
+						profileStructureID});
+			return ((ServiceProfileStructureValue[])(results[0]));
+		}
+		
+		/// <remarks/>
+		public System.IAsyncResult BeginGetProfileStructureValues(string sessionID, string profileStructureID, System.AsyncCallback callback, object asyncState) {
+			return this.BeginInvoke("GetProfileStructureValues", new object[] {
+						sessionID,
+						profileStructureID}, callback, asyncState);
+		}
+		
+		/// <remarks/>
+		public ServiceProfileStructureValue[] EndGetProfileStructureValues(System.IAsyncResult asyncResult) {
+			object[] results = this.EndInvoke(asyncResult);
+			return ((ServiceProfileStructureValue[])(results[0]));
+		}
+		
+		/// <remarks/>
+		public void GetProfileStructureValuesAsync(string sessionID, string profileStructureID) {
+			this.GetProfileStructureValuesAsync(sessionID, profileStructureID, null);
+		}
+		
+		/// <remarks/>
+		public void GetProfileStructureValuesAsync(string sessionID, string profileStructureID, object userState) {
+			if ((this.GetProfileStructureValuesOperationCompleted == null)) {
+				this.GetProfileStructureValuesOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetProfileStructureValuesOperationCompleted);
+			}
+			this.InvokeAsync("GetProfileStructureValues", new object[] {
+						sessionID,
+						profileStructureID}, this.GetProfileStructureValuesOperationCompleted, userState);
+		}
+		
+		private void OnGetProfileStructureValuesOperationCompleted(object arg) {
+			if ((this.GetProfileStructureValuesCompleted != null)) {
+				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+				this.GetProfileStructureValuesCompleted(this, new GetProfileStructureValuesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+			}
+		}
+		
+		private void OnGetUserProfileStructurePermissionsOperationCompleted(object arg) {
+			if ((this.GetUserProfileStructurePermissionsCompleted != null)) {
+				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+				this.GetUserProfileStructurePermissionsCompleted(this, new GetUserProfileStructurePermissionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+			}
+		}
 	}
 }

@@ -50,7 +50,7 @@ namespace JalteZa.Core.Ensemble.Applications {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/UpdatePhrase", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UpdatePhrase", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void UpdatePhrase(string sessionID, Phrase phrase) {
             // Invoke blocks until the response arrives. A SOAP fault or transport failure surfaces
             // as an exception from this call.
@@ -99,7 +99,7 @@ namespace JalteZa.Core.Ensemble.Applications {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/DeletePhrase", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/DeletePhrase", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void DeletePhrase(string sessionID, string phraseID) {
             // Deletion is addressed by id alone. The argument order must match the parameters
             // sessionID, phraseID.
@@ -138,7 +138,7 @@ namespace JalteZa.Core.Ensemble.Applications {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetAllPhrases", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllPhrases", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Phrase[] GetAllPhrases(string sessionID) {
             // Invoke returns the deserialized return values in order. For a single return value,
             // that value is element 0.
@@ -182,7 +182,7 @@ namespace JalteZa.Core.Ensemble.Applications {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetAllPhrasesBySearchAndCount", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllPhrasesBySearchAndCount", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Phrase[] GetAllPhrasesBySearchAndCount(string sessionID, string searchText, int count) {
             // The three values go out in signature order. count travels as an int and is passed
             // through unchanged, with no range check on this side.
@@ -230,7 +230,7 @@ namespace JalteZa.Core.Ensemble.Applications {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetPhraseTranslationByID", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetPhraseTranslationByID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public PhraseTranslation GetPhraseTranslationByID(string sessionID, string phraseTranslationID) {
             // Only the translation id and session are sent. The reply is a single
             // PhraseTranslation, not an array.
@@ -271,7 +271,7 @@ namespace JalteZa.Core.Ensemble.Applications {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetTranslationByLanguagePhraseID", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetTranslationByLanguagePhraseID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public PhraseTranslation GetTranslationByLanguagePhraseID(string sessionID, string languageID, string phraseID) {
             // The languageID comes before phraseID. Swapping them sends each value under the
             // other's element name.
@@ -319,7 +319,7 @@ namespace JalteZa.Core.Ensemble.Applications {
         /// The lower-case "by" in this name is part of the SOAP action and the operation name. It
         /// must stay as is to match the service.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetTranslationbyPhraseID", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetTranslationbyPhraseID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public PhraseTranslation[] GetTranslationbyPhraseID(string sessionID, string phraseID) {
             // The operation name string keeps the same lower-case "by" as the action above.
             object[] results = this.Invoke("GetTranslationbyPhraseID", new object[] {
@@ -359,7 +359,7 @@ namespace JalteZa.Core.Ensemble.Applications {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/AddPhraseTranslation", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddPhraseTranslation", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void AddPhraseTranslation(string sessionID, PhraseTranslation phraseTranslation) {
             // This operation returns nothing. Success is known only by the absence of an
             // exception.
@@ -400,7 +400,7 @@ namespace JalteZa.Core.Ensemble.Applications {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/UpdatePhraseTranslation", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UpdatePhraseTranslation", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void UpdatePhraseTranslation(string sessionID, PhraseTranslation phraseTranslation) {
             this.Invoke("UpdatePhraseTranslation", new object[] {
                         sessionID,
@@ -437,7 +437,7 @@ namespace JalteZa.Core.Ensemble.Applications {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/DeletePhraseTranslation", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/DeletePhraseTranslation", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void DeletePhraseTranslation(string sessionID, string phraseTranslationID) {
             // Translations are deleted by their own id, not by phrase id.
             this.Invoke("DeletePhraseTranslation", new object[] {
@@ -475,7 +475,7 @@ namespace JalteZa.Core.Ensemble.Applications {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetAllPhraseTranslations", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllPhraseTranslations", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public PhraseTranslation[] GetAllPhraseTranslations(string sessionID) {
             // This operation sends only the session, so the request carries no filter on this
             // side.
@@ -513,7 +513,7 @@ namespace JalteZa.Core.Ensemble.Applications {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetAllPhrasesCount", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllPhrasesCount", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int GetAllPhrasesCount(string sessionID) {
             // The count comes back boxed in element 0 and is unboxed to int here.
             object[] results = this.Invoke("GetAllPhrasesCount", new object[] {
@@ -558,7 +558,7 @@ namespace JalteZa.Core.Ensemble.Applications {
         /// exactly, character for character. If they are tidied up, the server will no longer
         /// recognise the request or match the response.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetLanguageTranslationMap By LanguageID only", RequestElementName="GetLanguageTranslationMap By LanguageID only", RequestNamespace="http://vendor.example/ensemble", ResponseElementName="GetLanguageTranslationMap By LanguageID onlyResponse", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetLanguageTranslationMap By LanguageID only", RequestElementName="GetLanguageTranslationMap By LanguageID only", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="GetLanguageTranslationMap By LanguageID onlyResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlArrayAttribute("GetLanguageTranslationMap By LanguageID onlyResult")]
         public PhraseTranslation[] GetLanguageTranslationMap(string sessionID, string languageID) {
             // The name passed to Invoke is the C# method name, which the proxy maps to the spaced
@@ -608,7 +608,7 @@ namespace JalteZa.Core.Ensemble.Applications {
         /// sends the plain GetLanguageTranslationMap element set out below.
         /// </summary>
         [System.Web.Services.WebMethodAttribute(MessageName="GetLanguageTranslationMap1")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetLanguageTranslationMap", RequestElementName="GetLanguageTranslationMap", RequestNamespace="http://vendor.example/ensemble", ResponseElementName="GetLanguageTranslationMapResponse", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetLanguageTranslationMap", RequestElementName="GetLanguageTranslationMap", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="GetLanguageTranslationMapResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlArrayAttribute("GetLanguageTranslationMapResult")]
         public PhraseTranslation[] GetLanguageTranslationMap(string sessionID, string languageID, int length) {
             // The name passed to Invoke must equal the MessageName above,

@@ -11,7 +11,7 @@ namespace JalteZa.Core.Ensemble.Applications
   public partial class ApplicationService : System.Web.Services.Protocols.SoapHttpClientProtocol {
     
     /// <remarks/>
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetLanguageTranslation", RequestNamespace="http://workflow.example/ensemble", ResponseNamespace="http://workflow.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetLanguageTranslation", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public PhraseTranslation GetLanguageTranslation(string sessionID, string phraseText, string language, bool addIfMissing) {
       // The operation name must match the sync method that carries the SoapDocumentMethod
       // attribute, because the proxy reads the SOAP action and namespaces from that method. The
@@ -87,7 +87,7 @@ namespace JalteZa.Core.Ensemble.Applications
     }
     
     /// <remarks/>
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetLanguageTranslationByLanguageID", RequestNamespace="http://workflow.example/ensemble", ResponseNamespace="http://workflow.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetLanguageTranslationByLanguageID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public PhraseTranslation GetLanguageTranslationByLanguageID(string sessionID, string phraseText, string languageID) {
       // This operation takes a language ID, whereas GetLanguageTranslation takes a language value
       // and an addIfMissing flag. Nothing here suggests that this call adds a missing phrase.
@@ -136,7 +136,7 @@ namespace JalteZa.Core.Ensemble.Applications
     }
     
     /// <remarks/>
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetLanguageTranslations", RequestNamespace="http://workflow.example/ensemble", ResponseNamespace="http://workflow.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetLanguageTranslations", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public string[] GetLanguageTranslations(string sessionID, string language, string[] phrasesText) {
       // Each entry of phrasesText is sent as a repeated element, in order. The returned array is
       // read back as is, with no check that its length matches the input.
@@ -187,7 +187,7 @@ namespace JalteZa.Core.Ensemble.Applications
     }
     
     /// <remarks/>
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/UploadPlugin", RequestNamespace="http://workflow.example/ensemble", ResponseNamespace="http://workflow.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UploadPlugin", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public void UploadPlugin(string sessionID, [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")] byte[] plugin, string filename, string moduleName, bool isDefault) {
       // The byte array is sent as base64 inside the SOAP body, so the request grows by about a
       // third. For example, a 3,000,000-byte plugin is sent as roughly 4,000,000 characters, all
@@ -247,7 +247,7 @@ namespace JalteZa.Core.Ensemble.Applications
     }
     
     /// <remarks/>
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/SaveProfileAttributeValues", RequestNamespace="http://workflow.example/ensemble", ResponseNamespace="http://workflow.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/SaveProfileAttributeValues", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public void SaveProfileAttributeValues(DirectoryCategoryEntries form, [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")] byte[] profileValues) {
       // The form object is serialized as XML using the public shape of DirectoryCategoryEntries.
       // profileValues goes as base64, like the plugin upload.
@@ -293,7 +293,7 @@ namespace JalteZa.Core.Ensemble.Applications
     }
     
     /// <remarks/>
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetUntranslatedPhrases", RequestNamespace="http://workflow.example/ensemble", ResponseNamespace="http://workflow.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetUntranslatedPhrases", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public Phrase[] GetUntranslatedPhrases(string languageID) {
       // This call takes no session ID, unlike the other operations in this proxy.
       object[] results = this.Invoke("GetUntranslatedPhrases", new object[] {
@@ -335,7 +335,7 @@ namespace JalteZa.Core.Ensemble.Applications
     }
     
     /// <remarks/>
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/AddTagForServiceVersion", RequestNamespace="http://workflow.example/ensemble", ResponseNamespace="http://workflow.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddTagForServiceVersion", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public string AddTagForServiceVersion(string sessionId, RepositoryTag tag) {
       object[] results = this.Invoke("AddTagForServiceVersion", new object[] {
                   sessionId,
@@ -381,7 +381,7 @@ namespace JalteZa.Core.Ensemble.Applications
     }
     
     /// <remarks/>
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetTagNameByVersionId", RequestNamespace="http://workflow.example/ensemble", ResponseNamespace="http://workflow.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetTagNameByVersionId", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public RepositoryTag[] GetTagNameByVersionId(string sessionId, string versionId) {
       object[] results = this.Invoke("GetTagNameByVersionId", new object[] {
                   sessionId,
@@ -426,7 +426,7 @@ namespace JalteZa.Core.Ensemble.Applications
     }
     
     /// <remarks/>
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/DeleteTagByTagId", RequestNamespace="http://workflow.example/ensemble", ResponseNamespace="http://workflow.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/DeleteTagByTagId", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public void DeleteTagByTagId(string sessionId, string tagId) {
       // Deleting a tag returns nothing. A missing tag or an unauthorised session can only show up
       // as a SOAP fault thrown from Invoke.
@@ -470,7 +470,7 @@ namespace JalteZa.Core.Ensemble.Applications
     }
     
     /// <remarks/>
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetVersionData", RequestNamespace="http://workflow.example/ensemble", ResponseNamespace="http://workflow.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetVersionData", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public FileDataType GetVersionData(string sessionID, string serviceID, string fileName, int releaseVersion, int majorVersion, bool compress) {
       // releaseVersion comes before majorVersion in both this array and the signature. The array
       // order must follow the parameter order, so swapping the two ints here would send them to
@@ -531,7 +531,7 @@ namespace JalteZa.Core.Ensemble.Applications
     }
     
     /// <remarks/>
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/DeployReports", RequestNamespace="http://workflow.example/ensemble", ResponseNamespace="http://workflow.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/DeployReports", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public void DeployReports(string sessionID, string serviceID, int release, int major) {
       // In DeployReports the ints are named release and major, in the same order as
       // GetVersionData's releaseVersion and majorVersion.
@@ -581,7 +581,7 @@ namespace JalteZa.Core.Ensemble.Applications
     }
     
     /// <remarks/>
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/LoginUser", RequestNamespace="http://workflow.example/ensemble", ResponseNamespace="http://workflow.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/LoginUser", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public string LoginUser(string userEmail, string password) {
       // The email and password travel in the SOAP body as plain strings. Their protection depends
       // on the proxy's Url using a secure transport.
@@ -629,7 +629,7 @@ namespace JalteZa.Core.Ensemble.Applications
     }
     
     /// <remarks/>
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/VerifySession", RequestNamespace="http://workflow.example/ensemble", ResponseNamespace="http://workflow.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/VerifySession", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public void VerifySession(string sessionID, string permission) {
       // Nothing is returned. A rejected session or missing permission is reported only as an
       // exception from Invoke, or as Error in the async form.
@@ -677,7 +677,7 @@ namespace JalteZa.Core.Ensemble.Applications
     
     /// <remarks/>
 	
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/AddDeploymentServer", RequestNamespace="http://workflow.example/ensemble", ResponseNamespace="http://workflow.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddDeploymentServer", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public string AddDeploymentServer(string sessionID, DeploymentServer deploymentServer) {
       // This two-argument overload keeps the default message name AddDeploymentServer. Only the
       // three-argument overload is renamed.
@@ -726,7 +726,7 @@ namespace JalteZa.Core.Ensemble.Applications
     
     /// <remarks/>
     [System.Web.Services.WebMethodAttribute(MessageName="AddDeploymentServer1")]
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/AddDeploymentServerWithPermissions", RequestElementName="AddDeploymentServerWithPermissions", RequestNamespace="http://workflow.example/ensemble", ResponseElementName="AddDeploymentServerWithPermissionsResponse", ResponseNamespace="http://workflow.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddDeploymentServerWithPermissions", RequestElementName="AddDeploymentServerWithPermissions", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="AddDeploymentServerWithPermissionsResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     [return: System.Xml.Serialization.XmlElementAttribute("AddDeploymentServerWithPermissionsResult")]
     public string AddDeploymentServer(string sessionID, DeploymentServer deploymentServer, DeploymentServerPermission[] permissions) {
       // The name passed here is the MessageName "AddDeploymentServer1", not the C# method name.

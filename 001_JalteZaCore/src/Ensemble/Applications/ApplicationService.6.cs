@@ -8,11 +8,6 @@ using JalteZa.Framework;
 
 namespace JalteZa.Core.Ensemble.Applications {
 
-[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
-[System.Diagnostics.DebuggerStepThroughAttribute()]
-[System.ComponentModel.DesignerCategoryAttribute("code")]
-[System.Web.Services.WebServiceBindingAttribute(Name="ApplicationServiceSoap", Namespace="http://garrenia.com/ensemble")]
-[System.Xml.Serialization.XmlIncludeAttribute(typeof(EntityBase))]
 public partial class ApplicationService : System.Web.Services.Protocols.SoapHttpClientProtocol {
     
     private void OnAddDeploymentServer1OperationCompleted(object arg) {

@@ -8,7 +8,7 @@ namespace JalteZa.Core.Ensemble.Applications
 
     public partial class ApplicationService : SoapHttpClientProtocol
     {
-        [SoapDocumentMethod("http://vendor.example/ensemble/UnlockFile", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        [SoapDocumentMethod("http://garrenia.com/ensemble/UnlockFile", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
         public void UnlockFile(string sessionID, string serviceID, string documentID)
         {
             // A void operation still waits for the server's response element. A SOAP fault
@@ -73,7 +73,7 @@ namespace JalteZa.Core.Ensemble.Applications
             }
         }
 
-        [SoapDocumentMethod("http://vendor.example/ensemble/GetApplicationDocuments", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        [SoapDocumentMethod("http://garrenia.com/ensemble/GetApplicationDocuments", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
         public DocumentInfo[] GetApplicationDocuments(string sessionID, string applicationID)
         {
             // Invoke returns an array holding the return value and any out parameters. This
@@ -128,7 +128,7 @@ namespace JalteZa.Core.Ensemble.Applications
             }
         }
 
-        [SoapDocumentMethod("http://vendor.example/ensemble/AddDocumentToApplication", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        [SoapDocumentMethod("http://garrenia.com/ensemble/AddDocumentToApplication", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
         public void AddDocumentToApplication(string sessionID, string applicationID, DocumentInfo doc, [XmlElement(DataType="base64Binary")] byte[] data, DocumentKeyValuePair[] kvps)
         {
             this.Invoke("AddDocumentToApplication", new object[] { sessionID, applicationID, doc, data, kvps });
@@ -167,7 +167,7 @@ namespace JalteZa.Core.Ensemble.Applications
             }
         }
 
-        [SoapDocumentMethod("http://vendor.example/ensemble/AddApplication", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        [SoapDocumentMethod("http://garrenia.com/ensemble/AddApplication", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
         public string AddApplication(string sessionID, Application application, [XmlElement(DataType="base64Binary")] byte[] ImageData)
         {
             // The string at index 0 is whatever identifier the server assigns to the new
@@ -218,7 +218,7 @@ namespace JalteZa.Core.Ensemble.Applications
         /// so renaming this method does not change the message that is sent. Changing these
         /// attribute values does change the message.
         /// </summary>
-        [SoapDocumentMethod("http://vendor.example/ensemble/UpdateApplicationAndImage", RequestElementName="UpdateApplicationAndImage", RequestNamespace="http://vendor.example/ensemble", ResponseElementName="UpdateApplicationAndImageResponse", ResponseNamespace="http://vendor.example/ensemble", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        [SoapDocumentMethod("http://garrenia.com/ensemble/UpdateApplicationAndImage", RequestElementName="UpdateApplicationAndImage", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="UpdateApplicationAndImageResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
         public void UpdateApplication(string sessionID, Application application, [XmlElement(DataType="base64Binary")] byte[] data)
         {
             // This string is looked up among this class's client methods. For this overload it
@@ -270,7 +270,7 @@ namespace JalteZa.Core.Ensemble.Applications
         /// UpdateApplication operation.
         /// </summary>
         [WebMethod(MessageName="UpdateApplication1")]
-        [SoapDocumentMethod("http://vendor.example/ensemble/UpdateApplication", RequestElementName="UpdateApplication", RequestNamespace="http://vendor.example/ensemble", ResponseElementName="UpdateApplicationResponse", ResponseNamespace="http://vendor.example/ensemble", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        [SoapDocumentMethod("http://garrenia.com/ensemble/UpdateApplication", RequestElementName="UpdateApplication", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="UpdateApplicationResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
         public void UpdateApplication(string sessionID, Application application)
         {
             // This must match the MessageName above, not the C# method name. Passing
@@ -321,7 +321,7 @@ namespace JalteZa.Core.Ensemble.Applications
             }
         }
 
-        [SoapDocumentMethod("http://vendor.example/ensemble/DeleteApplication", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        [SoapDocumentMethod("http://garrenia.com/ensemble/DeleteApplication", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
         public void DeleteApplication(string sessionID, string applicationID)
         {
             this.Invoke("DeleteApplication", new object[] { sessionID, applicationID });
@@ -360,7 +360,7 @@ namespace JalteZa.Core.Ensemble.Applications
             }
         }
 
-        [SoapDocumentMethod("http://vendor.example/ensemble/GetApplicationByID", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        [SoapDocumentMethod("http://garrenia.com/ensemble/GetApplicationByID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
         public Application GetApplicationByID(string sessionID, string applicationID)
         {
             // The server can return null when no application matches the identifier. The cast then
@@ -403,7 +403,7 @@ namespace JalteZa.Core.Ensemble.Applications
             }
         }
 
-        [SoapDocumentMethod("http://vendor.example/ensemble/GetApplications", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        [SoapDocumentMethod("http://garrenia.com/ensemble/GetApplications", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
         public Application[] GetApplications(string sessionID)
         {
             // The only argument is the session. The result is whatever set the server exposes for
@@ -446,7 +446,7 @@ namespace JalteZa.Core.Ensemble.Applications
             }
         }
 
-        [SoapDocumentMethod("http://vendor.example/ensemble/AddServicesToApplication", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        [SoapDocumentMethod("http://garrenia.com/ensemble/AddServicesToApplication", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
         public void AddServicesToApplication(string sessionID, string applicationID, string[] servecesID)
         {
             // In wrapped literal style, each parameter name becomes the child element name in the
@@ -489,7 +489,7 @@ namespace JalteZa.Core.Ensemble.Applications
             }
         }
 
-        [SoapDocumentMethod("http://vendor.example/ensemble/FixApplicationProfiles", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        [SoapDocumentMethod("http://garrenia.com/ensemble/FixApplicationProfiles", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
         public void FixApplicationProfiles(string sessionID, string applicationID)
         {
             // This is fire-and-forget from the caller's view: success is signalled only by the
@@ -530,7 +530,7 @@ namespace JalteZa.Core.Ensemble.Applications
             }
         }
 
-        [SoapDocumentMethod("http://vendor.example/ensemble/GetDefaultDirectoryServicePermission", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        [SoapDocumentMethod("http://garrenia.com/ensemble/GetDefaultDirectoryServicePermission", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
         public Permission GetDefaultDirectoryServicePermission(string sessionID)
         {
             // The Permission comes back deserialized from the response, and this proxy applies no
@@ -573,7 +573,7 @@ namespace JalteZa.Core.Ensemble.Applications
             }
         }
 
-        [SoapDocumentMethod("http://vendor.example/ensemble/AddApplicationBillingPlan", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        [SoapDocumentMethod("http://garrenia.com/ensemble/AddApplicationBillingPlan", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
         public string AddApplicationBillingPlan(string sessionID, ApplicationBillingPlan plan)
         {
             // The returned string is the server's identifier for the new plan. Pass it to
@@ -616,7 +616,7 @@ namespace JalteZa.Core.Ensemble.Applications
             }
         }
 
-        [SoapDocumentMethod("http://vendor.example/ensemble/UpdateBillingPlan", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        [SoapDocumentMethod("http://garrenia.com/ensemble/UpdateBillingPlan", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
         public void UpdateBillingPlan(string sessionID, ApplicationBillingPlan plan)
         {
             // The whole plan object is serialized. Members left at default values are sent as they
@@ -657,7 +657,7 @@ namespace JalteZa.Core.Ensemble.Applications
             }
         }
 
-        [SoapDocumentMethod("http://vendor.example/ensemble/DeleteBillingPlan", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        [SoapDocumentMethod("http://garrenia.com/ensemble/DeleteBillingPlan", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
         public void DeleteBillingPlan(string sessionID, string planID)
         {
             // This sends only the plan identifier. Whether an unknown identifier raises a fault is
@@ -698,7 +698,7 @@ namespace JalteZa.Core.Ensemble.Applications
             }
         }
 
-        [SoapDocumentMethod("http://vendor.example/ensemble/GetBillingPlanByID", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        [SoapDocumentMethod("http://garrenia.com/ensemble/GetBillingPlanByID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
         public ApplicationBillingPlan GetBillingPlanByID(string sessionID, string planID)
         {
             // The cast yields null if the server returns an empty element for an unknown plan.

@@ -18,12 +18,7 @@ namespace JalteZa.Core.Ensemble.Applications
     using System.Web.Services.Protocols;
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ApplicationServiceSoap", Namespace="http://garrenia.com/ensemble")]
     
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(EntityBase))]
     public partial class ApplicationService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>

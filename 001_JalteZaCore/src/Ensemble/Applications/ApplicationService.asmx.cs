@@ -70,149 +70,22 @@ namespace JalteZa.Core.Ensemble.Applications {
             }
         }
         
-        /// <summary>
-        /// Each event belongs to the asynchronous call of the same name. Names ending in 1, such as
-        /// GetLanguageTranslationMap1Completed, are separate events from the unsuffixed ones, so a
-        /// handler on one never receives the other's completions.
-        /// </summary>
-        public event GetLanguageByIDCompletedEventHandler GetLanguageByIDCompleted;
-        
-        public event AddLanguageCompletedEventHandler AddLanguageCompleted;
-        
-        public event UpdateLanguageCompletedEventHandler UpdateLanguageCompleted;
-        
-        public event DeleteLanguageCompletedEventHandler DeleteLanguageCompleted;
-        
-        public event GetAllLanguagesCompletedEventHandler GetAllLanguagesCompleted;
-        
-        public event GetPhraseByIDCompletedEventHandler GetPhraseByIDCompleted;
-        
-        public event AddPhraseCompletedEventHandler AddPhraseCompleted;
-        
-        public event UpdatePhraseCompletedEventHandler UpdatePhraseCompleted;
-        
-        public event DeletePhraseCompletedEventHandler DeletePhraseCompleted;
-        
-        public event GetAllPhrasesCompletedEventHandler GetAllPhrasesCompleted;
-        
-        public event GetAllPhrasesBySearchAndCountCompletedEventHandler GetAllPhrasesBySearchAndCountCompleted;
-        
-        public event GetPhraseTranslationByIDCompletedEventHandler GetPhraseTranslationByIDCompleted;
-        
-        public event GetTranslationByLanguagePhraseIDCompletedEventHandler GetTranslationByLanguagePhraseIDCompleted;
-        
-        public event GetTranslationbyPhraseIDCompletedEventHandler GetTranslationbyPhraseIDCompleted;
-        
-        public event AddPhraseTranslationCompletedEventHandler AddPhraseTranslationCompleted;
-        
-        public event UpdatePhraseTranslationCompletedEventHandler UpdatePhraseTranslationCompleted;
-        
-        public event DeletePhraseTranslationCompletedEventHandler DeletePhraseTranslationCompleted;
-        
-        public event GetAllPhraseTranslationsCompletedEventHandler GetAllPhraseTranslationsCompleted;
-        
-        public event GetAllPhrasesCountCompletedEventHandler GetAllPhrasesCountCompleted;
-        
-        public event GetLanguageTranslationMapCompletedEventHandler GetLanguageTranslationMapCompleted;
-        
-        public event GetLanguageTranslationMap1CompletedEventHandler GetLanguageTranslationMap1Completed;
-        
-        public event GetLanguageTranslationCompletedEventHandler GetLanguageTranslationCompleted;
-        
-        public event GetLanguageTranslationByLanguageIDCompletedEventHandler GetLanguageTranslationByLanguageIDCompleted;
-        
-        public event GetLanguageTranslationsCompletedEventHandler GetLanguageTranslationsCompleted;
-        
-        public event UploadPluginCompletedEventHandler UploadPluginCompleted;
-        
-        public event SaveProfileAttributeValuesCompletedEventHandler SaveProfileAttributeValuesCompleted;
-        
-        public event GetUntranslatedPhrasesCompletedEventHandler GetUntranslatedPhrasesCompleted;
-        
-        public event AddTagForServiceVersionCompletedEventHandler AddTagForServiceVersionCompleted;
-        
-        public event GetTagNameByVersionIdCompletedEventHandler GetTagNameByVersionIdCompleted;
-        
-        public event DeleteTagByTagIdCompletedEventHandler DeleteTagByTagIdCompleted;
-        
-        public event GetVersionDataCompletedEventHandler GetVersionDataCompleted;
-        
-        public event DeployReportsCompletedEventHandler DeployReportsCompleted;
-        
-        public event LoginUserCompletedEventHandler LoginUserCompleted;
-        
-        public event VerifySessionCompletedEventHandler VerifySessionCompleted;
-        
-        public event AddDeploymentServerCompletedEventHandler AddDeploymentServerCompleted;
-        
-        public event AddDeploymentServer1CompletedEventHandler AddDeploymentServer1Completed;
-        
-        public event UpdateDeploymentServerCompletedEventHandler UpdateDeploymentServerCompleted;
-        
-        public event UpdateDeploymentServer1CompletedEventHandler UpdateDeploymentServer1Completed;
-        
-        public event GetDeploymentServerByIDCompletedEventHandler GetDeploymentServerByIDCompleted;
-        
-        public event DeleteDeploymentServerCompletedEventHandler DeleteDeploymentServerCompleted;
-        
-        public event TestIfUserHasPermissionForDeploymentServerCompletedEventHandler TestIfUserHasPermissionForDeploymentServerCompleted;
-        
-        public event GetAllPermissionsForDeploymentServerCompletedEventHandler GetAllPermissionsForDeploymentServerCompleted;
-        
-        public event GetAllPermissionsForDeploymentServer1CompletedEventHandler GetAllPermissionsForDeploymentServer1Completed;
-        
-        public event GetDeploymentServersCompletedEventHandler GetDeploymentServersCompleted;
-        
-        public event GetDefaultDeploymentServerCompletedEventHandler GetDefaultDeploymentServerCompleted;
-        
-        public event GetUserDeploymentServersCompletedEventHandler GetUserDeploymentServersCompleted;
-        
-        public event GetDeploymentServersGroupsCompletedEventHandler GetDeploymentServersGroupsCompleted;
-        
-        public event IsFileLockedCompletedEventHandler IsFileLockedCompleted;
-        
-        public event GetLockOwnerCompletedEventHandler GetLockOwnerCompleted;
-        
-        public event LockFileCompletedEventHandler LockFileCompleted;
-        
-        public event UnlockFileCompletedEventHandler UnlockFileCompleted;
-        
-        public event GetApplicationDocumentsCompletedEventHandler GetApplicationDocumentsCompleted;
-        
-        public event AddDocumentToApplicationCompletedEventHandler AddDocumentToApplicationCompleted;
-        
-        public event AddApplicationCompletedEventHandler AddApplicationCompleted;
-        
-        public event UpdateApplicationCompletedEventHandler UpdateApplicationCompleted;
-        
-        public event UpdateApplication1CompletedEventHandler UpdateApplication1Completed;
-        
-        public event DeleteApplicationCompletedEventHandler DeleteApplicationCompleted;
-        
-        public event GetApplicationByIDCompletedEventHandler GetApplicationByIDCompleted;
-        
-        public event GetApplicationsCompletedEventHandler GetApplicationsCompleted;
-        
-        public event AddServicesToApplicationCompletedEventHandler AddServicesToApplicationCompleted;
-        
-        public event FixApplicationProfilesCompletedEventHandler FixApplicationProfilesCompleted;
-        
-        public event GetDefaultDirectoryServicePermissionCompletedEventHandler GetDefaultDirectoryServicePermissionCompleted;
-        
-        public event AddApplicationBillingPlanCompletedEventHandler AddApplicationBillingPlanCompleted;
-        
-        public event UpdateBillingPlanCompletedEventHandler UpdateBillingPlanCompleted;
-        
-        public event DeleteBillingPlanCompletedEventHandler DeleteBillingPlanCompleted;
-        
-        public event GetBillingPlanByIDCompletedEventHandler GetBillingPlanByIDCompleted;
-        
-        public event GetBillingPlansByApplicationIDCompletedEventHandler GetBillingPlansByApplicationIDCompleted;
-        
-        public event AddApplicationInvocationPointCompletedEventHandler AddApplicationInvocationPointCompleted;
-        
-        public event UpdateApplicationInvocationPointCompletedEventHandler UpdateApplicationInvocationPointCompleted;
-        
-        public event DeleteApplicationInvocationPointCompletedEventHandler DeleteApplicationInvocationPointCompleted;
+        /// <remarks/>
+        public new void CancelAsync(object userState) {
+            base.CancelAsync(userState);
+        }
+        
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
+        }
     }
 }

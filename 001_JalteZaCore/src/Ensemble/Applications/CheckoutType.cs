@@ -4,7 +4,7 @@ using System.Xml.Serialization;
 namespace JalteZa.Core.Ensemble.Applications {
     [GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
     [SerializableAttribute()]
-    [XmlType(Namespace="http://ensemble.example/ensemble")]
+    [XmlType(Namespace="http://garrenia.com/ensemble")]
     public enum CheckoutType {
         
         Read,

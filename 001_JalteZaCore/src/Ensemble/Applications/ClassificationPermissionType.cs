@@ -4,7 +4,7 @@ using System.Xml.Serialization;
 namespace JalteZa.Core.Ensemble.Applications {
     [GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
     [SerializableAttribute()]
-    [XmlTypeAttribute(Namespace="http://ensemble.example/ensemble")]
+    [XmlTypeAttribute(Namespace="http://garrenia.com/ensemble")]
     [FlagsAttribute()]
     public enum ClassificationPermissionType {
         

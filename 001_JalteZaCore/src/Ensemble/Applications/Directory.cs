@@ -1,21 +1,14 @@
 using System;
 using JalteZa.Framework;
 using System.ServiceModel;
-using JalteZa.Framework.Querying;
 using System.IO;
 using System.Web;
 using System.Windows.Forms;
-using JalteZa.Framework.DataAccess;
 using System.Security;
 using System.Linq.Expressions;
 using System.Xml;
 using System.ComponentModel;
 using System.ServiceModel.Channels;
-using DataDictionary = InQuote.LocalTypes.DataDictionary;
-using JalteZa.Core.Ensemble.Environment;
-using JalteZa.Core.CarouselHost;
-using JalteZa.Core.CI.Applications;
-using JalteZa.Core.CI;
 
 namespace JalteZa.Core.Ensemble.Applications
 {

@@ -7,7 +7,7 @@ namespace JalteZa.Core.Ensemble.Applications {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://vendor.example/ensemble")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://garrenia.com/ensemble")]
     public class ServiceProfile : EntityBase {
 
         private string serviceProfileIDField;

@@ -5,7 +5,7 @@ using System.Xml.Serialization;
 namespace JalteZa.Core.Ensemble.Applications {
 	[GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
 	[SerializableAttribute()]
-	[XmlTypeAttribute(Namespace="http://vendor.example/ensemble")]
+	[XmlTypeAttribute(Namespace="http://garrenia.com/ensemble")]
 	public enum ServiceVersionType {
 		
 		Release,

@@ -10,7 +10,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ArticlesSoap", Namespace="http://ensemble.example/ensemble")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="ArticlesSoap", Namespace="http://garrenia.com/ensemble")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(EntityBase))]
     public class Articles : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
@@ -321,7 +321,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
         
         public event CheckUserPermissionForArticleCompletedEventHandler CheckUserPermissionForArticleCompleted;
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/LoginUser", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/LoginUser", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
                 public string LoginUser(string userEmail, string password) {
             object[] results = this.Invoke("LoginUser", new object[] {
                         userEmail,
@@ -360,7 +360,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/AddArticle", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddArticle", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
                 public void AddArticle(string sessionID, string name, string description) {
             this.Invoke("AddArticle", new object[] {
                         sessionID,
@@ -400,7 +400,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/AddArticleObject", RequestElementName="AddArticleObject", RequestNamespace="http://ensemble.example/ensemble", ResponseElementName="AddArticleObjectResponse", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddArticleObject", RequestElementName="AddArticleObject", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="AddArticleObjectResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.WebMethodAttribute(MessageName="AddArticle1")]
         public void AddArticle(string sessionID, Blog blog) {
             this.Invoke("AddArticle1", new object[] {
@@ -438,7 +438,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/AddArticleWithPermissions", RequestElementName="AddArticleWithPermissions", RequestNamespace="http://ensemble.example/ensemble", ResponseElementName="AddArticleWithPermissionsResponse", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddArticleWithPermissions", RequestElementName="AddArticleWithPermissions", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="AddArticleWithPermissionsResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.WebMethodAttribute(MessageName="AddArticle2")]
         public void AddArticle(string sessionID, Blog blog, BlogPermission[] permissions) {
             this.Invoke("AddArticle2", new object[] {
@@ -479,7 +479,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/GetArticleByID", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetArticleByID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
                 public Blog GetArticleByID(string sessionID, string blogID) {
             object[] results = this.Invoke("GetArticleByID", new object[] {
                         sessionID,
@@ -518,7 +518,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/GetArticleByName", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetArticleByName", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
                 public Blog GetArticleByName(string sessionID, string name) {
             object[] results = this.Invoke("GetArticleByName", new object[] {
                         sessionID,
@@ -557,7 +557,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/GetAllArticles", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllArticles", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
                 public Blog[] GetAllArticles(string sessionID, bool showHidden) {
             object[] results = this.Invoke("GetAllArticles", new object[] {
                         sessionID,
@@ -596,7 +596,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/DeleteArticle", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/DeleteArticle", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
                 public void DeleteArticle(string sessionID, string blogID) {
             this.Invoke("DeleteArticle", new object[] {
                         sessionID,
@@ -633,7 +633,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/UpdateArticle", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UpdateArticle", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
                 public void UpdateArticle(string sessionID, Blog blog) {
             this.Invoke("UpdateArticle", new object[] {
                         sessionID,
@@ -670,7 +670,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/UpdateArticleWithPermissions", RequestElementName="UpdateArticleWithPermissions", RequestNamespace="http://ensemble.example/ensemble", ResponseElementName="UpdateArticleWithPermissionsResponse", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UpdateArticleWithPermissions", RequestElementName="UpdateArticleWithPermissions", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="UpdateArticleWithPermissionsResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.WebMethodAttribute(MessageName="UpdateArticle1")]
         public void UpdateArticle(string sessionID, Blog blog, BlogPermission[] perms) {
             this.Invoke("UpdateArticle1", new object[] {
@@ -711,7 +711,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/AddArticleCategoryWithPermissions", RequestElementName="AddArticleCategoryWithPermissions", RequestNamespace="http://ensemble.example/ensemble", ResponseElementName="AddArticleCategoryWithPermissionsResponse", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddArticleCategoryWithPermissions", RequestElementName="AddArticleCategoryWithPermissions", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="AddArticleCategoryWithPermissionsResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
                 [return: System.Xml.Serialization.XmlElementAttribute("AddArticleCategoryWithPermissionsResult")]
         public string AddArticleCategory(string sessionID, BlogCategory category, BlogCategoryPermission[] permissions) {
             object[] results = this.Invoke("AddArticleCategory", new object[] {
@@ -754,7 +754,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/AddArticleCategories", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddArticleCategories", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
                 public void AddArticleCategories(string sessionID, string blogID, BlogCategory[] categories) {
             this.Invoke("AddArticleCategories", new object[] {
                         sessionID,
@@ -794,7 +794,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/UpdateArticleCategory", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UpdateArticleCategory", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
                 public void UpdateArticleCategory(string sessionID, BlogCategory category, BlogCategoryPermission[] permissions) {
             this.Invoke("UpdateArticleCategory", new object[] {
                         sessionID,
@@ -834,7 +834,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/DeleteArticleCategory", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/DeleteArticleCategory", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
                 public void DeleteArticleCategory(string sessionID, string blogCategoryId) {
             this.Invoke("DeleteArticleCategory", new object[] {
                         sessionID,
@@ -871,7 +871,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/GetAllCategoriesForArticle", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllCategoriesForArticle", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
                 public BlogCategory[] GetAllCategoriesForArticle(string sessionID, string blogID) {
             object[] results = this.Invoke("GetAllCategoriesForArticle", new object[] {
                         sessionID,
@@ -910,7 +910,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/GetAllPermissionsForArticle", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllPermissionsForArticle", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
                 public BlogPermission[] GetAllPermissionsForArticle(string sessionID, string blogID) {
             object[] results = this.Invoke("GetAllPermissionsForArticle", new object[] {
                         sessionID,
@@ -949,7 +949,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/TestIfUserHasPermissionForArticle", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/TestIfUserHasPermissionForArticle", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
                 public bool TestIfUserHasPermissionForArticle(string sessionID, string blogID, BlogPermissionType permissionType) {
             object[] results = this.Invoke("TestIfUserHasPermissionForArticle", new object[] {
                         sessionID,
@@ -991,7 +991,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/AddArticlePermission", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddArticlePermission", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
                 public void AddArticlePermission(string sessionID, string blogID, BlogPermission bPerm) {
             this.Invoke("AddArticlePermission", new object[] {
                         sessionID,
@@ -1031,7 +1031,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/UpdateArticlePermission", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UpdateArticlePermission", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
                 public void UpdateArticlePermission(string sessionID, string blogID, BlogPermission bPerm) {
             this.Invoke("UpdateArticlePermission", new object[] {
                         sessionID,
@@ -1071,7 +1071,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/DeletePermissionFromArticle", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/DeletePermissionFromArticle", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
                 public void DeletePermissionFromArticle(string sessionID, string permissionID) {
             this.Invoke("DeletePermissionFromArticle", new object[] {
                         sessionID,
@@ -1108,7 +1108,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/TestIfUserHasPermissionForArticleCategory", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/TestIfUserHasPermissionForArticleCategory", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
                 public bool TestIfUserHasPermissionForArticleCategory(string sessionID, string BlogCategoryID, BlogCategoryPermissionType permissionType) {
             object[] results = this.Invoke("TestIfUserHasPermissionForArticleCategory", new object[] {
                         sessionID,
@@ -1150,7 +1150,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/TestIfUserHasPermissionForArticleCategoryByArticle", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/TestIfUserHasPermissionForArticleCategoryByArticle", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
                 public bool TestIfUserHasPermissionForArticleCategoryByArticle(string sessionID, string blogID, BlogCategoryPermissionType permissionType) {
             object[] results = this.Invoke("TestIfUserHasPermissionForArticleCategoryByArticle", new object[] {
                         sessionID,
@@ -1192,7 +1192,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/GetAllPermissionsForArticleCategory", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllPermissionsForArticleCategory", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
                 public BlogCategoryPermission[] GetAllPermissionsForArticleCategory(string sessionID, string BlogCategoryID) {
             object[] results = this.Invoke("GetAllPermissionsForArticleCategory", new object[] {
                         sessionID,
@@ -1231,7 +1231,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/GetEntriesInArticle", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetEntriesInArticle", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
                 public BlogEntry[] GetEntriesInArticle(string sessionID, string blogID) {
             object[] results = this.Invoke("GetEntriesInArticle", new object[] {
                         sessionID,
@@ -1270,7 +1270,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/GetLastEntriesInArticle", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetLastEntriesInArticle", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
                 public BlogEntry[] GetLastEntriesInArticle(string sessionID, string blogID, int numberOfEntries) {
             object[] results = this.Invoke("GetLastEntriesInArticle", new object[] {
                         sessionID,
@@ -1312,7 +1312,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/GetLastEntriesInCategory", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetLastEntriesInCategory", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
                 public BlogEntry[] GetLastEntriesInCategory(string sessionID, string categoryID, int numberOfEntries) {
             object[] results = this.Invoke("GetLastEntriesInCategory", new object[] {
                         sessionID,
@@ -1354,7 +1354,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/GetLastEntries", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetLastEntries", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
                 public BlogEntry[] GetLastEntries(string sessionID, int numberOfEntries, KBType type) {
             object[] results = this.Invoke("GetLastEntries", new object[] {
                         sessionID,
@@ -1396,7 +1396,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/GetEntriesInArticleByCategories", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetEntriesInArticleByCategories", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
                 public BlogEntry[] GetEntriesInArticleByCategories(string sessionID, string blogID, string[] categoryIds) {
             object[] results = this.Invoke("GetEntriesInArticleByCategories", new object[] {
                         sessionID,
@@ -1438,7 +1438,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/GetArticleEntryByID", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetArticleEntryByID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
                 public BlogEntry GetArticleEntryByID(string sessionID, string blogEntryID) {
             object[] results = this.Invoke("GetArticleEntryByID", new object[] {
                         sessionID,
@@ -1477,7 +1477,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/GetArticleEntryByTitle", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetArticleEntryByTitle", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
                 public BlogEntry GetArticleEntryByTitle(string sessionID, string blogID, string blogEntryTitle) {
             object[] results = this.Invoke("GetArticleEntryByTitle", new object[] {
                         sessionID,
@@ -1519,7 +1519,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/AddArticleEntry", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddArticleEntry", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
                 public string AddArticleEntry(string sessionID, BlogEntry entry, string[] categoryIds) {
             object[] results = this.Invoke("AddArticleEntry", new object[] {
                         sessionID,
@@ -1561,7 +1561,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/UpdateArticleEntry", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UpdateArticleEntry", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
                 public void UpdateArticleEntry(string sessionID, BlogEntry blogEntry, string[] categoryIds) {
             this.Invoke("UpdateArticleEntry", new object[] {
                         sessionID,
@@ -1601,7 +1601,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/DeleteArticleEntry", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/DeleteArticleEntry", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
                 public void DeleteArticleEntry(string sessionID, string blogEntryID) {
             this.Invoke("DeleteArticleEntry", new object[] {
                         sessionID,
@@ -1638,7 +1638,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/GetFAQCategories", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetFAQCategories", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string[] GetFAQCategories(string sessionID, string blogID) {
             object[] results = this.Invoke("GetFAQCategories", new object[] {
                         sessionID,
@@ -1677,7 +1677,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/GetArticleEntryCategories", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetArticleEntryCategories", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
                 public BlogCategory[] GetArticleEntryCategories(string sessionID, string blogEntryID) {
             object[] results = this.Invoke("GetArticleEntryCategories", new object[] {
                         sessionID,
@@ -1716,7 +1716,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/GetFAQArticleEntries", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetFAQArticleEntries", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
                 public BlogEntry[] GetFAQArticleEntries(string sessioID, string blogID) {
             object[] results = this.Invoke("GetFAQArticleEntries", new object[] {
                         sessioID,
@@ -1755,7 +1755,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/GetArticleEntryHistory", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetArticleEntryHistory", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
                 public BlogEntryHistory[] GetArticleEntryHistory(string sessionID, string blogEntryID) {
             object[] results = this.Invoke("GetArticleEntryHistory", new object[] {
                         sessionID,
@@ -1794,7 +1794,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/GetArticleEntryComments", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetArticleEntryComments", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
                 public BlogEntryComment[] GetArticleEntryComments(string sessionID, string blogEntryID) {
             object[] results = this.Invoke("GetArticleEntryComments", new object[] {
                         sessionID,
@@ -1833,7 +1833,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/GetArticleEntryComment", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetArticleEntryComment", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
                 public BlogEntryComment GetArticleEntryComment(string sessionID, string blogEntryCommentID) {
             object[] results = this.Invoke("GetArticleEntryComment", new object[] {
                         sessionID,
@@ -1872,7 +1872,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/AddArticleEntryComment", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddArticleEntryComment", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
                 public string AddArticleEntryComment(string sessionID, string blogEntryId, string commentText) {
             object[] results = this.Invoke("AddArticleEntryComment", new object[] {
                         sessionID,
@@ -1914,7 +1914,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/UpdateArticleEntryComment", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UpdateArticleEntryComment", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
                 public void UpdateArticleEntryComment(string sessionID, BlogEntryComment comment) {
             this.Invoke("UpdateArticleEntryComment", new object[] {
                         sessionID,
@@ -1951,7 +1951,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/DeleteComment", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/DeleteComment", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
                 public void DeleteComment(string sessionID, string blogEntryCommentId) {
             this.Invoke("DeleteComment", new object[] {
                         sessionID,
@@ -1988,7 +1988,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/Search", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/Search", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
                 public SearchResult[] Search(string sessionId, string searchString, SearchCondition condition) {
             object[] results = this.Invoke("Search", new object[] {
                         sessionId,
@@ -2030,7 +2030,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/GetUserPermissionsForArticle", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetUserPermissionsForArticle", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
                 public BlogPermissionType GetUserPermissionsForArticle(string sessionID, string blogID) {
             object[] results = this.Invoke("GetUserPermissionsForArticle", new object[] {
                         sessionID,
@@ -2069,7 +2069,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/GetAllArticleCategories", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllArticleCategories", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
                 public BlogCategory[] GetAllArticleCategories(string sessionID) {
             object[] results = this.Invoke("GetAllArticleCategories", new object[] {
                         sessionID});
@@ -2105,7 +2105,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/GetAllUserArticleCategories", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllUserArticleCategories", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
                 public BlogCategory[] GetAllUserArticleCategories(string sessionID) {
             object[] results = this.Invoke("GetAllUserArticleCategories", new object[] {
                         sessionID});
@@ -2141,7 +2141,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/GetAllUserArticleCategoriesByParentCategoryID", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllUserArticleCategoriesByParentCategoryID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
                 public BlogCategory[] GetAllUserArticleCategoriesByParentCategoryID(string sessionID, string parentCategoryID) {
             object[] results = this.Invoke("GetAllUserArticleCategoriesByParentCategoryID", new object[] {
                         sessionID,
@@ -2180,7 +2180,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/GetArticleCategoryByID", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetArticleCategoryByID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
                 public BlogCategory GetArticleCategoryByID(string sessionID, string blogCategoryID) {
             object[] results = this.Invoke("GetArticleCategoryByID", new object[] {
                         sessionID,
@@ -2219,7 +2219,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/AddArticleContentTypeObject", RequestElementName="AddArticleContentTypeObject", RequestNamespace="http://ensemble.example/ensemble", ResponseElementName="AddArticleContentTypeObjectResponse", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddArticleContentTypeObject", RequestElementName="AddArticleContentTypeObject", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="AddArticleContentTypeObjectResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
                 public void AddArticleContentType(string sessionID, BlogContentType blog) {
             this.Invoke("AddArticleContentType", new object[] {
                         sessionID,
@@ -2256,7 +2256,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/GetAllArticlesByCategoryID", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllArticlesByCategoryID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Blog[] GetAllArticlesByCategoryID(string sessionID, string blogCategoryID) {
             object[] results = this.Invoke("GetAllArticlesByCategoryID", new object[] {
                         sessionID,
@@ -2295,7 +2295,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/GetAllArticleContentTypes", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllArticleContentTypes", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
                 public BlogContentType[] GetAllArticleContentTypes(string sessionID) {
             object[] results = this.Invoke("GetAllArticleContentTypes", new object[] {
                         sessionID});
@@ -2331,7 +2331,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/GetArticleContentTypeByID", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetArticleContentTypeByID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
                 public BlogContentType GetArticleContentTypeByID(string sessionID, string blogContentTypeID) {
             object[] results = this.Invoke("GetArticleContentTypeByID", new object[] {
                         sessionID,
@@ -2370,7 +2370,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/UpdateArticleContentType", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UpdateArticleContentType", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
                 public void UpdateArticleContentType(string sessionID, BlogContentType blogContentType) {
             this.Invoke("UpdateArticleContentType", new object[] {
                         sessionID,
@@ -2407,7 +2407,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/DeleteArticleContent", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/DeleteArticleContent", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
                 public void DeleteArticleContent(string sessionID, string blogContentTypeID) {
             this.Invoke("DeleteArticleContent", new object[] {
                         sessionID,
@@ -2444,7 +2444,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/GetArticleCategoriesByParentCategoryID", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetArticleCategoriesByParentCategoryID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
                 public BlogCategory[] GetArticleCategoriesByParentCategoryID(string sessionID, string parentCAtegoryID) {
             object[] results = this.Invoke("GetArticleCategoriesByParentCategoryID", new object[] {
                         sessionID,
@@ -2483,7 +2483,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/SearchArticlesWithOptions", RequestElementName="SearchArticlesWithOptions", RequestNamespace="http://ensemble.example/ensemble", ResponseElementName="SearchArticlesWithOptionsResponse", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/SearchArticlesWithOptions", RequestElementName="SearchArticlesWithOptions", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="SearchArticlesWithOptionsResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlArrayAttribute("SearchArticlesWithOptionsResult")]
         public Blog[] SearchArticles(string sessionID, string blogCategoryID, string searchText) {
             object[] results = this.Invoke("SearchArticles", new object[] {
@@ -2526,7 +2526,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/SearchArticleEntry", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/SearchArticleEntry", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
                 public BlogEntry[] SearchArticleEntry(string sessionID, string searchText) {
             object[] results = this.Invoke("SearchArticleEntry", new object[] {
                         sessionID,
@@ -2565,7 +2565,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/GetArticleEntryByNumber", RequestElementName="GetArticleEntryByNumber", RequestNamespace="http://ensemble.example/ensemble", ResponseElementName="GetArticleEntryByNumberResponse", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetArticleEntryByNumber", RequestElementName="GetArticleEntryByNumber", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="GetArticleEntryByNumberResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
                 [return: System.Xml.Serialization.XmlArrayAttribute("GetArticleEntryByNumberResult")]
         public BlogEntry[] SearchArticleEntryByNumber(string sessionID, string searchText) {
             object[] results = this.Invoke("SearchArticleEntryByNumber", new object[] {
@@ -2605,7 +2605,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/GetArticlesByNumber", RequestElementName="GetArticlesByNumber", RequestNamespace="http://ensemble.example/ensemble", ResponseElementName="GetArticlesByNumberResponse", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetArticlesByNumber", RequestElementName="GetArticlesByNumber", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="GetArticlesByNumberResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
                 [return: System.Xml.Serialization.XmlArrayAttribute("GetArticlesByNumberResult")]
         public Blog[] SearchArticleByNumber(string sessionID, string searchText) {
             object[] results = this.Invoke("SearchArticleByNumber", new object[] {
@@ -2645,7 +2645,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/GetHotArticles", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetHotArticles", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Blog[] GetHotArticles(string sessionID, int count, string categoryID) {
             object[] results = this.Invoke("GetHotArticles", new object[] {
                         sessionID,
@@ -2687,7 +2687,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/GetRecentlyAddedArticles", RequestElementName="GetRecentlyAddedArticles", RequestNamespace="http://ensemble.example/ensemble", ResponseElementName="GetRecentlyAddedArticlesResponse", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetRecentlyAddedArticles", RequestElementName="GetRecentlyAddedArticles", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="GetRecentlyAddedArticlesResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
                 [return: System.Xml.Serialization.XmlArrayAttribute("GetRecentlyAddedArticlesResult")]
         public Blog[] GetRecentlyAdded(string sessionID, int count) {
             object[] results = this.Invoke("GetRecentlyAdded", new object[] {
@@ -2727,7 +2727,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/GetCurrentBulletinBoardEntries", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetCurrentBulletinBoardEntries", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
                 public BlogEntry[] GetCurrentBulletinBoardEntries(string sessionID) {
             object[] results = this.Invoke("GetCurrentBulletinBoardEntries", new object[] {
                         sessionID});
@@ -2763,7 +2763,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/GetCurrentBulletinBoardEntriesByArticleID", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetCurrentBulletinBoardEntriesByArticleID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
                 public BlogEntry[] GetCurrentBulletinBoardEntriesByArticleID(string sessionID, string blogID) {
             object[] results = this.Invoke("GetCurrentBulletinBoardEntriesByArticleID", new object[] {
                         sessionID,
@@ -2802,7 +2802,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/GetAllBulletinBoardEntriesForScroll", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllBulletinBoardEntriesForScroll", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
                 public BlogEntryInfo[] GetAllBulletinBoardEntriesForScroll(string sessionID) {
             object[] results = this.Invoke("GetAllBulletinBoardEntriesForScroll", new object[] {
                         sessionID});
@@ -2838,7 +2838,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/SaveArticleProfileAttributes", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/SaveArticleProfileAttributes", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
                 public void SaveArticleProfileAttributes(Blog blog, [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")] byte[] attributeValues) {
             this.Invoke("SaveArticleProfileAttributes", new object[] {
                         blog,
@@ -2875,7 +2875,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/GetDocumentFiles", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetDocumentFiles", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
                 public string GetDocumentFiles(string sessionID, string categoryID, string msgID) {
             object[] results = this.Invoke("GetDocumentFiles", new object[] {
                         sessionID,
@@ -2917,7 +2917,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/GetAllBlogCategoryPermission", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllBlogCategoryPermission", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
                 public BlogCategoryPermission GetAllBlogCategoryPermission(string sessionID, string BlogCategoryID) {
             object[] results = this.Invoke("GetAllBlogCategoryPermission", new object[] {
                         sessionID,
@@ -2956,7 +2956,7 @@ namespace JalteZa.Core.Ensemble.ArticlesMan {
             }
         }
         
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/CheckUserPermissionForArticle", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/CheckUserPermissionForArticle", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
                 public bool CheckUserPermissionForArticle(string sessionID, string blogID, BlogPermissionType permissionType, BlogPermissionType allPerms) {
             object[] results = this.Invoke("CheckUserPermissionForArticle", new object[] {
                         sessionID,

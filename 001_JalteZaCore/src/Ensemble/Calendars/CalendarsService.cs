@@ -11,7 +11,7 @@ namespace JalteZa.Core.Ensemble.Calendars {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.1433")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="CalendarsServiceSoap", Namespace="http://vendor.example/ensemble")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="CalendarsServiceSoap", Namespace="http://garrenia.com/ensemble")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(EntityBase))]
     public class CalendarsService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         private System.Threading.SendOrPostCallback LoginUserOperationCompleted;
@@ -290,7 +290,7 @@ namespace JalteZa.Core.Ensemble.Calendars {
         public event SearchCalenderEntriesCompletedEventHandler SearchCalenderEntriesCompleted;
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/LoginUser", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/LoginUser", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string LoginUser(string userEmail, string password) {
             object[] results = this.Invoke("LoginUser", new object[] {
                         userEmail,
@@ -334,7 +334,7 @@ namespace JalteZa.Core.Ensemble.Calendars {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetUserCalendars", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetUserCalendars", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Calendar[] GetUserCalendars(string sessionID) {
             object[] results = this.Invoke("GetUserCalendars", new object[] {
                         sessionID});
@@ -375,7 +375,7 @@ namespace JalteZa.Core.Ensemble.Calendars {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetUserCalendarsFilteredByPermission", RequestElementName="GetUserCalendarsFilteredByPermission", RequestNamespace="http://vendor.example/ensemble", ResponseElementName="GetUserCalendarsFilteredByPermissionResponse", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetUserCalendarsFilteredByPermission", RequestElementName="GetUserCalendarsFilteredByPermission", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="GetUserCalendarsFilteredByPermissionResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlArrayAttribute("GetUserCalendarsFilteredByPermissionResult")]
         [System.Web.Services.WebMethodAttribute(MessageName="GetUserCalendars1")]
         public Calendar[] GetUserCalendars(string sessionID, CalendarPermissionType perm) {
@@ -421,7 +421,7 @@ namespace JalteZa.Core.Ensemble.Calendars {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/AddCalendar", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddCalendar", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string AddCalendar(string sessionID, string name, string description) {
             object[] results = this.Invoke("AddCalendar", new object[] {
                         sessionID,
@@ -468,7 +468,7 @@ namespace JalteZa.Core.Ensemble.Calendars {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/AddCalendarObject", RequestElementName="AddCalendarObject", RequestNamespace="http://vendor.example/ensemble", ResponseElementName="AddCalendarObjectResponse", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddCalendarObject", RequestElementName="AddCalendarObject", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="AddCalendarObjectResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.WebMethodAttribute(MessageName="AddCalendar1")]
         public void AddCalendar(string sessionID, Calendar Calendar) {
             this.Invoke("AddCalendar1", new object[] {
@@ -511,7 +511,7 @@ namespace JalteZa.Core.Ensemble.Calendars {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/AddCalendarWithPermissions", RequestElementName="AddCalendarWithPermissions", RequestNamespace="http://vendor.example/ensemble", ResponseElementName="AddCalendarWithPermissionsResponse", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddCalendarWithPermissions", RequestElementName="AddCalendarWithPermissions", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="AddCalendarWithPermissionsResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.WebMethodAttribute(MessageName="AddCalendar2")]
         public void AddCalendar(string sessionID, Calendar calendar, CalendarPermission[] permissions) {
             this.Invoke("AddCalendar2", new object[] {
@@ -557,7 +557,7 @@ namespace JalteZa.Core.Ensemble.Calendars {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetCalendarByID", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetCalendarByID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Calendar GetCalendarByID(string sessionID, string CalendarID) {
             object[] results = this.Invoke("GetCalendarByID", new object[] {
                         sessionID,
@@ -601,7 +601,7 @@ namespace JalteZa.Core.Ensemble.Calendars {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetCalendarByName", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetCalendarByName", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Calendar GetCalendarByName(string sessionID, string name) {
             object[] results = this.Invoke("GetCalendarByName", new object[] {
                         sessionID,
@@ -645,7 +645,7 @@ namespace JalteZa.Core.Ensemble.Calendars {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetAllCalendars", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllCalendars", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Calendar[] GetAllCalendars(string sessionID) {
             object[] results = this.Invoke("GetAllCalendars", new object[] {
                         sessionID});
@@ -686,7 +686,7 @@ namespace JalteZa.Core.Ensemble.Calendars {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/DeleteCalendar", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/DeleteCalendar", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void DeleteCalendar(string sessionID, string CalendarID) {
             this.Invoke("DeleteCalendar", new object[] {
                         sessionID,
@@ -728,7 +728,7 @@ namespace JalteZa.Core.Ensemble.Calendars {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/UpdateCalendar", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UpdateCalendar", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void UpdateCalendar(string sessionID, Calendar Calendar) {
             this.Invoke("UpdateCalendar", new object[] {
                         sessionID,
@@ -771,7 +771,7 @@ namespace JalteZa.Core.Ensemble.Calendars {
         
         /// <remarks/>
         [System.Web.Services.WebMethodAttribute(MessageName="UpdateCalendar1")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/UpdateCalendarWithPermissions", RequestElementName="UpdateCalendarWithPermissions", RequestNamespace="http://vendor.example/ensemble", ResponseElementName="UpdateCalendarWithPermissionsResponse", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UpdateCalendarWithPermissions", RequestElementName="UpdateCalendarWithPermissions", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="UpdateCalendarWithPermissionsResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void UpdateCalendar(string sessionID, Calendar Calendar, CalendarPermission[] perms) {
             this.Invoke("UpdateCalendar1", new object[] {
                         sessionID,
@@ -816,7 +816,7 @@ namespace JalteZa.Core.Ensemble.Calendars {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetAllPermissionsForCalendar", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllPermissionsForCalendar", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public CalendarPermission[] GetAllPermissionsForCalendar(string sessionID, string calendarID) {
             object[] results = this.Invoke("GetAllPermissionsForCalendar", new object[] {
                         sessionID,
@@ -860,7 +860,7 @@ namespace JalteZa.Core.Ensemble.Calendars {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetEntriesOfAllowedCalendars", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetEntriesOfAllowedCalendars", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public CalendarEntry[] GetEntriesOfAllowedCalendars(string sessionID) {
             object[] results = this.Invoke("GetEntriesOfAllowedCalendars", new object[] {
                         sessionID});
@@ -901,7 +901,7 @@ namespace JalteZa.Core.Ensemble.Calendars {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetEntriesInCalendars", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetEntriesInCalendars", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public CalendarEntry[] GetEntriesInCalendars(string sessionID, string[] CalendarIDs) {
             object[] results = this.Invoke("GetEntriesInCalendars", new object[] {
                         sessionID,
@@ -945,7 +945,7 @@ namespace JalteZa.Core.Ensemble.Calendars {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetEntriesInCalendar", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetEntriesInCalendar", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public CalendarEntry[] GetEntriesInCalendar(string sessionID, string CalendarID) {
             object[] results = this.Invoke("GetEntriesInCalendar", new object[] {
                         sessionID,
@@ -989,7 +989,7 @@ namespace JalteZa.Core.Ensemble.Calendars {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetAllEntries", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllEntries", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public CalendarEntry[] GetAllEntries(string sessionID) {
             object[] results = this.Invoke("GetAllEntries", new object[] {
                         sessionID});
@@ -1030,7 +1030,7 @@ namespace JalteZa.Core.Ensemble.Calendars {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetCalendarEntryByID", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetCalendarEntryByID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public CalendarEntry GetCalendarEntryByID(string sessionID, string CalendarEntryID) {
             object[] results = this.Invoke("GetCalendarEntryByID", new object[] {
                         sessionID,
@@ -1074,7 +1074,7 @@ namespace JalteZa.Core.Ensemble.Calendars {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/AddCalendarEntry", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddCalendarEntry", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string AddCalendarEntry(string sessionID, CalendarEntry Event) {
             object[] results = this.Invoke("AddCalendarEntry", new object[] {
                         sessionID,
@@ -1118,7 +1118,7 @@ namespace JalteZa.Core.Ensemble.Calendars {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/UpdateCalendarEntry", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UpdateCalendarEntry", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void UpdateCalendarEntry(string sessionID, CalendarEntry CalendarEntry) {
             this.Invoke("UpdateCalendarEntry", new object[] {
                         sessionID,
@@ -1160,7 +1160,7 @@ namespace JalteZa.Core.Ensemble.Calendars {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/DeleteCalendarEntry", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/DeleteCalendarEntry", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void DeleteCalendarEntry(string sessionID, string CalendarEntryID) {
             this.Invoke("DeleteCalendarEntry", new object[] {
                         sessionID,
@@ -1202,7 +1202,7 @@ namespace JalteZa.Core.Ensemble.Calendars {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/TestIfUserHasPermissionForCalendar", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/TestIfUserHasPermissionForCalendar", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool TestIfUserHasPermissionForCalendar(string sessionID, string calendarID, CalendarPermissionType permissionType) {
             object[] results = this.Invoke("TestIfUserHasPermissionForCalendar", new object[] {
                         sessionID,
@@ -1249,7 +1249,7 @@ namespace JalteZa.Core.Ensemble.Calendars {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/TestIfUserHasPermissionForCalendarView", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/TestIfUserHasPermissionForCalendarView", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool TestIfUserHasPermissionForCalendarView(string sessionID, string viewID, ViewPermissionType permissionType) {
             object[] results = this.Invoke("TestIfUserHasPermissionForCalendarView", new object[] {
                         sessionID,
@@ -1296,7 +1296,7 @@ namespace JalteZa.Core.Ensemble.Calendars {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetViewByID", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetViewByID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public CalendarView GetViewByID(string sessionID, string ViewID) {
             object[] results = this.Invoke("GetViewByID", new object[] {
                         sessionID,
@@ -1340,7 +1340,7 @@ namespace JalteZa.Core.Ensemble.Calendars {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetAllCalendarViews", RequestElementName="GetAllCalendarViews", RequestNamespace="http://vendor.example/ensemble", ResponseElementName="GetAllCalendarViewsResponse", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllCalendarViews", RequestElementName="GetAllCalendarViews", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="GetAllCalendarViewsResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlArrayAttribute("GetAllCalendarViewsResult")]
         public CalendarView[] GetAllViews(string sessionID) {
             object[] results = this.Invoke("GetAllViews", new object[] {
@@ -1382,7 +1382,7 @@ namespace JalteZa.Core.Ensemble.Calendars {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetUserCalendarViews", RequestElementName="GetUserCalendarViews", RequestNamespace="http://vendor.example/ensemble", ResponseElementName="GetUserCalendarViewsResponse", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetUserCalendarViews", RequestElementName="GetUserCalendarViews", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="GetUserCalendarViewsResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlArrayAttribute("GetUserCalendarViewsResult")]
         public CalendarView[] GetUserViews(string sessionID) {
             object[] results = this.Invoke("GetUserViews", new object[] {
@@ -1424,7 +1424,7 @@ namespace JalteZa.Core.Ensemble.Calendars {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetUserViews", RequestElementName="GetUserViews", RequestNamespace="http://vendor.example/ensemble", ResponseElementName="GetUserViewsResponse", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetUserViews", RequestElementName="GetUserViews", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="GetUserViewsResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlArrayAttribute("GetUserViewsResult")]
         [System.Web.Services.WebMethodAttribute(MessageName="GetUserViews1")]
         public CalendarView[] GetUserViews(string sessionID, ViewPermissionType perm) {
@@ -1470,7 +1470,7 @@ namespace JalteZa.Core.Ensemble.Calendars {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/AddView", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddView", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string AddView(string sessionID, string name, string description) {
             object[] results = this.Invoke("AddView", new object[] {
                         sessionID,
@@ -1517,7 +1517,7 @@ namespace JalteZa.Core.Ensemble.Calendars {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/AddViewWithPermissions", RequestElementName="AddViewWithPermissions", RequestNamespace="http://vendor.example/ensemble", ResponseElementName="AddViewWithPermissionsResponse", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddViewWithPermissions", RequestElementName="AddViewWithPermissions", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="AddViewWithPermissionsResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.WebMethodAttribute(MessageName="AddView1")]
         public void AddView(string sessionID, CalendarView calendarView, CalendarViewPermission[] permissions) {
             this.Invoke("AddView1", new object[] {
@@ -1563,7 +1563,7 @@ namespace JalteZa.Core.Ensemble.Calendars {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/UpdateViewWithPermissions", RequestElementName="UpdateViewWithPermissions", RequestNamespace="http://vendor.example/ensemble", ResponseElementName="UpdateViewWithPermissionsResponse", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UpdateViewWithPermissions", RequestElementName="UpdateViewWithPermissions", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="UpdateViewWithPermissionsResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void UpdateView(string sessionID, CalendarView view, CalendarViewPermission[] perms) {
             this.Invoke("UpdateView", new object[] {
                         sessionID,
@@ -1608,7 +1608,7 @@ namespace JalteZa.Core.Ensemble.Calendars {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/DeleteView", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/DeleteView", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void DeleteView(string sessionID, string viewID) {
             this.Invoke("DeleteView", new object[] {
                         sessionID,
@@ -1650,7 +1650,7 @@ namespace JalteZa.Core.Ensemble.Calendars {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetAllPermissionsForView", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllPermissionsForView", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public CalendarViewPermission[] GetAllPermissionsForView(string sessionID, string viewID) {
             object[] results = this.Invoke("GetAllPermissionsForView", new object[] {
                         sessionID,
@@ -1694,7 +1694,7 @@ namespace JalteZa.Core.Ensemble.Calendars {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/HasPermissionToView", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/HasPermissionToView", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool HasPermissionToView(string sessionID, string viewID, ViewPermissionType permissionType) {
             object[] results = this.Invoke("HasPermissionToView", new object[] {
                         sessionID,
@@ -1741,7 +1741,7 @@ namespace JalteZa.Core.Ensemble.Calendars {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetSubViews", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetSubViews", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public CalendarSubview[] GetSubViews(string sessionID, string viewID) {
             object[] results = this.Invoke("GetSubViews", new object[] {
                         sessionID,
@@ -1785,7 +1785,7 @@ namespace JalteZa.Core.Ensemble.Calendars {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/AddSubView", RequestElementName="AddSubView", RequestNamespace="http://vendor.example/ensemble", ResponseElementName="AddSubViewResponse", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddSubView", RequestElementName="AddSubView", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="AddSubViewResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("AddSubViewResult")]
         public string AddSubview(string sessionID, CalendarSubview subview) {
             object[] results = this.Invoke("AddSubview", new object[] {
@@ -1830,7 +1830,7 @@ namespace JalteZa.Core.Ensemble.Calendars {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/DeleteSubview", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/DeleteSubview", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void DeleteSubview(string sessionID, string subviewID) {
             this.Invoke("DeleteSubview", new object[] {
                         sessionID,
@@ -1872,7 +1872,7 @@ namespace JalteZa.Core.Ensemble.Calendars {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/UpdateSubView", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UpdateSubView", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void UpdateSubView(string sessionID, CalendarSubview subview) {
             this.Invoke("UpdateSubView", new object[] {
                         sessionID,
@@ -1914,7 +1914,7 @@ namespace JalteZa.Core.Ensemble.Calendars {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetUserPermissionsForCalendar", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetUserPermissionsForCalendar", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public CalendarPermissionType GetUserPermissionsForCalendar(string sessionID, string calendarID) {
             object[] results = this.Invoke("GetUserPermissionsForCalendar", new object[] {
                         sessionID,
@@ -1958,7 +1958,7 @@ namespace JalteZa.Core.Ensemble.Calendars {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetUserPermissionsForCalendarView", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetUserPermissionsForCalendarView", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ViewPermissionType GetUserPermissionsForCalendarView(string sessionID, string viewID) {
             object[] results = this.Invoke("GetUserPermissionsForCalendarView", new object[] {
                         sessionID,
@@ -2002,7 +2002,7 @@ namespace JalteZa.Core.Ensemble.Calendars {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/AddPermissionToCalendar", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddPermissionToCalendar", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void AddPermissionToCalendar(string sessionID, CalendarPermission permission) {
             this.Invoke("AddPermissionToCalendar", new object[] {
                         sessionID,
@@ -2044,7 +2044,7 @@ namespace JalteZa.Core.Ensemble.Calendars {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/UpdatePermissionForCalendar", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UpdatePermissionForCalendar", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void UpdatePermissionForCalendar(string sessionID, CalendarPermission permission) {
             this.Invoke("UpdatePermissionForCalendar", new object[] {
                         sessionID,
@@ -2086,7 +2086,7 @@ namespace JalteZa.Core.Ensemble.Calendars {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/DeletePermissionFromCalendar", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/DeletePermissionFromCalendar", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void DeletePermissionFromCalendar(string sessionID, string permissionID) {
             this.Invoke("DeletePermissionFromCalendar", new object[] {
                         sessionID,
@@ -2128,7 +2128,7 @@ namespace JalteZa.Core.Ensemble.Calendars {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/AddPermissionToView", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddPermissionToView", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void AddPermissionToView(string sessionID, CalendarViewPermission permission) {
             this.Invoke("AddPermissionToView", new object[] {
                         sessionID,
@@ -2170,7 +2170,7 @@ namespace JalteZa.Core.Ensemble.Calendars {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/UpdatePermissionForView", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UpdatePermissionForView", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void UpdatePermissionForView(string sessionID, CalendarViewPermission permission) {
             this.Invoke("UpdatePermissionForView", new object[] {
                         sessionID,
@@ -2212,7 +2212,7 @@ namespace JalteZa.Core.Ensemble.Calendars {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/DeletePermissionFromView", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/DeletePermissionFromView", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void DeletePermissionFromView(string sessionID, string permissionID) {
             this.Invoke("DeletePermissionFromView", new object[] {
                         sessionID,
@@ -2254,7 +2254,7 @@ namespace JalteZa.Core.Ensemble.Calendars {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/SaveCalendarEntryProfileAttributes", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/SaveCalendarEntryProfileAttributes", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void SaveCalendarEntryProfileAttributes(CalendarEntry entry, [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")] byte[] attributeValues) {
             this.Invoke("SaveCalendarEntryProfileAttributes", new object[] {
                         entry,
@@ -2296,7 +2296,7 @@ namespace JalteZa.Core.Ensemble.Calendars {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/SearchCalenderEntries", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/SearchCalenderEntries", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public CalendarEntry[] SearchCalenderEntries(string sessionId, string searchText) {
             object[] results = this.Invoke("SearchCalenderEntries", new object[] {
                         sessionId,

@@ -20,9 +20,9 @@ namespace JalteZa.Core.Ensemble.DocMan
 		}
 		
 		private void OnUpdateDocumentWithHistoryMessageOperationCompleted(object arg) {
-			if ((this.act != null)) {
+			if ((this.UpdateDocumentWithHistoryMessageCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.act(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.UpdateDocumentWithHistoryMessageCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -60,9 +60,9 @@ namespace JalteZa.Core.Ensemble.DocMan
 		}
 		
 		private void OnUpdateDocumentWithPermissionsOperationCompleted(object arg) {
-			if ((this.acu != null)) {
+			if ((this.UpdateDocumentWithPermissionsCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.acu(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.UpdateDocumentWithPermissionsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -97,9 +97,9 @@ namespace JalteZa.Core.Ensemble.DocMan
 		}
 		
 		private void OnDeleteDocumentOperationCompleted(object arg) {
-			if ((this.acv != null)) {
+			if ((this.DeleteDocumentCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.acv(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.DeleteDocumentCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -136,9 +136,9 @@ namespace JalteZa.Core.Ensemble.DocMan
 		}
 		
 		private void OnGetDocumentByIDOperationCompleted(object arg) {
-			if ((this.acw != null)) {
+			if ((this.GetDocumentByIDCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.acw(this, new GetDocumentByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.GetDocumentByIDCompleted(this, new GetDocumentByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -175,9 +175,9 @@ namespace JalteZa.Core.Ensemble.DocMan
 		}
 		
 		private void OnGetDocumentByNameOperationCompleted(object arg) {
-			if ((this.acx != null)) {
+			if ((this.GetDocumentByNameCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.acx(this, new GetDocumentByNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.GetDocumentByNameCompleted(this, new GetDocumentByNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 

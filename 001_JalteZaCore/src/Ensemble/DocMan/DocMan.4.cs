@@ -23,7 +23,7 @@ namespace JalteZa.Core.Ensemble.DocMan {
         /// the extension has no match; this code returns whatever string comes back, which may be
         /// null.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://docvendor.example/ensemble/GetDocumentTypeIDByExt", RequestNamespace="http://docvendor.example/ensemble", ResponseNamespace="http://docvendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetDocumentTypeIDByExt", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string GetDocumentTypeIDByExt(string sessionID, string extension) {
             // The array order must match the parameter order of this method. With wrapped literal
             // style, each parameter becomes a child element named after the parameter, so renaming
@@ -95,7 +95,7 @@ namespace JalteZa.Core.Ensemble.DocMan {
         /// Creates a document type on the server. Nothing comes back, so the only sign of failure
         /// is an exception.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://docvendor.example/ensemble/AddDocumentType", RequestNamespace="http://docvendor.example/ensemble", ResponseNamespace="http://docvendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddDocumentType", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void AddDocumentType(string sessionID, DocumentType documentType) {
             this.Invoke("AddDocumentType", new object[] {
                         sessionID,
@@ -146,7 +146,7 @@ namespace JalteZa.Core.Ensemble.DocMan {
         /// Sends the whole DocumentType. Which record it replaces is decided by the server from the
         /// data in the object.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://docvendor.example/ensemble/UpdateDocumentType", RequestNamespace="http://docvendor.example/ensemble", ResponseNamespace="http://docvendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UpdateDocumentType", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void UpdateDocumentType(string sessionID, DocumentType documentType) {
             this.Invoke("UpdateDocumentType", new object[] {
                         sessionID,
@@ -193,7 +193,7 @@ namespace JalteZa.Core.Ensemble.DocMan {
         /// Deletes by ID string rather than by object. What happens with an unknown ID depends on
         /// the server.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://docvendor.example/ensemble/DeleteDocumentType", RequestNamespace="http://docvendor.example/ensemble", ResponseNamespace="http://docvendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/DeleteDocumentType", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void DeleteDocumentType(string sessionID, string documentTypeID) {
             this.Invoke("DeleteDocumentType", new object[] {
                         sessionID,
@@ -243,7 +243,7 @@ namespace JalteZa.Core.Ensemble.DocMan {
         /// maps to this context operation, so callers pick the operation by how many arguments they
         /// pass.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://docvendor.example/ensemble/GetAllDocumentTypesWithContext", RequestElementName="GetAllDocumentTypesWithContext", RequestNamespace="http://docvendor.example/ensemble", ResponseElementName="GetAllDocumentTypesWithContextResponse", ResponseNamespace="http://docvendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllDocumentTypesWithContext", RequestElementName="GetAllDocumentTypesWithContext", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="GetAllDocumentTypesWithContextResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlArrayAttribute("GetAllDocumentTypesWithContextResult")]
         public DocumentType[] GetAllDocumentTypes(string sessionID, string connectionContextName) {
             // "GetAllDocumentTypes" is the C# method name, and Invoke looks up the attributes by
@@ -302,7 +302,7 @@ namespace JalteZa.Core.Ensemble.DocMan {
         /// WebMethod MessageName "GetAllDocumentTypes1" gives it a name of its own. Its Begin, End,
         /// Async and Completed members all carry the "1" suffix for the same reason.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://docvendor.example/ensemble/GetAllDocumentTypes", RequestElementName="GetAllDocumentTypes", RequestNamespace="http://docvendor.example/ensemble", ResponseElementName="GetAllDocumentTypesResponse", ResponseNamespace="http://docvendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllDocumentTypes", RequestElementName="GetAllDocumentTypes", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="GetAllDocumentTypesResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.WebMethodAttribute(MessageName="GetAllDocumentTypes1")]
         [return: System.Xml.Serialization.XmlArrayAttribute("GetAllDocumentTypesResult")]
         public DocumentType[] GetAllDocumentTypes(string sessionID) {
@@ -357,7 +357,7 @@ namespace JalteZa.Core.Ensemble.DocMan {
         /// Looks up one document type within the named connection context. The result comes from
         /// the GetDocumentTypeByIDWithContextResult element.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://docvendor.example/ensemble/GetDocumentTypeByIDWithContext", RequestElementName="GetDocumentTypeByIDWithContext", RequestNamespace="http://docvendor.example/ensemble", ResponseElementName="GetDocumentTypeByIDWithContextResponse", ResponseNamespace="http://docvendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetDocumentTypeByIDWithContext", RequestElementName="GetDocumentTypeByIDWithContext", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="GetDocumentTypeByIDWithContextResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("GetDocumentTypeByIDWithContextResult")]
         public DocumentType GetDocumentTypeByID(string sessionID, string documentTypeID, string connectionContextName) {
             // The lookup name is the C# method name. The attributes map it to the
@@ -414,7 +414,7 @@ namespace JalteZa.Core.Ensemble.DocMan {
         /// Two-argument overload without a context. MessageName keeps it apart from the
         /// three-argument overload, which has the same C# name.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://docvendor.example/ensemble/GetDocumentTypeByID", RequestElementName="GetDocumentTypeByID", RequestNamespace="http://docvendor.example/ensemble", ResponseElementName="GetDocumentTypeByIDResponse", ResponseNamespace="http://docvendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetDocumentTypeByID", RequestElementName="GetDocumentTypeByID", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="GetDocumentTypeByIDResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.WebMethodAttribute(MessageName="GetDocumentTypeByID1")]
         [return: System.Xml.Serialization.XmlElementAttribute("GetDocumentTypeByIDResult")]
         public DocumentType GetDocumentTypeByID(string sessionID, string documentTypeID) {
@@ -468,7 +468,7 @@ namespace JalteZa.Core.Ensemble.DocMan {
         /// Adds a single pair. The document it belongs to is carried inside the
         /// DocumentKeyValuePair itself, because no document ID is sent separately.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://docvendor.example/ensemble/AddDocumentKeyValuePair", RequestNamespace="http://docvendor.example/ensemble", ResponseNamespace="http://docvendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddDocumentKeyValuePair", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void AddDocumentKeyValuePair(string sessionID, DocumentKeyValuePair kvp) {
             this.Invoke("AddDocumentKeyValuePair", new object[] {
                         sessionID,
@@ -509,7 +509,7 @@ namespace JalteZa.Core.Ensemble.DocMan {
         /// Adds many pairs to one document in a single request. The document ID is sent apart from
         /// the pairs. How the server treats an empty or null array is up to the server.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://docvendor.example/ensemble/AddDocumentKeyValuePairArray", RequestNamespace="http://docvendor.example/ensemble", ResponseNamespace="http://docvendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddDocumentKeyValuePairArray", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void AddDocumentKeyValuePairArray(string sessionID, string documentID, DocumentKeyValuePair[] kvps) {
             // The array is serialized as one element that contains each pair, in the same order as
             // the kvps array.
@@ -562,7 +562,7 @@ namespace JalteZa.Core.Ensemble.DocMan {
         /// Sends the whole pair. Which stored pair gets replaced is decided by the server from the
         /// object's own data.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://docvendor.example/ensemble/UpdateDocumentKeyValuePair", RequestNamespace="http://docvendor.example/ensemble", ResponseNamespace="http://docvendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UpdateDocumentKeyValuePair", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void UpdateDocumentKeyValuePair(string sessionID, DocumentKeyValuePair kvp) {
             this.Invoke("UpdateDocumentKeyValuePair", new object[] {
                         sessionID,
@@ -602,7 +602,7 @@ namespace JalteZa.Core.Ensemble.DocMan {
         /// <summary>
         /// Deletes a pair by its ID alone; neither the document nor the key is sent.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://docvendor.example/ensemble/DeleteDocumentKeyValuePair", RequestNamespace="http://docvendor.example/ensemble", ResponseNamespace="http://docvendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/DeleteDocumentKeyValuePair", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void DeleteDocumentKeyValuePair(string sessionID, string kvpID) {
             this.Invoke("DeleteDocumentKeyValuePair", new object[] {
                         sessionID,
@@ -642,7 +642,7 @@ namespace JalteZa.Core.Ensemble.DocMan {
         /// <summary>
         /// May return null if no pair has the given ID.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://docvendor.example/ensemble/GetDocumentKeyValuePairByID", RequestNamespace="http://docvendor.example/ensemble", ResponseNamespace="http://docvendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetDocumentKeyValuePairByID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public DocumentKeyValuePair GetDocumentKeyValuePairByID(string sessionID, string kvpID) {
             object[] results = this.Invoke("GetDocumentKeyValuePairByID", new object[] {
                         sessionID,
@@ -693,7 +693,7 @@ namespace JalteZa.Core.Ensemble.DocMan {
         /// Returns every pair attached to one document. A document with no pairs may give null or
         /// an empty array.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://docvendor.example/ensemble/GetDocumentKeyValuePairsByDocumentID", RequestNamespace="http://docvendor.example/ensemble", ResponseNamespace="http://docvendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetDocumentKeyValuePairsByDocumentID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public DocumentKeyValuePair[] GetDocumentKeyValuePairsByDocumentID(string sessionID, string documentID) {
             object[] results = this.Invoke("GetDocumentKeyValuePairsByDocumentID", new object[] {
                         sessionID,

@@ -27,7 +27,7 @@ namespace JalteZa.Core.Ensemble.DocMan {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/DeleteDirectoryServiceCategoryTypeLinkByID", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/DeleteDirectoryServiceCategoryTypeLinkByID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void DeleteDirectoryServiceCategoryTypeLinkByID(string sessionID, string directoryServiceCategoryTypeLink) {
             // The first argument must exactly match this method's own name. The base class uses
             // that name to find the method and read its SoapDocumentMethod attribute, so renaming
@@ -91,7 +91,7 @@ namespace JalteZa.Core.Ensemble.DocMan {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetDirectoryServiceCategoryTypeLinkByID", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetDirectoryServiceCategoryTypeLinkByID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public DirectoryServiceCategoryTypeLink GetDirectoryServiceCategoryTypeLinkByID(string sessionID, string directoryServiceCategoryTypeLinkID) {
             // The operation name string must stay equal to the method name, for the same lookup
             // reason as in the other calls. The arguments are serialized by position.
@@ -150,7 +150,7 @@ namespace JalteZa.Core.Ensemble.DocMan {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetDirectoryLinksByCategoryTypeID", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetDirectoryLinksByCategoryTypeID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public DirectoryServiceCategoryTypeLink[] GetDirectoryLinksByCategoryTypeID(string sessionID, string categoryTypeID) {
             // The operation name must match this method's name. The category type ID is sent as
             // the second wrapped parameter.
@@ -203,7 +203,7 @@ namespace JalteZa.Core.Ensemble.DocMan {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/AddDirectoryServiceCategoryTypeLink", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddDirectoryServiceCategoryTypeLink", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string AddDirectoryServiceCategoryTypeLink(string sessionID, DirectoryServiceCategoryTypeLink link) {
             // The link object is serialized by XmlSerializer into the request, so only its
             // serializable public members reach the service.
@@ -256,7 +256,7 @@ namespace JalteZa.Core.Ensemble.DocMan {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/UpdateDirectoryServiceCategoryTypeLink", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UpdateDirectoryServiceCategoryTypeLink", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void UpdateDirectoryServiceCategoryTypeLink(string sessionID, DirectoryServiceCategoryTypeLink link) {
             // Nothing is returned, so the only sign of failure is an exception thrown from Invoke.
             this.Invoke("UpdateDirectoryServiceCategoryTypeLink", new object[] {
@@ -304,7 +304,7 @@ namespace JalteZa.Core.Ensemble.DocMan {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/ExecuteCategoryAction", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/ExecuteCategoryAction", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void ExecuteCategoryAction(string sessionID, string documentCategoryID, string directoryServiceID, string[] documentIDs, string subject, string message, string[] otherData) {
             // Seven values are sent by position. Swapping documentCategoryID and
             // directoryServiceID, which are both strings, would still compile but would send each
@@ -374,7 +374,7 @@ namespace JalteZa.Core.Ensemble.DocMan {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/AddDocumentProfileToCategoryType", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddDocumentProfileToCategoryType", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string AddDocumentProfileToCategoryType(string sessionID, string categoryTypeID, string profileID) {
             // The operation name must match this method's name. The three strings are sent in
             // declaration order.
@@ -430,7 +430,7 @@ namespace JalteZa.Core.Ensemble.DocMan {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/DeleteDocumentProfileFromCategoryType", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/DeleteDocumentProfileFromCategoryType", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void DeleteDocumentProfileFromCategoryType(string sessionID, string categoryTypeID, string profileID) {
             // Nothing is returned, so a failed removal shows only as an exception from Invoke.
             this.Invoke("DeleteDocumentProfileFromCategoryType", new object[] {
@@ -481,7 +481,7 @@ namespace JalteZa.Core.Ensemble.DocMan {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetDocumentCategoryTypeProfiles", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetDocumentCategoryTypeProfiles", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public DocumentProfile[] GetDocumentCategoryTypeProfiles(string sessionID, string categoryTypeID) {
             // The operation name must match this method's name for the attribute lookup to work.
             object[] results = this.Invoke("GetDocumentCategoryTypeProfiles", new object[] {
@@ -533,7 +533,7 @@ namespace JalteZa.Core.Ensemble.DocMan {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/AddDocumentToCategoryType", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddDocumentToCategoryType", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void AddDocumentToCategoryType(string sessionID, DocumentCategoryTypeDocument categoryTypeDocument) {
             // The document object is serialized by XmlSerializer, and nothing is returned. A
             // failure appears only as an exception.
@@ -582,7 +582,7 @@ namespace JalteZa.Core.Ensemble.DocMan {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/DeleteDocumentFromCategoryType", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/DeleteDocumentFromCategoryType", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void DeleteDocumentFromCategoryType(string sessionID, string categoryTypeDocumentID) {
             // This takes the category type document's own ID, not a category type ID, unlike the
             // Get call below.
@@ -631,7 +631,7 @@ namespace JalteZa.Core.Ensemble.DocMan {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetDocumentCategoryTypeDocuments", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetDocumentCategoryTypeDocuments", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public DocumentCategoryTypeDocument[] GetDocumentCategoryTypeDocuments(string sessionID, string categoryTypeID) {
             // The operation name must match this method's name, and the arguments are sent by
             // position.
@@ -684,7 +684,7 @@ namespace JalteZa.Core.Ensemble.DocMan {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetAllDocumentsInCategory", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllDocumentsInCategory", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Document[] GetAllDocumentsInCategory(string sessionID, string categoryID) {
             // This takes a category ID rather than a category type ID. Both are plain strings, so
             // the compiler cannot catch the wrong one being passed.

@@ -79,7 +79,7 @@ namespace JalteZa.Core.Ensemble.DocMan {
         /// description exactly. A mismatch makes the service reject the message or leave the
         /// parameters unbound.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/DeleteDocumentProfileFromDocument", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/DeleteDocumentProfileFromDocument", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void DeleteDocumentProfileFromDocument(string sessionID, string documentID, string profileID) {
             // Synchronous call that blocks the calling thread for the whole round trip. A service
             // fault surfaces as an exception thrown from here.
@@ -141,7 +141,7 @@ namespace JalteZa.Core.Ensemble.DocMan {
         /// The permission object is serialized by XmlSerializer into the request body. Its public
         /// members and their XML attributes decide the wire shape.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/AddPermissionToDocumentProfile", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddPermissionToDocumentProfile", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void AddPermissionToDocumentProfile(string sessionID, DocumentProfilePermission permission) {
             // Blocks until the service replies. Faults are thrown as exceptions from here.
             this.Invoke("AddPermissionToDocumentProfile", new object[] {
@@ -197,7 +197,7 @@ namespace JalteZa.Core.Ensemble.DocMan {
         /// The whole permission object is sent. The service, not this client, decides which fields
         /// an update applies.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/UpdatePermissionForDocumentProfile", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UpdatePermissionForDocumentProfile", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void UpdatePermissionForDocumentProfile(string sessionID, DocumentProfilePermission permission) {
             // Blocks for the round trip. Faults surface as exceptions.
             this.Invoke("UpdatePermissionForDocumentProfile", new object[] {
@@ -251,7 +251,7 @@ namespace JalteZa.Core.Ensemble.DocMan {
         /// <summary>
         /// Removal is by permission id alone, without the profile id.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/DeletePermissionFromDocumentProfile", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/DeletePermissionFromDocumentProfile", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void DeletePermissionFromDocumentProfile(string sessionID, string permissionID) {
             // Blocks for the round trip. Faults surface as exceptions.
             this.Invoke("DeletePermissionFromDocumentProfile", new object[] {
@@ -305,7 +305,7 @@ namespace JalteZa.Core.Ensemble.DocMan {
         /// <summary>
         /// Returns every permission attached to one profile, as deserialized from the response.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/GetAllPermissionsForDocumentProfile", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllPermissionsForDocumentProfile", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public DocumentProfilePermission[] GetAllPermissionsForDocumentProfile(string sessionID, string profileID) {
             // For an operation with a return value, the base class places the deserialized return
             // value at index 0 of the results array.
@@ -368,7 +368,7 @@ namespace JalteZa.Core.Ensemble.DocMan {
         /// Returns the permission type that applies to the session's user for one profile, as
         /// decided by the service.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/GetUserPermissionsForDocumentProfile", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetUserPermissionsForDocumentProfile", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public DocumentProfilePermissionType GetUserPermissionsForDocumentProfile(string sessionID, string profileID) {
             // The session id identifies the user, so no user parameter is sent.
             object[] results = this.Invoke("GetUserPermissionsForDocumentProfile", new object[] {
@@ -430,7 +430,7 @@ namespace JalteZa.Core.Ensemble.DocMan {
         /// literal style these names are the request element names, so their casing must stay as
         /// the service expects.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/GetExpectedDocumentById", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetExpectedDocumentById", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ExpectedCategoryDocument GetExpectedDocumentById(string SessionId, string ExpectedDocumentId) {
             // Looks up one expected document by id.
             object[] results = this.Invoke("GetExpectedDocumentById", new object[] {
@@ -489,7 +489,7 @@ namespace JalteZa.Core.Ensemble.DocMan {
         /// Lookup by name. The service decides how a name is matched and which document is returned
         /// when more than one matches.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/GetExpectedDocumentByName", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetExpectedDocumentByName", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ExpectedCategoryDocument GetExpectedDocumentByName(string SessionId, string ExpectedDocumentName) {
             // The name is sent exactly as given. No trimming or case folding is done here.
             object[] results = this.Invoke("GetExpectedDocumentByName", new object[] {
@@ -547,7 +547,7 @@ namespace JalteZa.Core.Ensemble.DocMan {
         /// <summary>
         /// Takes only the session, so the scope of "all" is set by the service for that session.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/GetAllExpectedDocuments", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllExpectedDocuments", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ExpectedCategoryDocument[] GetAllExpectedDocuments(string SessionId) {
             // The whole list arrives in one response, and its size is bounded only by the service
             // and transport limits.
@@ -603,7 +603,7 @@ namespace JalteZa.Core.Ensemble.DocMan {
         /// The operation name is singular ("Document") but returns an array. The string must keep
         /// that exact spelling to match the service.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/GetAllExpectedDocumentByCategoryId", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllExpectedDocumentByCategoryId", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ExpectedCategoryDocument[] GetAllExpectedDocumentByCategoryId(string SessionId, string CategoryId) {
             // The category id is sent as a plain string with no format check on this side.
             object[] results = this.Invoke("GetAllExpectedDocumentByCategoryId", new object[] {
@@ -662,7 +662,7 @@ namespace JalteZa.Core.Ensemble.DocMan {
         /// Returns a string from the service, such as an id for the new record. It is passed back
         /// unchanged.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/AddExpectedDocument", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddExpectedDocument", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string AddExpectedDocument(string SessionId, ExpectedCategoryDocument CategoryDocument) {
             // The document object is serialized whole, and any id already set on it is sent as-is.
             object[] results = this.Invoke("AddExpectedDocument", new object[] {
@@ -719,7 +719,7 @@ namespace JalteZa.Core.Ensemble.DocMan {
         /// <summary>
         /// Deletes by id and returns nothing. Success is shown only by the absence of an exception.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/DeleteExpectedDocument", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/DeleteExpectedDocument", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void DeleteExpectedDocument(string SessionId, string ExpectedDocumentId) {
             // Blocks for the round trip. Faults surface as exceptions.
             this.Invoke("DeleteExpectedDocument", new object[] {
@@ -775,7 +775,7 @@ namespace JalteZa.Core.Ensemble.DocMan {
         /// The whole document object is sent. Which record is changed is decided by the service
         /// from the object's contents.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/UpdateExpectedDocument", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UpdateExpectedDocument", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void UpdateExpectedDocument(string SessionId, ExpectedCategoryDocument CategoryDocument) {
             // Blocks for the round trip. Faults surface as exceptions.
             this.Invoke("UpdateExpectedDocument", new object[] {

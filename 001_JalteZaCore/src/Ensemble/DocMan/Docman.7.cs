@@ -5,11 +5,6 @@ namespace JalteZa.Core.Ensemble.DocMan {
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="DocmanSoap", Namespace="http://docsvc.example/ensemble")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(EntityBase))]
     public partial class Docman : System.Web.Services.Protocols.SoapHttpClientProtocol {
         public System.IAsyncResult BeginUpdateCategoryWithPermissions(string sessionID, DocumentCategory category, DocumentCategoryPermission[] permissions, System.AsyncCallback callback, object asyncState) {
             return this.BeginInvoke("UpdateCategoryWithPermissions", new object[] {
@@ -43,7 +38,7 @@ namespace JalteZa.Core.Ensemble.DocMan {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://docsvc.example/ensemble/UpdateCategoryWithPermissionsRecursive", RequestNamespace="http://docsvc.example/ensemble", ResponseNamespace="http://docsvc.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UpdateCategoryWithPermissionsRecursive", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void UpdateCategoryWithPermissionsRecursive(string sessionID, DocumentCategory category, DocumentCategoryPermission[] permissions, bool recursive) {
             this.Invoke("UpdateCategoryWithPermissionsRecursive", new object[] {
                         sessionID,
@@ -86,7 +81,7 @@ namespace JalteZa.Core.Ensemble.DocMan {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://docsvc.example/ensemble/DeleteCategory", RequestNamespace="http://docsvc.example/ensemble", ResponseNamespace="http://docsvc.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/DeleteCategory", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void DeleteCategory(string sessionID, string categoryID) {
             this.Invoke("DeleteCategory", new object[] {
                         sessionID,
@@ -123,7 +118,7 @@ namespace JalteZa.Core.Ensemble.DocMan {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://docsvc.example/ensemble/DeleteCategoryWithOptions", RequestElementName="DeleteCategoryWithOptions", RequestNamespace="http://docsvc.example/ensemble", ResponseElementName="DeleteCategoryWithOptionsResponse", ResponseNamespace="http://docsvc.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/DeleteCategoryWithOptions", RequestElementName="DeleteCategoryWithOptions", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="DeleteCategoryWithOptionsResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.WebMethodAttribute(MessageName="DeleteCategory1")]
         public void DeleteCategory(string sessionID, string categoryID, DocumentCategoryDeleteDocumentsOption docOption, DocumentCategoryDeleteSubCategoriesOption subOption) {
             this.Invoke("DeleteCategory1", new object[] {
@@ -167,7 +162,7 @@ namespace JalteZa.Core.Ensemble.DocMan {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://docsvc.example/ensemble/GetCategoryByIDWithContext", RequestElementName="GetCategoryByIDWithContext", RequestNamespace="http://docsvc.example/ensemble", ResponseElementName="GetCategoryByIDWithContextResponse", ResponseNamespace="http://docsvc.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetCategoryByIDWithContext", RequestElementName="GetCategoryByIDWithContext", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="GetCategoryByIDWithContextResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("GetCategoryByIDWithContextResult")]
         public DocumentCategory GetCategoryByID(string sessionID, string categoryID, string connectionContextName) {
             object[] results = this.Invoke("GetCategoryByID", new object[] {
@@ -210,7 +205,7 @@ namespace JalteZa.Core.Ensemble.DocMan {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://docsvc.example/ensemble/GetCategoryByID", RequestElementName="GetCategoryByID", RequestNamespace="http://docsvc.example/ensemble", ResponseElementName="GetCategoryByIDResponse", ResponseNamespace="http://docsvc.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetCategoryByID", RequestElementName="GetCategoryByID", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="GetCategoryByIDResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.WebMethodAttribute(MessageName="GetCategoryByID1")]
         [return: System.Xml.Serialization.XmlElementAttribute("GetCategoryByIDResult")]
         public DocumentCategory GetCategoryByID(string sessionID, string categoryID) {
@@ -251,7 +246,7 @@ namespace JalteZa.Core.Ensemble.DocMan {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://docsvc.example/ensemble/GetCategoryByName", RequestNamespace="http://docsvc.example/ensemble", ResponseNamespace="http://docsvc.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetCategoryByName", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public DocumentCategory GetCategoryByName(string sessionID, string categoryName) {
             object[] results = this.Invoke("GetCategoryByName", new object[] {
                         sessionID,
@@ -290,7 +285,7 @@ namespace JalteZa.Core.Ensemble.DocMan {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://docsvc.example/ensemble/GetCategoriesByAttributes", RequestNamespace="http://docsvc.example/ensemble", ResponseNamespace="http://docsvc.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetCategoriesByAttributes", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public DocumentCategory[] GetCategoriesByAttributes(string sessionID, string attributeName, string[] attributeValues) {
             object[] results = this.Invoke("GetCategoriesByAttributes", new object[] {
                         sessionID,
@@ -332,7 +327,7 @@ namespace JalteZa.Core.Ensemble.DocMan {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://docsvc.example/ensemble/GetCategoryByParentAndName", RequestNamespace="http://docsvc.example/ensemble", ResponseNamespace="http://docsvc.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetCategoryByParentAndName", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public DocumentCategory GetCategoryByParentAndName(string sessionID, string parentCategoryID, string categoryName) {
             object[] results = this.Invoke("GetCategoryByParentAndName", new object[] {
                         sessionID,
@@ -374,7 +369,7 @@ namespace JalteZa.Core.Ensemble.DocMan {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://docsvc.example/ensemble/GetCategoryByParentAndNameAndHidden", RequestElementName="GetCategoryByParentAndNameAndHidden", RequestNamespace="http://docsvc.example/ensemble", ResponseElementName="GetCategoryByParentAndNameAndHiddenResponse", ResponseNamespace="http://docsvc.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetCategoryByParentAndNameAndHidden", RequestElementName="GetCategoryByParentAndNameAndHidden", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="GetCategoryByParentAndNameAndHiddenResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.WebMethodAttribute(MessageName="GetCategoryByParentAndName1")]
         [return: System.Xml.Serialization.XmlElementAttribute("GetCategoryByParentAndNameAndHiddenResult")]
         public DocumentCategory GetCategoryByParentAndName(string sessionID, string parentCategoryID, string categoryName, bool searchHidden) {
@@ -421,7 +416,7 @@ namespace JalteZa.Core.Ensemble.DocMan {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://docsvc.example/ensemble/GetAllCategoriesByParent", RequestNamespace="http://docsvc.example/ensemble", ResponseNamespace="http://docsvc.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllCategoriesByParent", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public DocumentCategory[] GetAllCategoriesByParent(string sessionID, string parentCategoryID) {
             object[] results = this.Invoke("GetAllCategoriesByParent", new object[] {
                         sessionID,
@@ -460,7 +455,7 @@ namespace JalteZa.Core.Ensemble.DocMan {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://docsvc.example/ensemble/GetCategoryHistory", RequestNamespace="http://docsvc.example/ensemble", ResponseNamespace="http://docsvc.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetCategoryHistory", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public DocumentCategoryHistory[] GetCategoryHistory(string sessionID, string categoryID) {
             object[] results = this.Invoke("GetCategoryHistory", new object[] {
                         sessionID,
@@ -499,7 +494,7 @@ namespace JalteZa.Core.Ensemble.DocMan {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://docsvc.example/ensemble/AddPermissionToDocumentCategory", RequestNamespace="http://docsvc.example/ensemble", ResponseNamespace="http://docsvc.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddPermissionToDocumentCategory", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void AddPermissionToDocumentCategory(string sessionID, DocumentCategoryPermission permission) {
             this.Invoke("AddPermissionToDocumentCategory", new object[] {
                         sessionID,
@@ -536,7 +531,7 @@ namespace JalteZa.Core.Ensemble.DocMan {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://docsvc.example/ensemble/AddPermissionToDocumentCategoryRecursive", RequestElementName="AddPermissionToDocumentCategoryRecursive", RequestNamespace="http://docsvc.example/ensemble", ResponseElementName="AddPermissionToDocumentCategoryRecursiveResponse", ResponseNamespace="http://docsvc.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddPermissionToDocumentCategoryRecursive", RequestElementName="AddPermissionToDocumentCategoryRecursive", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="AddPermissionToDocumentCategoryRecursiveResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.WebMethodAttribute(MessageName="AddPermissionToDocumentCategory1")]
         public void AddPermissionToDocumentCategory(string sessionID, DocumentCategoryPermission permission, bool recursive) {
             this.Invoke("AddPermissionToDocumentCategory1", new object[] {

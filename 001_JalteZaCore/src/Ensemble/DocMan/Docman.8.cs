@@ -7,11 +7,6 @@ namespace JalteZa.Core.Ensemble.DocMan {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(EntityBase))]
-    [System.Web.Services.WebServiceBindingAttribute(Name="DocmanSoap", Namespace="http://garrenia.com/ensemble")]
     public partial class Docman : System.Web.Services.Protocols.SoapHttpClientProtocol {
         private void OnAddPermissionToDocumentCategory1OperationCompleted(object arg) {
             if ((this.AddPermissionToDocumentCategory1Completed != null)) {

@@ -1,23 +1,23 @@
 namespace JalteZa.Core.Ensemble.DocMan
 {
     [System.Serializable]
-    [System.Xml.Serialization.XmlType(Namespace = "http://vendor.example/ensemble")]
+    [System.Xml.Serialization.XmlType(Namespace = "http://garrenia.com/ensemble")]
     [System.CodeDom.Compiler.GeneratedCode("System.Xml", "2.0.50727.3082")]
     public enum DocumentVersionType { Release, Major, Minor }
 
     [System.Serializable]
-    [System.Xml.Serialization.XmlType(Namespace = "http://vendor.example/ensemble")]
+    [System.Xml.Serialization.XmlType(Namespace = "http://garrenia.com/ensemble")]
     [System.CodeDom.Compiler.GeneratedCode("System.Xml", "2.0.50727.3082")]
     public enum PermissionValue { Inherited, Allow, Deny }
 
     [System.Serializable]
-    [System.Xml.Serialization.XmlType(Namespace = "http://vendor.example/ensemble")]
+    [System.Xml.Serialization.XmlType(Namespace = "http://garrenia.com/ensemble")]
     [System.CodeDom.Compiler.GeneratedCode("System.Xml", "2.0.50727.3082")]
     public enum PermissionType { Unknown, User, Group, Permission, Organization }
 
     [System.Serializable]
     [System.Flags]
-    [System.Xml.Serialization.XmlType(Namespace = "http://vendor.example/ensemble")]
+    [System.Xml.Serialization.XmlType(Namespace = "http://garrenia.com/ensemble")]
     [System.CodeDom.Compiler.GeneratedCode("System.Xml", "2.0.50727.3082")]
     public enum DocumentPermissionType
     {
@@ -37,7 +37,7 @@ namespace JalteZa.Core.Ensemble.DocMan
 
     [System.Serializable]
     [System.Flags]
-    [System.Xml.Serialization.XmlType(Namespace = "http://vendor.example/ensemble")]
+    [System.Xml.Serialization.XmlType(Namespace = "http://garrenia.com/ensemble")]
     [System.CodeDom.Compiler.GeneratedCode("System.Xml", "2.0.50727.3082")]
     public enum DocumentProfilePermissionType
     {

@@ -8,11 +8,6 @@ namespace JalteZa.Core.Ensemble.DocMan {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="DocmanSoap", Namespace="http://docman.example/ensemble")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(EntityBase))]
     public partial class Docman : System.Web.Services.Protocols.SoapHttpClientProtocol {
         public event SearchUserDocumentsByProfileValueCompletedEventHandler SearchUserDocumentsByProfileValueCompleted;
         

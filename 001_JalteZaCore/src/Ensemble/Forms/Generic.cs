@@ -2,7 +2,7 @@ namespace JalteZa.Core.Ensemble.Forms
 {
     [System.Serializable]
     [System.Flags]
-    [System.Xml.Serialization.XmlType(Namespace = "http://vendor.example/ensemble")]
+    [System.Xml.Serialization.XmlType(Namespace = "http://garrenia.com/ensemble")]
     [System.CodeDom.Compiler.GeneratedCode("System.Xml", "2.0.50727.1433")]
     public enum FormsCategoryPermissionType
     {

@@ -11,7 +11,7 @@ namespace JalteZa.Core.Ensemble.Forms {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.1433")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="FormServiceSoap", Namespace="http://formsvendor.example/ensemble")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="FormServiceSoap", Namespace="http://garrenia.com/ensemble")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(EntityBase))]
     public class FormService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
@@ -150,7 +150,7 @@ namespace JalteZa.Core.Ensemble.Forms {
         public event GetWebPartsByCategoryNameCompletedEventHandler GetWebPartsByCategoryNameCompleted;
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://formsvendor.example/ensemble/LoginUser", RequestNamespace="http://formsvendor.example/ensemble", ResponseNamespace="http://formsvendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/LoginUser", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string LoginUser(string userEmail, string password) {
             object[] results = this.Invoke("LoginUser", new object[] {
                         userEmail,
@@ -194,7 +194,7 @@ namespace JalteZa.Core.Ensemble.Forms {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://formsvendor.example/ensemble/AddFormsCategory", RequestNamespace="http://formsvendor.example/ensemble", ResponseNamespace="http://formsvendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddFormsCategory", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string AddFormsCategory(string sessionID, FormsCategory category) {
             object[] results = this.Invoke("AddFormsCategory", new object[] {
                         sessionID,
@@ -239,7 +239,7 @@ namespace JalteZa.Core.Ensemble.Forms {
         
         /// <remarks/>
         [System.Web.Services.WebMethodAttribute(MessageName="AddFormsCategory1")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://formsvendor.example/ensemble/AddFormsCategoryWithPermissions", RequestElementName="AddFormsCategoryWithPermissions", RequestNamespace="http://formsvendor.example/ensemble", ResponseElementName="AddFormsCategoryWithPermissionsResponse", ResponseNamespace="http://formsvendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddFormsCategoryWithPermissions", RequestElementName="AddFormsCategoryWithPermissions", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="AddFormsCategoryWithPermissionsResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("AddFormsCategoryWithPermissionsResult")]
         public string AddFormsCategory(string sessionID, FormsCategory category, FormsCategoryPermission[] permissions) {
             object[] results = this.Invoke("AddFormsCategory1", new object[] {
@@ -287,7 +287,7 @@ namespace JalteZa.Core.Ensemble.Forms {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://formsvendor.example/ensemble/UpdateFormsCategoryObject", RequestElementName="UpdateFormsCategoryObject", RequestNamespace="http://formsvendor.example/ensemble", ResponseElementName="UpdateFormsCategoryObjectResponse", ResponseNamespace="http://formsvendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UpdateFormsCategoryObject", RequestElementName="UpdateFormsCategoryObject", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="UpdateFormsCategoryObjectResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void UpdateFormsCategory(string sessionID, FormsCategory category, FormsCategoryPermission[] permissions) {
             this.Invoke("UpdateFormsCategory", new object[] {
                         sessionID,
@@ -332,7 +332,7 @@ namespace JalteZa.Core.Ensemble.Forms {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://formsvendor.example/ensemble/GetFormsCategoryByID", RequestNamespace="http://formsvendor.example/ensemble", ResponseNamespace="http://formsvendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetFormsCategoryByID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public FormsCategory GetFormsCategoryByID(string sessionID, string formsCategoryID) {
             object[] results = this.Invoke("GetFormsCategoryByID", new object[] {
                         sessionID,
@@ -376,7 +376,7 @@ namespace JalteZa.Core.Ensemble.Forms {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://formsvendor.example/ensemble/GetFormsCategories", RequestNamespace="http://formsvendor.example/ensemble", ResponseNamespace="http://formsvendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetFormsCategories", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public FormsCategory[] GetFormsCategories(string sessionID) {
             object[] results = this.Invoke("GetFormsCategories", new object[] {
                         sessionID});
@@ -417,7 +417,7 @@ namespace JalteZa.Core.Ensemble.Forms {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://formsvendor.example/ensemble/GetUsersFormsCategories", RequestNamespace="http://formsvendor.example/ensemble", ResponseNamespace="http://formsvendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetUsersFormsCategories", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public FormsCategory[] GetUsersFormsCategories(string sessionID) {
             object[] results = this.Invoke("GetUsersFormsCategories", new object[] {
                         sessionID});
@@ -458,7 +458,7 @@ namespace JalteZa.Core.Ensemble.Forms {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://formsvendor.example/ensemble/DeleteFormsCategory", RequestNamespace="http://formsvendor.example/ensemble", ResponseNamespace="http://formsvendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/DeleteFormsCategory", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void DeleteFormsCategory(string sessionID, string formsCategoryID) {
             this.Invoke("DeleteFormsCategory", new object[] {
                         sessionID,
@@ -500,7 +500,7 @@ namespace JalteZa.Core.Ensemble.Forms {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://formsvendor.example/ensemble/TestIfUserHasPermissionForFormsCategory", RequestNamespace="http://formsvendor.example/ensemble", ResponseNamespace="http://formsvendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/TestIfUserHasPermissionForFormsCategory", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool TestIfUserHasPermissionForFormsCategory(string sessionID, string formsCategoryID, FormsCategoryPermissionType permissionType) {
             object[] results = this.Invoke("TestIfUserHasPermissionForFormsCategory", new object[] {
                         sessionID,
@@ -547,7 +547,7 @@ namespace JalteZa.Core.Ensemble.Forms {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://formsvendor.example/ensemble/GetAllPermissionsForFormsCategory", RequestNamespace="http://formsvendor.example/ensemble", ResponseNamespace="http://formsvendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllPermissionsForFormsCategory", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public FormsCategoryPermission[] GetAllPermissionsForFormsCategory(string sessionID, string formsCategoryID) {
             object[] results = this.Invoke("GetAllPermissionsForFormsCategory", new object[] {
                         sessionID,
@@ -591,7 +591,7 @@ namespace JalteZa.Core.Ensemble.Forms {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://formsvendor.example/ensemble/GetAllPermissionsForForms", RequestElementName="GetAllPermissionsForForms", RequestNamespace="http://formsvendor.example/ensemble", ResponseElementName="GetAllPermissionsForFormsResponse", ResponseNamespace="http://formsvendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllPermissionsForForms", RequestElementName="GetAllPermissionsForForms", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="GetAllPermissionsForFormsResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("GetAllPermissionsForFormsResult")]
         public string AddFormWithPermissions(string sessionID, Form form, DirectoryCategoryEntryPermissions[] permissions) {
             object[] results = this.Invoke("AddFormWithPermissions", new object[] {
@@ -639,7 +639,7 @@ namespace JalteZa.Core.Ensemble.Forms {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://formsvendor.example/ensemble/AddFormsCategoryPermission", RequestNamespace="http://formsvendor.example/ensemble", ResponseNamespace="http://formsvendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddFormsCategoryPermission", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string AddFormsCategoryPermission(string sessionID, FormsCategoryPermission permission) {
             object[] results = this.Invoke("AddFormsCategoryPermission", new object[] {
                         sessionID,
@@ -683,7 +683,7 @@ namespace JalteZa.Core.Ensemble.Forms {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://formsvendor.example/ensemble/SearchFormCatalog", RequestNamespace="http://formsvendor.example/ensemble", ResponseNamespace="http://formsvendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/SearchFormCatalog", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Form[] SearchFormCatalog(string sessionID, string searchText) {
             object[] results = this.Invoke("SearchFormCatalog", new object[] {
                         sessionID,
@@ -727,7 +727,7 @@ namespace JalteZa.Core.Ensemble.Forms {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://formsvendor.example/ensemble/SearchFormCatalogByNameOrDescription", RequestNamespace="http://formsvendor.example/ensemble", ResponseNamespace="http://formsvendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/SearchFormCatalogByNameOrDescription", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Form[] SearchFormCatalogByNameOrDescription(string sessionID, string searchText, bool searchByName, bool searchByDescription) {
             object[] results = this.Invoke("SearchFormCatalogByNameOrDescription", new object[] {
                         sessionID,
@@ -777,7 +777,7 @@ namespace JalteZa.Core.Ensemble.Forms {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://formsvendor.example/ensemble/UpdateFormsCategoryPermission", RequestNamespace="http://formsvendor.example/ensemble", ResponseNamespace="http://formsvendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UpdateFormsCategoryPermission", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void UpdateFormsCategoryPermission(string sessionID, FormsCategoryPermission permission) {
             this.Invoke("UpdateFormsCategoryPermission", new object[] {
                         sessionID,
@@ -819,7 +819,7 @@ namespace JalteZa.Core.Ensemble.Forms {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://formsvendor.example/ensemble/AddFormObject", RequestElementName="AddFormObject", RequestNamespace="http://formsvendor.example/ensemble", ResponseElementName="AddFormObjectResponse", ResponseNamespace="http://formsvendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddFormObject", RequestElementName="AddFormObject", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="AddFormObjectResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("AddFormObjectResult")]
         public string AddForm(string sessionID, Form form) {
             object[] results = this.Invoke("AddForm", new object[] {
@@ -864,7 +864,7 @@ namespace JalteZa.Core.Ensemble.Forms {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://formsvendor.example/ensemble/UpdateFormObject", RequestElementName="UpdateFormObject", RequestNamespace="http://formsvendor.example/ensemble", ResponseElementName="UpdateFormObjectResponse", ResponseNamespace="http://formsvendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UpdateFormObject", RequestElementName="UpdateFormObject", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="UpdateFormObjectResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void UpdateForm(string sessionID, Form form) {
             this.Invoke("UpdateForm", new object[] {
                         sessionID,
@@ -906,7 +906,7 @@ namespace JalteZa.Core.Ensemble.Forms {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://formsvendor.example/ensemble/GetFormByID", RequestNamespace="http://formsvendor.example/ensemble", ResponseNamespace="http://formsvendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetFormByID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Form GetFormByID(string sessionID, string formID) {
             object[] results = this.Invoke("GetFormByID", new object[] {
                         sessionID,
@@ -950,7 +950,7 @@ namespace JalteZa.Core.Ensemble.Forms {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://formsvendor.example/ensemble/GetAllForms", RequestElementName="GetAllForms", RequestNamespace="http://formsvendor.example/ensemble", ResponseElementName="GetAllFormsResponse", ResponseNamespace="http://formsvendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllForms", RequestElementName="GetAllForms", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="GetAllFormsResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlArrayAttribute("GetAllFormsResult")]
         public Form[] GetForms(string sessionID) {
             object[] results = this.Invoke("GetForms", new object[] {
@@ -992,7 +992,7 @@ namespace JalteZa.Core.Ensemble.Forms {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://formsvendor.example/ensemble/GetFormsByFormsCategoryID", RequestNamespace="http://formsvendor.example/ensemble", ResponseNamespace="http://formsvendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetFormsByFormsCategoryID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Form[] GetFormsByFormsCategoryID(string sessionID, string formsCategoryID) {
             object[] results = this.Invoke("GetFormsByFormsCategoryID", new object[] {
                         sessionID,
@@ -1036,7 +1036,7 @@ namespace JalteZa.Core.Ensemble.Forms {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://formsvendor.example/ensemble/DeleteFormObject", RequestElementName="DeleteFormObject", RequestNamespace="http://formsvendor.example/ensemble", ResponseElementName="DeleteFormObjectResponse", ResponseNamespace="http://formsvendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/DeleteFormObject", RequestElementName="DeleteFormObject", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="DeleteFormObjectResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void DeleteForm(string sessionID, string formID) {
             this.Invoke("DeleteForm", new object[] {
                         sessionID,
@@ -1078,7 +1078,7 @@ namespace JalteZa.Core.Ensemble.Forms {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://formsvendor.example/ensemble/GetDeployedProperties", RequestNamespace="http://formsvendor.example/ensemble", ResponseNamespace="http://formsvendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetDeployedProperties", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ApplicationProperty[] GetDeployedProperties(string sessionID, string directory) {
             object[] results = this.Invoke("GetDeployedProperties", new object[] {
                         sessionID,
@@ -1122,7 +1122,7 @@ namespace JalteZa.Core.Ensemble.Forms {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://formsvendor.example/ensemble/PublishWebForm", RequestNamespace="http://formsvendor.example/ensemble", ResponseNamespace="http://formsvendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/PublishWebForm", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string PublishWebForm(string sessionID, Form form, string projectName, string startParams, [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")] byte[] contents, DirectoryCategoryEntryPermissions[] permissions) {
             object[] results = this.Invoke("PublishWebForm", new object[] {
                         sessionID,
@@ -1178,7 +1178,7 @@ namespace JalteZa.Core.Ensemble.Forms {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://formsvendor.example/ensemble/GetWebPartsByCategoryName", RequestNamespace="http://formsvendor.example/ensemble", ResponseNamespace="http://formsvendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetWebPartsByCategoryName", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public DirectoryCategoryEntries[] GetWebPartsByCategoryName(string sessionID, string categoryName) {
             object[] results = this.Invoke("GetWebPartsByCategoryName", new object[] {
                         sessionID,

@@ -6,7 +6,7 @@ using System.Xml.Serialization;
 
 namespace JalteZa.Core.Ensemble.Profile
 {
-    [XmlType(Namespace = "http://ensemble.example/ensemble")]
+    [XmlType(Namespace = "http://garrenia.com/ensemble")]
     [XmlInclude(typeof(Profile))]
     [XmlInclude(typeof(ProfileValue))]
     [XmlInclude(typeof(ProfileModuleLink))]

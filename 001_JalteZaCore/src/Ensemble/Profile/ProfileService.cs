@@ -1220,19 +1220,19 @@ namespace JalteZa.Core.Ensemble.Profile {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetService", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public void GetService(string profileName, string baseurl, ref System.Type servicet, ref System.Type returnType, string definitionID) {
+        public void GetService(string profileName, string baseurl, ref global::JalteZa.Core.Ensemble.Profile.Type servicet, ref global::JalteZa.Core.Ensemble.Profile.Type returnType, string definitionID) {
             object[] results = this.Invoke("GetService", new object[] {
                         profileName,
                         baseurl,
                         servicet,
                         returnType,
                         definitionID});
-            servicet = ((System.Type)(results[0]));
-            returnType = ((System.Type)(results[1]));
+            servicet = ((global::JalteZa.Core.Ensemble.Profile.Type)(results[0]));
+            returnType = ((global::JalteZa.Core.Ensemble.Profile.Type)(results[1]));
         }
         
         /// <remarks/>
-        public System.IAsyncResult BeginGetService(string profileName, string baseurl, System.Type servicet, System.Type returnType, string definitionID, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginGetService(string profileName, string baseurl, global::JalteZa.Core.Ensemble.Profile.Type servicet, global::JalteZa.Core.Ensemble.Profile.Type returnType, string definitionID, System.AsyncCallback callback, object asyncState) {
             return this.BeginInvoke("GetService", new object[] {
                         profileName,
                         baseurl,
@@ -1242,19 +1242,19 @@ namespace JalteZa.Core.Ensemble.Profile {
         }
         
         /// <remarks/>
-        public void EndGetService(System.IAsyncResult asyncResult, out System.Type servicet, out System.Type returnType) {
+        public void EndGetService(System.IAsyncResult asyncResult, out global::JalteZa.Core.Ensemble.Profile.Type servicet, out global::JalteZa.Core.Ensemble.Profile.Type returnType) {
             object[] results = this.EndInvoke(asyncResult);
-            servicet = ((System.Type)(results[0]));
-            returnType = ((System.Type)(results[1]));
+            servicet = ((global::JalteZa.Core.Ensemble.Profile.Type)(results[0]));
+            returnType = ((global::JalteZa.Core.Ensemble.Profile.Type)(results[1]));
         }
         
         /// <remarks/>
-        public void GetServiceAsync(string profileName, string baseurl, System.Type servicet, System.Type returnType, string definitionID) {
+        public void GetServiceAsync(string profileName, string baseurl, global::JalteZa.Core.Ensemble.Profile.Type servicet, global::JalteZa.Core.Ensemble.Profile.Type returnType, string definitionID) {
             this.GetServiceAsync(profileName, baseurl, servicet, returnType, definitionID, null);
         }
         
         /// <remarks/>
-        public void GetServiceAsync(string profileName, string baseurl, System.Type servicet, System.Type returnType, string definitionID, object userState) {
+        public void GetServiceAsync(string profileName, string baseurl, global::JalteZa.Core.Ensemble.Profile.Type servicet, global::JalteZa.Core.Ensemble.Profile.Type returnType, string definitionID, object userState) {
             if ((this.GetServiceOperationCompleted == null)) {
                 this.GetServiceOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetServiceOperationCompleted);
             }

@@ -6,7 +6,7 @@ using System.Xml.Serialization;
 
 namespace JalteZa.Core.Ensemble.Profile
 {
-    [XmlType(Namespace = "http://ensemble.example/ensemble")]
+    [XmlType(Namespace = "http://garrenia.com/ensemble")]
     [Serializable]
     [GeneratedCode("System.Xml", "2.0.50727.3082")]
     [DebuggerStepThrough]

@@ -8,7 +8,7 @@ namespace JalteZa.Core.Ensemble.Projects {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(BlogPermission))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(DocumentCategoryPermission))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ProjectPermission))]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://maker.example/ensemble")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://garrenia.com/ensemble")]
     public abstract class AbstractPermissionEntity : EntityBase {
         
         private string entityIDColumnNameField;

@@ -5,7 +5,7 @@ namespace JalteZa.Core.Ensemble.Projects {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://maker.example/ensemble")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://garrenia.com/ensemble")]
     public class BlogPermission : AbstractPermissionEntity {
         
         private string blogIDField;

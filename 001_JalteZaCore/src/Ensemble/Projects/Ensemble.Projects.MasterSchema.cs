@@ -1,12 +1,11 @@
 using System;
-using JalteZa.Framework.Core;
 
 namespace JalteZa.Core.Ensemble.Projects
 {
 	[System.Serializable()]
 	[System.Diagnostics.DebuggerStepThrough()]
 	[System.ComponentModel.DesignerCategoryAttribute("code")]
-	[System.Xml.Serialization.XmlType(Namespace = "http://ensemble.example/ensemble")]
+	[System.Xml.Serialization.XmlType(Namespace = "http://garrenia.com/ensemble")]
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3053")]
 	public class ProjectTaskReminder : EntityBase
 	{
@@ -42,7 +41,7 @@ namespace JalteZa.Core.Ensemble.Projects
 	[System.Serializable()]
 	[System.Diagnostics.DebuggerStepThrough()]
 	[System.ComponentModel.DesignerCategoryAttribute("code")]
-	[System.Xml.Serialization.XmlType(Namespace="http://ensemble.example/ensemble")]
+	[System.Xml.Serialization.XmlType(Namespace="http://garrenia.com/ensemble")]
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3053")]
 	public class Milestone : EntityBase
 	{

@@ -18,7 +18,7 @@ namespace JalteZa.Core.Ensemble.Projects {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(DocumentCategoryPermission))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ProjectPermission))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(TaskHistory))]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tasks.example/ensemble")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://garrenia.com/ensemble")]
     public abstract class EntityBase {
     }
 }

@@ -5,7 +5,7 @@ namespace JalteZa.Core.Ensemble.Projects {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://maker.example/ensemble")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://garrenia.com/ensemble")]
     public class PersonTaskCountByDaysOpen {
         
         private string assignToField;
@@ -35,7 +35,7 @@ namespace JalteZa.Core.Ensemble.Projects {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://maker.example/ensemble")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://garrenia.com/ensemble")]
     public class PersonTaskCountByPriority {
         
         private TaskPriority priorityField;
@@ -76,7 +76,7 @@ namespace JalteZa.Core.Ensemble.Projects {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://maker.example/ensemble")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://garrenia.com/ensemble")]
     public class PersonTaskCountByAssignment {
         
         private TaskStatus statusField;

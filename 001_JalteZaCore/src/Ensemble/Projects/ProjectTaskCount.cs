@@ -5,7 +5,7 @@ namespace JalteZa.Core.Ensemble.Projects {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://maker.example/ensemble")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://garrenia.com/ensemble")]
     public class ProjectTaskCountByDaysOpen {
         
         private string projectIDField;
@@ -46,7 +46,7 @@ namespace JalteZa.Core.Ensemble.Projects {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://maker.example/ensemble")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://garrenia.com/ensemble")]
     public class ProjectTaskCountByPriority {
         
         private string projectIDField;
@@ -98,7 +98,7 @@ namespace JalteZa.Core.Ensemble.Projects {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://maker.example/ensemble")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://garrenia.com/ensemble")]
     public class ProjectTaskCountByAssignment {
         
         private string projectIDField;
@@ -150,7 +150,7 @@ namespace JalteZa.Core.Ensemble.Projects {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://maker.example/ensemble")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://garrenia.com/ensemble")]
     public class ProjectTaskCountByStatus {
         
         private string projectIDField;

@@ -11,7 +11,7 @@ namespace JalteZa.Core.Ensemble.Projects {
         /// The SOAPAction URI and the request and response namespaces must match what the service
         /// declares. The request is routed, and its body read, by these names.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tasks.example/ensemble/GetMyWaitingForCheckinTasks", RequestNamespace="http://tasks.example/ensemble", ResponseNamespace="http://tasks.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetMyWaitingForCheckinTasks", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Task[] GetMyWaitingForCheckinTasks(string sessionID) {
             // Values go in the order of the C# parameters. In wrapped literal style each value is
             // bound by position to a parameter and becomes a child element of the request wrapper.
@@ -69,15 +69,15 @@ namespace JalteZa.Core.Ensemble.Projects {
         /// error are dropped without notice.
         /// </summary>
         private void OnGetMyWaitingForCheckinTasksOperationCompleted(object arg) {
-            if ((this.ami != null)) {
+            if ((this.GetMyWaitingForCheckinTasksCompleted != null)) {
                 // The argument is always the InvokeCompletedEventArgs built by InvokeAsync. Its
                 // Results array has the same layout as the one Invoke returns.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ami(this, new GetMyWaitingForCheckinTasksCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetMyWaitingForCheckinTasksCompleted(this, new GetMyWaitingForCheckinTasksCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tasks.example/ensemble/GetMySubmitedTasksByEmailID", RequestNamespace="http://tasks.example/ensemble", ResponseNamespace="http://tasks.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetMySubmitedTasksByEmailID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public TaskInfo[] GetMySubmitedTasksByEmailID(string sessionID, string emailID, TaskStatus status, System.DateTime beginDate) {
             object[] results = this.Invoke("GetMySubmitedTasksByEmailID", new object[] {
                         sessionID,
@@ -116,13 +116,13 @@ namespace JalteZa.Core.Ensemble.Projects {
         }
         
         private void OnGetMySubmitedTasksByEmailIDOperationCompleted(object arg) {
-            if ((this.amj != null)) {
+            if ((this.GetMySubmitedTasksByEmailIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.amj(this, new GetMySubmitedTasksByEmailIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetMySubmitedTasksByEmailIDCompleted(this, new GetMySubmitedTasksByEmailIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tasks.example/ensemble/GetTaskAssignmentByID", RequestNamespace="http://tasks.example/ensemble", ResponseNamespace="http://tasks.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetTaskAssignmentByID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public TaskAssignment GetTaskAssignmentByID(string sessionID, string taskAssignmentID) {
             object[] results = this.Invoke("GetTaskAssignmentByID", new object[] {
                         sessionID,
@@ -155,13 +155,13 @@ namespace JalteZa.Core.Ensemble.Projects {
         }
         
         private void OnGetTaskAssignmentByIDOperationCompleted(object arg) {
-            if ((this.amk != null)) {
+            if ((this.GetTaskAssignmentByIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.amk(this, new GetTaskAssignmentByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetTaskAssignmentByIDCompleted(this, new GetTaskAssignmentByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tasks.example/ensemble/GetTaskAssignments", RequestNamespace="http://tasks.example/ensemble", ResponseNamespace="http://tasks.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetTaskAssignments", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public TaskAssignment[] GetTaskAssignments(string sessionID, string taskID) {
             object[] results = this.Invoke("GetTaskAssignments", new object[] {
                         sessionID,
@@ -194,13 +194,13 @@ namespace JalteZa.Core.Ensemble.Projects {
         }
         
         private void OnGetTaskAssignmentsOperationCompleted(object arg) {
-            if ((this.aml != null)) {
+            if ((this.GetTaskAssignmentsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aml(this, new GetTaskAssignmentsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetTaskAssignmentsCompleted(this, new GetTaskAssignmentsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tasks.example/ensemble/ReplaceAssignment", RequestNamespace="http://tasks.example/ensemble", ResponseNamespace="http://tasks.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/ReplaceAssignment", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void ReplaceAssignment(string sessionID, string taskAssignmentID, string assignToEmail) {
             // No result is read here. A SOAP fault still surfaces as an exception from Invoke.
             this.Invoke("ReplaceAssignment", new object[] {
@@ -235,15 +235,15 @@ namespace JalteZa.Core.Ensemble.Projects {
         }
         
         private void OnReplaceAssignmentOperationCompleted(object arg) {
-            if ((this.amm != null)) {
+            if ((this.ReplaceAssignmentCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Void operations return no value, so the plain AsyncCompletedEventArgs carries
                 // only the error, the cancel flag and the userState.
-                this.amm(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ReplaceAssignmentCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tasks.example/ensemble/AssignTaskTo", RequestNamespace="http://tasks.example/ensemble", ResponseNamespace="http://tasks.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AssignTaskTo", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void AssignTaskTo(string sessionID, string taskID, string assignToEmail) {
             this.Invoke("AssignTaskTo", new object[] {
                         sessionID,
@@ -277,13 +277,13 @@ namespace JalteZa.Core.Ensemble.Projects {
         }
         
         private void OnAssignTaskToOperationCompleted(object arg) {
-            if ((this.amn != null)) {
+            if ((this.AssignTaskToCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.amn(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AssignTaskToCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tasks.example/ensemble/AssignTasksTo", RequestNamespace="http://tasks.example/ensemble", ResponseNamespace="http://tasks.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AssignTasksTo", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void AssignTasksTo(string sessionID, string[] taskIDs, string assignToEmail, bool removeExisting) {
             this.Invoke("AssignTasksTo", new object[] {
                         sessionID,
@@ -320,13 +320,13 @@ namespace JalteZa.Core.Ensemble.Projects {
         }
         
         private void OnAssignTasksToOperationCompleted(object arg) {
-            if ((this.amo != null)) {
+            if ((this.AssignTasksToCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.amo(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AssignTasksToCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tasks.example/ensemble/DeleteTaskAssignment", RequestNamespace="http://tasks.example/ensemble", ResponseNamespace="http://tasks.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/DeleteTaskAssignment", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void DeleteTaskAssignment(string sessionID, string taskAssignmentID) {
             this.Invoke("DeleteTaskAssignment", new object[] {
                         sessionID,
@@ -357,13 +357,13 @@ namespace JalteZa.Core.Ensemble.Projects {
         }
         
         private void OnDeleteTaskAssignmentOperationCompleted(object arg) {
-            if ((this.amp != null)) {
+            if ((this.DeleteTaskAssignmentCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.amp(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteTaskAssignmentCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tasks.example/ensemble/AddTaskHistoryEntry", RequestNamespace="http://tasks.example/ensemble", ResponseNamespace="http://tasks.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddTaskHistoryEntry", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string AddTaskHistoryEntry(string sessionID, string taskID, float percentComplete, string notes) {
             object[] results = this.Invoke("AddTaskHistoryEntry", new object[] {
                         sessionID,
@@ -402,9 +402,9 @@ namespace JalteZa.Core.Ensemble.Projects {
         }
         
         private void OnAddTaskHistoryEntryOperationCompleted(object arg) {
-            if ((this.amq != null)) {
+            if ((this.AddTaskHistoryEntryCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.amq(this, new AddTaskHistoryEntryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddTaskHistoryEntryCompleted(this, new AddTaskHistoryEntryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -417,7 +417,7 @@ namespace JalteZa.Core.Ensemble.Projects {
         /// request grows by about a third of the document size: a 3,000-byte file becomes 4,000
         /// characters.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tasks.example/ensemble/AddTaskHistoryEntryWithDocument", RequestElementName="AddTaskHistoryEntryWithDocument", RequestNamespace="http://tasks.example/ensemble", ResponseElementName="AddTaskHistoryEntryWithDocumentResponse", ResponseNamespace="http://tasks.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddTaskHistoryEntryWithDocument", RequestElementName="AddTaskHistoryEntryWithDocument", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="AddTaskHistoryEntryWithDocumentResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("AddTaskHistoryEntryWithDocumentResult")]
         [System.Web.Services.WebMethodAttribute(MessageName="AddTaskHistoryEntry1")]
         public string AddTaskHistoryEntry(string sessionID, string taskID, float percentComplete, string notes, string documentName, [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")] byte[] documentData) {
@@ -471,13 +471,13 @@ namespace JalteZa.Core.Ensemble.Projects {
         }
         
         private void OnAddTaskHistoryEntry1OperationCompleted(object arg) {
-            if ((this.amr != null)) {
+            if ((this.AddTaskHistoryEntry1Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.amr(this, new AddTaskHistoryEntry1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddTaskHistoryEntry1Completed(this, new AddTaskHistoryEntry1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tasks.example/ensemble/GetTaskHistory", RequestNamespace="http://tasks.example/ensemble", ResponseNamespace="http://tasks.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetTaskHistory", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public TaskHistory[] GetTaskHistory(string sessionID, string taskID) {
             object[] results = this.Invoke("GetTaskHistory", new object[] {
                         sessionID,
@@ -510,9 +510,9 @@ namespace JalteZa.Core.Ensemble.Projects {
         }
         
         private void OnGetTaskHistoryOperationCompleted(object arg) {
-            if ((this.ams != null)) {
+            if ((this.GetTaskHistoryCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ams(this, new GetTaskHistoryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetTaskHistoryCompleted(this, new GetTaskHistoryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

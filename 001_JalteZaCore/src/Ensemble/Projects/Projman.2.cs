@@ -8,128 +8,10 @@ namespace JalteZa.Core.Ensemble.Projects {
 
 
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ProjmanSoap", Namespace="http://tasks.example/ensemble")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(EntityBase))]
     public partial class Projman : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private System.Threading.SendOrPostCallback GetProjectWaitingForCheckinTasksOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetProjectResolvedTasksOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetProjectResolvedTasksWithDateOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetMyTaskHeadersOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetMyOpenTasksOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetMySubmitedTasksOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetMyInReviewTasksOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetMyClosedTasksOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetMyWaitingForCheckinTasksOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetMySubmitedTasksByEmailIDOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetTaskAssignmentByIDOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetTaskAssignmentsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ReplaceAssignmentOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback AssignTaskToOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback AssignTasksToOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback DeleteTaskAssignmentOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback AddTaskHistoryEntryOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback AddTaskHistoryEntry1OperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetTaskHistoryOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetTaskHistoryByIDOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetTaskHistoryDataOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback AddMilestoneOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback UpdateMilestoneOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback DeleteMilestoneOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetProjectMilestonesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetMilestoneByIDOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SearchTasksOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SearchTaskInfosOperationCompleted;
-        
         /// <remarks/>
-        public event GetProjectWaitingForCheckinTasksCompletedEventHandler GetProjectWaitingForCheckinTasksCompleted;
-        
-        /// <remarks/>
-        public event GetProjectResolvedTasksCompletedEventHandler GetProjectResolvedTasksCompleted;
-        
-        /// <remarks/>
-        public event GetProjectResolvedTasksWithDateCompletedEventHandler GetProjectResolvedTasksWithDateCompleted;
-        
-        /// <remarks/>
-        public event GetMyTaskHeadersCompletedEventHandler GetMyTaskHeadersCompleted;
-        
-        /// <remarks/>
-        public event GetMyOpenTasksCompletedEventHandler GetMyOpenTasksCompleted;
-        
-        /// <remarks/>
-        public event GetMySubmitedTasksCompletedEventHandler GetMySubmitedTasksCompleted;
-        
-        /// <remarks/>
-        public event GetMyInReviewTasksCompletedEventHandler GetMyInReviewTasksCompleted;
-        
-        /// <remarks/>
-        public event GetMyClosedTasksCompletedEventHandler GetMyClosedTasksCompleted;
-        
-        /// <remarks/>
-        public event GetMyWaitingForCheckinTasksCompletedEventHandler GetMyWaitingForCheckinTasksCompleted;
-        
-        /// <remarks/>
-        public event GetMySubmitedTasksByEmailIDCompletedEventHandler GetMySubmitedTasksByEmailIDCompleted;
-        
-        /// <remarks/>
-        public event GetTaskAssignmentByIDCompletedEventHandler GetTaskAssignmentByIDCompleted;
-        
-        /// <remarks/>
-        public event GetTaskAssignmentsCompletedEventHandler GetTaskAssignmentsCompleted;
-        
-        /// <remarks/>
-        public event ReplaceAssignmentCompletedEventHandler ReplaceAssignmentCompleted;
-        
-        /// <remarks/>
-        public event AssignTaskToCompletedEventHandler AssignTaskToCompleted;
-        
-        /// <remarks/>
-        public event AssignTasksToCompletedEventHandler AssignTasksToCompleted;
-        
-        /// <remarks/>
-        public event DeleteTaskAssignmentCompletedEventHandler DeleteTaskAssignmentCompleted;
-        
-        /// <remarks/>
-        public event AddTaskHistoryEntryCompletedEventHandler AddTaskHistoryEntryCompleted;
-        
-        /// <remarks/>
-        public event AddTaskHistoryEntry1CompletedEventHandler AddTaskHistoryEntry1Completed;
-        
-        /// <remarks/>
-        public event GetTaskHistoryCompletedEventHandler GetTaskHistoryCompleted;
-        
-        /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tasks.example/ensemble/GetTaskHistoryByID", RequestNamespace="http://tasks.example/ensemble", ResponseNamespace="http://tasks.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetTaskHistoryByID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public TaskHistory GetTaskHistoryByID(string sessionID, string taskHistoryID) {
             object[] results = this.Invoke("GetTaskHistoryByID", new object[] {
                         sessionID,
@@ -173,7 +55,7 @@ namespace JalteZa.Core.Ensemble.Projects {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tasks.example/ensemble/GetTaskHistoryData", RequestNamespace="http://tasks.example/ensemble", ResponseNamespace="http://tasks.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetTaskHistoryData", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] GetTaskHistoryData(string sessionID, string taskHistoryID) {
             object[] results = this.Invoke("GetTaskHistoryData", new object[] {
@@ -218,7 +100,7 @@ namespace JalteZa.Core.Ensemble.Projects {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tasks.example/ensemble/AddMilestone", RequestNamespace="http://tasks.example/ensemble", ResponseNamespace="http://tasks.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddMilestone", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string AddMilestone(string sessionID, Milestone milestone) {
             object[] results = this.Invoke("AddMilestone", new object[] {
                         sessionID,
@@ -262,7 +144,7 @@ namespace JalteZa.Core.Ensemble.Projects {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tasks.example/ensemble/UpdateMilestone", RequestNamespace="http://tasks.example/ensemble", ResponseNamespace="http://tasks.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UpdateMilestone", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void UpdateMilestone(string sessionID, Milestone milestone) {
             this.Invoke("UpdateMilestone", new object[] {
                         sessionID,
@@ -304,7 +186,7 @@ namespace JalteZa.Core.Ensemble.Projects {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tasks.example/ensemble/DeleteMilestone", RequestNamespace="http://tasks.example/ensemble", ResponseNamespace="http://tasks.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/DeleteMilestone", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void DeleteMilestone(string sessionID, string milestoneID) {
             this.Invoke("DeleteMilestone", new object[] {
                         sessionID,
@@ -346,7 +228,7 @@ namespace JalteZa.Core.Ensemble.Projects {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tasks.example/ensemble/GetProjectMilestones", RequestNamespace="http://tasks.example/ensemble", ResponseNamespace="http://tasks.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetProjectMilestones", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Milestone[] GetProjectMilestones(string sessionID, string projectID) {
             object[] results = this.Invoke("GetProjectMilestones", new object[] {
                         sessionID,
@@ -390,7 +272,7 @@ namespace JalteZa.Core.Ensemble.Projects {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tasks.example/ensemble/GetMilestoneByID", RequestNamespace="http://tasks.example/ensemble", ResponseNamespace="http://tasks.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetMilestoneByID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Milestone GetMilestoneByID(string sessionID, string milestoneID) {
             object[] results = this.Invoke("GetMilestoneByID", new object[] {
                         sessionID,
@@ -434,7 +316,7 @@ namespace JalteZa.Core.Ensemble.Projects {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tasks.example/ensemble/SearchTasks", RequestNamespace="http://tasks.example/ensemble", ResponseNamespace="http://tasks.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/SearchTasks", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Task[] SearchTasks(
                     string sessionID, 
                     string projectID, 
@@ -664,7 +546,7 @@ namespace JalteZa.Core.Ensemble.Projects {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tasks.example/ensemble/SearchTaskInfos", RequestNamespace="http://tasks.example/ensemble", ResponseNamespace="http://tasks.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/SearchTaskInfos", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public TaskInfo[] SearchTaskInfos(
                     string sessionID, 
                     string projectID, 

@@ -34,7 +34,7 @@ namespace JalteZa.Core.Ensemble.Projects
 			}
 		}
 
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetTaskTypes", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetTaskTypes", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public ProjectTaskType[] GetTaskTypes(string sessionID) {
 			// Invoke finds the web method by this name on the client type and reads its
 			// SoapDocumentMethod attribute. The string must match the C# method name exactly, or
@@ -84,7 +84,7 @@ namespace JalteZa.Core.Ensemble.Projects
 			}
 		}
 		
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetTaskTypeByID", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetTaskTypeByID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public ProjectTaskType GetTaskTypeByID(string sessionID, string taskTypeID) {
 			object[] results = this.Invoke("GetTaskTypeByID", new object[] {
 						sessionID,
@@ -123,7 +123,7 @@ namespace JalteZa.Core.Ensemble.Projects
 			}
 		}
 		
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetTaskReminderByTaskID", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetTaskReminderByTaskID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public ProjectTaskReminder GetTaskReminderByTaskID(string sessionID, string taskID) {
 			object[] results = this.Invoke("GetTaskReminderByTaskID", new object[] {
 						sessionID,
@@ -162,7 +162,7 @@ namespace JalteZa.Core.Ensemble.Projects
 			}
 		}
 
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetTaskRemindersByUserID", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetTaskRemindersByUserID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public ProjectTaskReminder[] GetTaskRemindersByUserID(string sessionID) {
 			// The user is taken from the session rather than passed in, so changing the session
 			// changes which reminders come back.
@@ -200,7 +200,7 @@ namespace JalteZa.Core.Ensemble.Projects
 			}
 		}
 
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/UpdateTaskReminder", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UpdateTaskReminder", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public void UpdateTaskReminder(string sessionID, ProjectTaskReminder reminder) {
 			// This operation has no return value. A failure shows only as an exception thrown from
 			// Invoke.
@@ -241,7 +241,7 @@ namespace JalteZa.Core.Ensemble.Projects
 			}
 		}
 		
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/AddTaskReminder", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddTaskReminder", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public string AddTaskReminder(string sessionID, ProjectTaskReminder reminder) {
 			object[] results = this.Invoke("AddTaskReminder", new object[] {
 						sessionID,
@@ -282,7 +282,7 @@ namespace JalteZa.Core.Ensemble.Projects
 			}
 		}
 		
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/DeleteTaskReminderByTaskID", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/DeleteTaskReminderByTaskID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public void DeleteTaskReminderByTaskID(string sessionID, string taskID) {
 			// Deletion is keyed by task ID alone, so every reminder the service links to that task
 			// is affected by this one call.
@@ -322,7 +322,7 @@ namespace JalteZa.Core.Ensemble.Projects
 			}
 		}
 		
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/DeleteTaskRemindersByUserID", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/DeleteTaskRemindersByUserID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public void DeleteTaskRemindersByUserID(string sessionID) {
 			// Only the session ID is sent. The service decides which user's reminders are removed,
 			// so the session in use defines the scope.
@@ -360,7 +360,7 @@ namespace JalteZa.Core.Ensemble.Projects
 
 		#region task count 
 
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetProjectOpenTaskCount", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetProjectOpenTaskCount", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public ProjectTaskCountByStatus[] GetProjectOpenTaskCount(string ProjectId) {
 			// The count operations take a project ID and no session ID. Whatever access control
 			// applies is decided by the service, not by this client.
@@ -398,7 +398,7 @@ namespace JalteZa.Core.Ensemble.Projects
 			}
 		}
 		
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetProjectCloseTaskCount", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetProjectCloseTaskCount", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public ProjectTaskCountByStatus[] GetProjectCloseTaskCount(string ProjectId) {
 			object[] results = this.Invoke("GetProjectCloseTaskCount", new object[] {
 						ProjectId});
@@ -434,7 +434,7 @@ namespace JalteZa.Core.Ensemble.Projects
 			}
 		}
 
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetProjectUnassignTaskCount", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetProjectUnassignTaskCount", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public ProjectTaskCountByStatus[] GetProjectUnassignTaskCount(string ProjectId) {
 			object[] results = this.Invoke("GetProjectUnassignTaskCount", new object[] {
 						ProjectId});
@@ -470,7 +470,7 @@ namespace JalteZa.Core.Ensemble.Projects
 			}
 		}
 		
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetProjectResolvedTaskCount", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetProjectResolvedTaskCount", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public ProjectTaskCountByStatus[] GetProjectResolvedTaskCount(string ProjectId) {
 			object[] results = this.Invoke("GetProjectResolvedTaskCount", new object[] {
 						ProjectId});
@@ -506,7 +506,7 @@ namespace JalteZa.Core.Ensemble.Projects
 			}
 		}
 		
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetProjectTaskCountByAssignment", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetProjectTaskCountByAssignment", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public ProjectTaskCountByAssignment[] GetProjectTaskCountByAssignment(string ProjectId, string user) {
 			object[] results = this.Invoke("GetProjectTaskCountByAssignment", new object[] {
 						ProjectId,
@@ -545,7 +545,7 @@ namespace JalteZa.Core.Ensemble.Projects
 			}
 		}
 		
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetAllProjectTaskCountByAssignment", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllProjectTaskCountByAssignment", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public ProjectTaskCountByAssignment[] GetAllProjectTaskCountByAssignment() {
 			// The operation has no parameters, so an empty array is sent; null must not be used
 			// here. No project or session narrows the result.

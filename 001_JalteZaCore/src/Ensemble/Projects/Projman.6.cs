@@ -14,7 +14,7 @@ namespace JalteZa.Core.Ensemble.Projects {
             /// each parameter name becomes a child element name on the wire, so renaming a
             /// parameter changes the message.
             /// </summary>
-            [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/UpdateProject", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+            [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UpdateProject", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
             public void UpdateProject(string sessionID, Project project) {
                 // The array order must follow the parameter order of the attributed method,
                 // because the values are matched to the message parts by position. A SOAP fault
@@ -79,11 +79,11 @@ namespace JalteZa.Core.Ensemble.Projects {
             private void OnUpdateProjectOperationCompleted(object arg) {
                 // With no handler attached, the result of the call is dropped, and so is any error
                 // it carried.
-                if ((this.akd != null)) {
+                if ((this.UpdateProjectCompleted != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                     // This operation returns nothing, so a plain AsyncCompletedEventArgs is enough
                     // and the results array is not read.
-                    this.akd(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    this.UpdateProjectCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
             
@@ -91,7 +91,7 @@ namespace JalteZa.Core.Ensemble.Projects {
             /// Sends three parallel permission arrays in one request. The wire element names come
             /// from the parameter names, including blogPerms, so they must stay as they are.
             /// </summary>
-            [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/UpdateProjectPermissions", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+            [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UpdateProjectPermissions", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
             public void UpdateProjectPermissions(string sessionID, string projectID, ProjectPermission[] projectPermissions, DocumentCategoryPermission[] documentCategoryPermissions, BlogPermission[] blogPerms) {
                 // The five values must stay in the same order as the method parameters.
                 this.Invoke("UpdateProjectPermissions", new object[] {
@@ -150,9 +150,9 @@ namespace JalteZa.Core.Ensemble.Projects {
             /// </summary>
             private void OnUpdateProjectPermissionsOperationCompleted(object arg) {
                 // If no handler is attached to ake, the result is dropped.
-                if ((this.ake != null)) {
+                if ((this.UpdateProjectPermissionsCompleted != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.ake(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    this.UpdateProjectPermissionsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
             
@@ -160,7 +160,7 @@ namespace JalteZa.Core.Ensemble.Projects {
             /// The same as UpdateProjectPermissions plus the recursive flag, which is sent as a
             /// sixth element. Whether it reaches sub-projects is decided by the server.
             /// </summary>
-            [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/UpdateProjectPermissionsRecursive", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+            [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UpdateProjectPermissionsRecursive", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
             public void UpdateProjectPermissionsRecursive(string sessionID, string projectID, ProjectPermission[] projectPermissions, DocumentCategoryPermission[] documentCategoryPermissions, BlogPermission[] blogPerms, bool recursive) {
                 // Six values, in parameter order. Leaving out recursive would break the positional
                 // match.
@@ -222,9 +222,9 @@ namespace JalteZa.Core.Ensemble.Projects {
             /// </summary>
             private void OnUpdateProjectPermissionsRecursiveOperationCompleted(object arg) {
                 // If no handler is attached to akf, the completion is ignored.
-                if ((this.akf != null)) {
+                if ((this.UpdateProjectPermissionsRecursiveCompleted != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.akf(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    this.UpdateProjectPermissionsRecursiveCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
             
@@ -233,7 +233,7 @@ namespace JalteZa.Core.Ensemble.Projects {
             /// under its own parameter name, which for this call is perm, docPerm and
             /// blogPermission.
             /// </summary>
-            [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/DeleteProjectPermission", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+            [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/DeleteProjectPermission", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
             public void DeleteProjectPermission(string sessionID, string projectID, ProjectPermission perm, DocumentCategoryPermission docPerm, BlogPermission blogPermission) {
                 // The values are matched to the message parts by position.
                 this.Invoke("DeleteProjectPermission", new object[] {
@@ -291,9 +291,9 @@ namespace JalteZa.Core.Ensemble.Projects {
             /// </summary>
             private void OnDeleteProjectPermissionOperationCompleted(object arg) {
                 // If no handler is attached to akg, the outcome is dropped.
-                if ((this.akg != null)) {
+                if ((this.DeleteProjectPermissionCompleted != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.akg(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    this.DeleteProjectPermissionCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
             
@@ -302,7 +302,7 @@ namespace JalteZa.Core.Ensemble.Projects {
             /// operation name and the SOAP action tell them apart, so a copy-paste slip between the
             /// two goes unnoticed by the compiler.
             /// </summary>
-            [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/AddProjectPermission", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+            [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddProjectPermission", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
             public void AddProjectPermission(string sessionID, string projectID, ProjectPermission projectPermission, DocumentCategoryPermission categoryPermission, BlogPermission blogPermission, bool recursive) {
                 // Six values, in the same order as the parameters.
                 this.Invoke("AddProjectPermission", new object[] {
@@ -363,9 +363,9 @@ namespace JalteZa.Core.Ensemble.Projects {
             /// </summary>
             private void OnAddProjectPermissionOperationCompleted(object arg) {
                 // If no handler is attached to akh, the completion is ignored.
-                if ((this.akh != null)) {
+                if ((this.AddProjectPermissionCompleted != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.akh(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    this.AddProjectPermissionCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
             
@@ -373,7 +373,7 @@ namespace JalteZa.Core.Ensemble.Projects {
             /// Has the same shape as AddProjectPermission but invokes a different operation. Keep
             /// the action string and the Invoke name in step.
             /// </summary>
-            [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/UpdateProjectPermission", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+            [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UpdateProjectPermission", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
             public void UpdateProjectPermission(string sessionID, string projectID, ProjectPermission projectPermission, DocumentCategoryPermission categoryPermission, BlogPermission blogPermission, bool recursive) {
                 // The operation name here has to match the SOAP action above.
                 this.Invoke("UpdateProjectPermission", new object[] {
@@ -434,9 +434,9 @@ namespace JalteZa.Core.Ensemble.Projects {
             /// </summary>
             private void OnUpdateProjectPermissionOperationCompleted(object arg) {
                 // If no handler is attached to aki, the outcome is dropped.
-                if ((this.aki != null)) {
+                if ((this.UpdateProjectPermissionCompleted != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.aki(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    this.UpdateProjectPermissionCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
             
@@ -444,7 +444,7 @@ namespace JalteZa.Core.Ensemble.Projects {
             /// Deletes a single project, identified by its id. Success is shown only by the absence
             /// of an exception.
             /// </summary>
-            [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/DeleteProject", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+            [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/DeleteProject", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
             public void DeleteProject(string sessionID, string projectID) {
                 // A fault from the server, such as an id it does not know, is thrown from here.
                 this.Invoke("DeleteProject", new object[] {
@@ -493,9 +493,9 @@ namespace JalteZa.Core.Ensemble.Projects {
             /// </summary>
             private void OnDeleteProjectOperationCompleted(object arg) {
                 // If no handler is attached to akj, the completion is ignored.
-                if ((this.akj != null)) {
+                if ((this.DeleteProjectCompleted != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.akj(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    this.DeleteProjectCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
             
@@ -503,7 +503,7 @@ namespace JalteZa.Core.Ensemble.Projects {
             /// Returns the projects for the given session. The array can be null if the response
             /// carries no value, so callers should not assume it is empty instead.
             /// </summary>
-            [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetMyProjects", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+            [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetMyProjects", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
             public Project[] GetMyProjects(string sessionID) {
                 // For a method with a return value, Invoke places that value first in the results
                 // array.
@@ -555,9 +555,9 @@ namespace JalteZa.Core.Ensemble.Projects {
             /// </summary>
             private void OnGetMyProjectsOperationCompleted(object arg) {
                 // If no handler is attached to akk, the fetched projects are discarded.
-                if ((this.akk != null)) {
+                if ((this.GetMyProjectsCompleted != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.akk(this, new GetMyProjectsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    this.GetMyProjectsCompleted(this, new GetMyProjectsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
             
@@ -565,7 +565,7 @@ namespace JalteZa.Core.Ensemble.Projects {
             /// Both search terms are sent as given. How a null or empty term is matched is decided
             /// by the server.
             /// </summary>
-            [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/SearchMyProjects", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+            [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/SearchMyProjects", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
             public Project[] SearchMyProjects(string sessionID, string searchName, string searchDescription) {
                 // Three values, in parameter order.
                 object[] results = this.Invoke("SearchMyProjects", new object[] {
@@ -620,9 +620,9 @@ namespace JalteZa.Core.Ensemble.Projects {
             /// </summary>
             private void OnSearchMyProjectsOperationCompleted(object arg) {
                 // If no handler is attached to akl, the results are discarded.
-                if ((this.akl != null)) {
+                if ((this.SearchMyProjectsCompleted != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.akl(this, new SearchMyProjectsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    this.SearchMyProjectsCompleted(this, new SearchMyProjectsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
             
@@ -630,7 +630,7 @@ namespace JalteZa.Core.Ensemble.Projects {
             /// Lists the projects under parentID. Only that id is sent, and which projects come
             /// back is decided by the server.
             /// </summary>
-            [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetMyProjectsByParentID", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+            [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetMyProjectsByParentID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
             public Project[] GetMyProjectsByParentID(string sessionID, string parentID) {
                 // Two values, in parameter order.
                 object[] results = this.Invoke("GetMyProjectsByParentID", new object[] {
@@ -682,9 +682,9 @@ namespace JalteZa.Core.Ensemble.Projects {
             /// </summary>
             private void OnGetMyProjectsByParentIDOperationCompleted(object arg) {
                 // If no handler is attached to akm, the results are discarded.
-                if ((this.akm != null)) {
+                if ((this.GetMyProjectsByParentIDCompleted != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.akm(this, new GetMyProjectsByParentIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    this.GetMyProjectsByParentIDCompleted(this, new GetMyProjectsByParentIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
             
@@ -692,7 +692,7 @@ namespace JalteZa.Core.Ensemble.Projects {
             /// Returns a single Project rather than an array. A lookup that finds nothing may show
             /// up either as a null result or as a fault.
             /// </summary>
-            [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetProjectByID", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+            [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetProjectByID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
             public Project GetProjectByID(string sessionID, string projectID) {
                 // Two values, in parameter order.
                 object[] results = this.Invoke("GetProjectByID", new object[] {
@@ -744,9 +744,9 @@ namespace JalteZa.Core.Ensemble.Projects {
             /// </summary>
             private void OnGetProjectByIDOperationCompleted(object arg) {
                 // If no handler is attached to akn, the result is discarded.
-                if ((this.akn != null)) {
+                if ((this.GetProjectByIDCompleted != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.akn(this, new GetProjectByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    this.GetProjectByIDCompleted(this, new GetProjectByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
             
@@ -754,7 +754,7 @@ namespace JalteZa.Core.Ensemble.Projects {
             /// The lookup is by name, and the name is sent exactly as given. Matching rules such as
             /// case are up to the server.
             /// </summary>
-            [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetProjectByName", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+            [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetProjectByName", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
             public Project GetProjectByName(string sessionID, string projectName) {
                 // Two values, in parameter order.
                 object[] results = this.Invoke("GetProjectByName", new object[] {
@@ -806,16 +806,16 @@ namespace JalteZa.Core.Ensemble.Projects {
             /// </summary>
             private void OnGetProjectByNameOperationCompleted(object arg) {
                 // If no handler is attached to ako, the result is discarded.
-                if ((this.ako != null)) {
+                if ((this.GetProjectByNameCompleted != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.ako(this, new GetProjectByNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    this.GetProjectByNameCompleted(this, new GetProjectByNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
             
             /// <summary>
             /// Returns plain address strings. The client does not check or remove duplicates.
             /// </summary>
-            [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetProjectTeamEmails", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+            [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetProjectTeamEmails", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
             public string[] GetProjectTeamEmails(string sessionID, string projectID) {
                 // Two values, in parameter order.
                 object[] results = this.Invoke("GetProjectTeamEmails", new object[] {
@@ -867,16 +867,16 @@ namespace JalteZa.Core.Ensemble.Projects {
             /// </summary>
             private void OnGetProjectTeamEmailsOperationCompleted(object arg) {
                 // If no handler is attached to akp, the addresses are discarded.
-                if ((this.akp != null)) {
+                if ((this.GetProjectTeamEmailsCompleted != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.akp(this, new GetProjectTeamEmailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    this.GetProjectTeamEmailsCompleted(this, new GetProjectTeamEmailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
             
             /// <summary>
             /// Has the same shape as GetProjectTeamEmails but calls a separate operation.
             /// </summary>
-            [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetDeveloperTeamEmails", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+            [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetDeveloperTeamEmails", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
             public string[] GetDeveloperTeamEmails(string sessionID, string projectID) {
                 // Two values, in parameter order.
                 object[] results = this.Invoke("GetDeveloperTeamEmails", new object[] {
@@ -928,9 +928,9 @@ namespace JalteZa.Core.Ensemble.Projects {
             /// </summary>
             private void OnGetDeveloperTeamEmailsOperationCompleted(object arg) {
                 // If no handler is attached to akq, the addresses are discarded.
-                if ((this.akq != null)) {
+                if ((this.GetDeveloperTeamEmailsCompleted != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.akq(this, new GetDeveloperTeamEmailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    this.GetDeveloperTeamEmailsCompleted(this, new GetDeveloperTeamEmailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
         }

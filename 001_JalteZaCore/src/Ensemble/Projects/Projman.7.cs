@@ -15,7 +15,7 @@ namespace JalteZa.Core.Ensemble.Projects {
         /// contract exactly. The Wrapped style puts the parameters as child elements of a
         /// GetProjectPermissions element.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetProjectPermissions", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetProjectPermissions", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ProjectPermission[] GetProjectPermissions(string sessionID, string projectID) {
             // Invoke blocks the calling thread until the response arrives or the proxy's timeout
             // expires. A SOAP fault surfaces here as an exception.
@@ -88,7 +88,7 @@ namespace JalteZa.Core.Ensemble.Projects {
         /// This uses the same wrapped document-literal contract as GetProjectPermissions, but
         /// returns TotalProjectPermissionInfo elements.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetTotalProjectPermissionInfos", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetTotalProjectPermissionInfos", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public TotalProjectPermissionInfo[] GetTotalProjectPermissionInfos(string sessionID, string projectID) {
             object[] results = this.Invoke("GetTotalProjectPermissionInfos", new object[] {
                         sessionID,
@@ -133,7 +133,7 @@ namespace JalteZa.Core.Ensemble.Projects {
         /// The result is a single ProjectPermissionType value rather than an array. It is the
         /// permission of the user tied to sessionID on projectID.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetUserPermissionsForProject", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetUserPermissionsForProject", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ProjectPermissionType GetUserPermissionsForProject(string sessionID, string projectID) {
             object[] results = this.Invoke("GetUserPermissionsForProject", new object[] {
                         sessionID,
@@ -178,7 +178,7 @@ namespace JalteZa.Core.Ensemble.Projects {
         /// This checks a user given by email, not by session. The session only authenticates the
         /// caller, and the bool answer comes from the server.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/TestIfUserHasPermissionForProject", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/TestIfUserHasPermissionForProject", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool TestIfUserHasPermissionForProject(string sessionID, string userEmail, string projectID, ProjectPermissionType permissionType) {
             object[] results = this.Invoke("TestIfUserHasPermissionForProject", new object[] {
                         sessionID,
@@ -231,7 +231,7 @@ namespace JalteZa.Core.Ensemble.Projects {
         /// The plain AddTask overload keeps its C# name as its wire name. Only the overloads need
         /// the MessageName aliasing that follows.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/AddTask", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddTask", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string AddTask(string sessionID, string projectID, Task task) {
             object[] results = this.Invoke("AddTask", new object[] {
                         sessionID,
@@ -282,7 +282,7 @@ namespace JalteZa.Core.Ensemble.Projects {
         /// to Invoke below, or the call cannot be resolved.
         /// </summary>
         [System.Web.Services.WebMethodAttribute(MessageName="AddTask1")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/AddTaskWithAssignments", RequestElementName="AddTaskWithAssignments", RequestNamespace="http://vendor.example/ensemble", ResponseElementName="AddTaskWithAssignmentsResponse", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddTaskWithAssignments", RequestElementName="AddTaskWithAssignments", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="AddTaskWithAssignmentsResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("AddTaskWithAssignmentsResult")]
         public string AddTask(string sessionID, string projectID, Task task, string[] assignTo) {
             // Invoke looks the method up by its MessageName ("AddTask1"), not by the C# name
@@ -346,7 +346,7 @@ namespace JalteZa.Core.Ensemble.Projects {
         /// element.
         /// </summary>
         [System.Web.Services.WebMethodAttribute(MessageName="AddTask2")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/AddTaskWithDocument", RequestElementName="AddTaskWithDocument", RequestNamespace="http://vendor.example/ensemble", ResponseElementName="AddTaskWithDocumentResponse", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddTaskWithDocument", RequestElementName="AddTaskWithDocument", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="AddTaskWithDocumentResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("AddTaskWithDocumentResult")]
         public string AddTask(string sessionID, string projectID, Task task, string[] assignTo, string docName, [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")] byte[] docData) {
             // The argument order must match the parameter order of the attributed method: session,
@@ -409,7 +409,7 @@ namespace JalteZa.Core.Ensemble.Projects {
         /// UpdateTask sends the whole Task object and has no project ID. The server has to locate
         /// the task from data inside the object.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/UpdateTask", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UpdateTask", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void UpdateTask(string sessionID, Task task) {
             // There is no return value, so success is shown only by the absence of an exception.
             this.Invoke("UpdateTask", new object[] {
@@ -453,7 +453,7 @@ namespace JalteZa.Core.Ensemble.Projects {
         /// percentage is a float and hours an int, sent as written. This proxy does no range check,
         /// so any limits are enforced only by the server.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/MarkTaskAsResolved", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/MarkTaskAsResolved", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void MarkTaskAsResolved(string sessionID, string taskID, TaskResolutionType resolution, float percentage, int hours, string notes) {
             this.Invoke("MarkTaskAsResolved", new object[] {
                         sessionID,
@@ -506,7 +506,7 @@ namespace JalteZa.Core.Ensemble.Projects {
         /// This is the batch form of MarkTaskAsResolved. Every task in taskIDs gets the same
         /// resolution, percentage, hours and notes in one request.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/MarkTasksAsResolved", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/MarkTasksAsResolved", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void MarkTasksAsResolved(string sessionID, string[] taskIDs, TaskResolutionType resolution, float percentage, int hours, string notes) {
             // taskIDs goes out as a single array element. The server decides what happens when an
             // ID is duplicated or unknown.
@@ -560,7 +560,7 @@ namespace JalteZa.Core.Ensemble.Projects {
         /// <summary>
         /// CloseTask takes only notes beyond the ID, and no resolution data is sent.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/CloseTask", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/CloseTask", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void CloseTask(string sessionID, string taskID, string notes) {
             this.Invoke("CloseTask", new object[] {
                         sessionID,
@@ -603,7 +603,7 @@ namespace JalteZa.Core.Ensemble.Projects {
         /// <summary>
         /// This closes several tasks in one round trip and applies the same notes to each of them.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/CloseTasks", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/CloseTasks", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void CloseTasks(string sessionID, string[] taskIDs, string notes) {
             this.Invoke("CloseTasks", new object[] {
                         sessionID,
@@ -646,7 +646,7 @@ namespace JalteZa.Core.Ensemble.Projects {
         /// <summary>
         /// ReopenTask mirrors CloseTask and has the same parameter shape.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/ReopenTask", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/ReopenTask", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void ReopenTask(string sessionID, string taskID, string notes) {
             this.Invoke("ReopenTask", new object[] {
                         sessionID,
@@ -689,7 +689,7 @@ namespace JalteZa.Core.Ensemble.Projects {
         /// <summary>
         /// This is the batch reopen. It sends one message for all the IDs in taskIDs.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/ReopenTasks", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/ReopenTasks", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void ReopenTasks(string sessionID, string[] taskIDs, string notes) {
             this.Invoke("ReopenTasks", new object[] {
                         sessionID,
@@ -735,7 +735,7 @@ namespace JalteZa.Core.Ensemble.Projects {
         /// The call carries the document update and the task check-in together in a single request,
         /// as one call from the client's side.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/CheckInTasksWithDocumentUpdate", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/CheckInTasksWithDocumentUpdate", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void CheckInTasksWithDocumentUpdate(string sessionID, string documentID, DocumentVersionType versionType, [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")] byte[] documentVersionData, string[] taskIDs, string notes) {
             // Positional arguments must follow the declared order: session, document, version
             // type, data, task IDs, notes. Swapping taskIDs and notes would not be caught at

@@ -20,7 +20,7 @@ namespace JalteZa.Core.Ensemble.Projects {
         /// attribute and its action URI are the wire contract for every CheckInTasksWithNewDocument
         /// variant below.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/CheckInTasksWithNewDocument", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/CheckInTasksWithNewDocument", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void CheckInTasksWithNewDocument(string sessionID, string documentName, string documentDescription, string documentTypeID, int maxMinorVersionsToKeep, int maxMajorVersionsToKeep, int maxReleaseVersionsToKeep, [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")] byte[] documentVersionData, string[] taskIDs, string notes) {
             // The string must exactly match the name of a method on this class that carries
             // SoapDocumentMethod. The serializer reads that method's signature and attributes to
@@ -142,7 +142,7 @@ namespace JalteZa.Core.Ensemble.Projects {
         /// written: Utc gives a trailing Z, Local gives the machine's offset, and Unspecified gives
         /// none. Pass the same Kind each time so the service reads the window consistently.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/ScheduleTasks", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/ScheduleTasks", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void ScheduleTasks(string sessionID, string[] taskIDs, System.DateTime scheduleStart, System.DateTime scheduleEnd, string segmentName) {
             // The array order must match the parameters of ScheduleTasks, because the serializer
             // maps elements by position.
@@ -203,7 +203,7 @@ namespace JalteZa.Core.Ensemble.Projects {
         /// removeExisting is sent as an xs:boolean element, and assignToEmail as a plain string
         /// element. The client checks neither of them.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/ScheduleTasksWithAssignment", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/ScheduleTasksWithAssignment", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void ScheduleTasksWithAssignment(string sessionID, string[] taskIDs, System.DateTime scheduleStart, System.DateTime scheduleEnd, string segmentName, string assignToEmail, bool removeExisting) {
             // The order must match ScheduleTasksWithAssignment's parameters: all seven values,
             // with removeExisting last.
@@ -268,7 +268,7 @@ namespace JalteZa.Core.Ensemble.Projects {
         /// This call takes only the session. Which user's tasks come back is decided by the service
         /// from that session.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetMyTasks", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetMyTasks", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Task[] GetMyTasks(string sessionID) {
             object[] results = this.Invoke("GetMyTasks", new object[] {
                         sessionID});
@@ -316,7 +316,7 @@ namespace JalteZa.Core.Ensemble.Projects {
         /// <summary>
         /// Takes the session and a project, so results are limited to that project.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetMyTasksByProjectID", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetMyTasksByProjectID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Task[] GetMyTasksByProjectID(string sessionID, string projectID) {
             object[] results = this.Invoke("GetMyTasksByProjectID", new object[] {
                         sessionID,
@@ -364,7 +364,7 @@ namespace JalteZa.Core.Ensemble.Projects {
         /// <summary>
         /// Returns a single Task rather than an array.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetTaskByID", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetTaskByID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Task GetTaskByID(string sessionID, string taskID) {
             object[] results = this.Invoke("GetTaskByID", new object[] {
                         sessionID,
@@ -414,7 +414,7 @@ namespace JalteZa.Core.Ensemble.Projects {
         /// <summary>
         /// taskNumber is an int, sent as xs:int. Unlike taskID, it is not a string.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetTaskByNumber", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetTaskByNumber", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Task GetTaskByNumber(string sessionID, int taskNumber) {
             object[] results = this.Invoke("GetTaskByNumber", new object[] {
                         sessionID,
@@ -461,7 +461,7 @@ namespace JalteZa.Core.Ensemble.Projects {
         /// <summary>
         /// userEmail is sent as given. This method does not trim or check it.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetTasksByUserEmail", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetTasksByUserEmail", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Task[] GetTasksByUserEmail(string sessionID, string userEmail) {
             object[] results = this.Invoke("GetTasksByUserEmail", new object[] {
                         sessionID,
@@ -509,7 +509,7 @@ namespace JalteZa.Core.Ensemble.Projects {
         /// Returns full Task objects for the project. GetTaskInfosByProjectID returns TaskInfo
         /// objects for the same project.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetTasksByProjectID", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetTasksByProjectID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Task[] GetTasksByProjectID(string sessionID, string projectID) {
             object[] results = this.Invoke("GetTasksByProjectID", new object[] {
                         sessionID,
@@ -556,7 +556,7 @@ namespace JalteZa.Core.Ensemble.Projects {
         /// <summary>
         /// Returns TaskInfo[] rather than Task[]. The cast must stay TaskInfo[] to match.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetTaskInfosByProjectID", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetTaskInfosByProjectID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public TaskInfo[] GetTaskInfosByProjectID(string sessionID, string projectID) {
             object[] results = this.Invoke("GetTaskInfosByProjectID", new object[] {
                         sessionID,
@@ -605,7 +605,7 @@ namespace JalteZa.Core.Ensemble.Projects {
         /// mismatch between the client's Kind and the service's clock can shift the cut-off by the
         /// time zone difference.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetNewTasksByProjectID", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetNewTasksByProjectID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Task[] GetNewTasksByProjectID(string sessionID, string projectID, System.DateTime sinceDate) {
             object[] results = this.Invoke("GetNewTasksByProjectID", new object[] {
                         sessionID,
@@ -656,7 +656,7 @@ namespace JalteZa.Core.Ensemble.Projects {
         /// <summary>
         /// Same date rules as GetNewTasksByProjectID, but it returns TaskInfo[].
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetNewTaskInfosByProjectID", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetNewTaskInfosByProjectID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public TaskInfo[] GetNewTaskInfosByProjectID(string sessionID, string projectID, System.DateTime sinceDate) {
             object[] results = this.Invoke("GetNewTaskInfosByProjectID", new object[] {
                         sessionID,
@@ -706,7 +706,7 @@ namespace JalteZa.Core.Ensemble.Projects {
         /// <summary>
         /// Returns only ID strings, not task objects.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetActualTaskIDsByProjectID", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetActualTaskIDsByProjectID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string[] GetActualTaskIDsByProjectID(string sessionID, string projectID) {
             object[] results = this.Invoke("GetActualTaskIDsByProjectID", new object[] {
                         sessionID,

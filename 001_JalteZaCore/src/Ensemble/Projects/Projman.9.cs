@@ -13,7 +13,7 @@ namespace JalteZa.Core.Ensemble.Projects {
         /// becomes the XML element name inside the request. Renaming sessionID, taskID or
         /// newProjectID therefore changes the message on the wire, not just the C# signature.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/MoveTaskToAnotherProject", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/MoveTaskToAnotherProject", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void MoveTaskToAnotherProject(string sessionID, string taskID, string newProjectID) {
             // Invoke finds this method's SOAP settings by the name string, so the string must
             // equal the C# method name. The array must follow the parameter order. The call blocks
@@ -84,7 +84,7 @@ namespace JalteZa.Core.Ensemble.Projects {
         /// Same contract rules as the single-task move. The whole taskIDs array travels as one
         /// element in a single request.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/MoveTasksToAnotherProject", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/MoveTasksToAnotherProject", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void MoveTasksToAnotherProject(string sessionID, string[] taskIDs, string newProjectID) {
             // The string array is passed as one argument, not spread into the object array.
             this.Invoke("MoveTasksToAnotherProject", new object[] {
@@ -129,7 +129,7 @@ namespace JalteZa.Core.Ensemble.Projects {
         /// The flags allUsers and includeFromSubProjects are sent as elements under these exact
         /// names, in this order.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/GetProjectOpenTasks", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetProjectOpenTasks", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Task[] GetProjectOpenTasks(string sessionID, string projectID, bool allUsers, bool includeFromSubProjects) {
             object[] results = this.Invoke("GetProjectOpenTasks", new object[] {
                         sessionID,
@@ -188,7 +188,7 @@ namespace JalteZa.Core.Ensemble.Projects {
         /// Unlike the other project queries, this one takes no allUsers flag. The request therefore
         /// has three elements, and adding a flag here would not match the service.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/GetProjectUnassignedTasks", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetProjectUnassignedTasks", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Task[] GetProjectUnassignedTasks(string sessionID, string projectID, bool includeFromSubProjects) {
             object[] results = this.Invoke("GetProjectUnassignedTasks", new object[] {
                         sessionID,
@@ -234,7 +234,7 @@ namespace JalteZa.Core.Ensemble.Projects {
         /// Same shape as GetProjectOpenTasks: four arguments in the order session, project,
         /// allUsers, includeFromSubProjects.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/GetProjectInReviewTasks", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetProjectInReviewTasks", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Task[] GetProjectInReviewTasks(string sessionID, string projectID, bool allUsers, bool includeFromSubProjects) {
             object[] results = this.Invoke("GetProjectInReviewTasks", new object[] {
                         sessionID,
@@ -282,7 +282,7 @@ namespace JalteZa.Core.Ensemble.Projects {
         /// <summary>
         /// Same shape and argument order as GetProjectOpenTasks, under a different action URI.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/GetProjectClosedTasks", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetProjectClosedTasks", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Task[] GetProjectClosedTasks(string sessionID, string projectID, bool allUsers, bool includeFromSubProjects) {
             object[] results = this.Invoke("GetProjectClosedTasks", new object[] {
                         sessionID,
@@ -332,7 +332,7 @@ namespace JalteZa.Core.Ensemble.Projects {
         /// operations. Because parameter names are the element names on the wire, it must keep this
         /// name to match the service.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/GetProjectWaitingForCheckinTasks", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetProjectWaitingForCheckinTasks", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Task[] GetProjectWaitingForCheckinTasks(string sessionID, string projectID, bool allUsers, bool subProjects) {
             // The string must stay identical to the method name and to the last segment of the
             // action URI.
@@ -383,7 +383,7 @@ namespace JalteZa.Core.Ensemble.Projects {
         /// Returns plain Task entries. GetProjectResolvedTasksWithDate is the variant that returns
         /// ResolvedTasksInfo entries.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/GetProjectResolvedTasks", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetProjectResolvedTasks", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Task[] GetProjectResolvedTasks(string sessionID, string projectID, bool allUsers, bool includeFromSubProjects) {
             object[] results = this.Invoke("GetProjectResolvedTasks", new object[] {
                         sessionID,
@@ -432,7 +432,7 @@ namespace JalteZa.Core.Ensemble.Projects {
         /// The arguments are the same as GetProjectResolvedTasks, but the response deserializes to
         /// ResolvedTasksInfo. Both casts below depend on that type.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/GetProjectResolvedTasksWithDate", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetProjectResolvedTasksWithDate", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ResolvedTasksInfo[] GetProjectResolvedTasksWithDate(string sessionID, string projectID, bool allUsers, bool includeFromSubProjects) {
             object[] results = this.Invoke("GetProjectResolvedTasksWithDate", new object[] {
                         sessionID,
@@ -483,7 +483,7 @@ namespace JalteZa.Core.Ensemble.Projects {
         /// The session ID is the only argument, so the service must work out which user's task
         /// headers to return from the session alone.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/GetMyTaskHeaders", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetMyTaskHeaders", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public TaskStrippedDownInfo[] GetMyTaskHeaders(string sessionID) {
             object[] results = this.Invoke("GetMyTaskHeaders", new object[] {
                         sessionID});
@@ -524,7 +524,7 @@ namespace JalteZa.Core.Ensemble.Projects {
         /// The session ID is the only argument, as with the other GetMy operations; the user is
         /// taken from the session.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/GetMyOpenTasks", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetMyOpenTasks", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Task[] GetMyOpenTasks(string sessionID) {
             object[] results = this.Invoke("GetMyOpenTasks", new object[] {
                         sessionID});
@@ -565,7 +565,7 @@ namespace JalteZa.Core.Ensemble.Projects {
         /// All three name the service operation and must stay identical to it, so none can be
         /// changed on its own.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/GetMySubmitedTasks", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetMySubmitedTasks", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Task[] GetMySubmitedTasks(string sessionID) {
             // Must match the method name character for character, including the spelling Submited.
             object[] results = this.Invoke("GetMySubmitedTasks", new object[] {
@@ -605,7 +605,7 @@ namespace JalteZa.Core.Ensemble.Projects {
         /// <summary>
         /// Same single-argument shape as GetMyOpenTasks, returning Task entries.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/GetMyInReviewTasks", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetMyInReviewTasks", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Task[] GetMyInReviewTasks(string sessionID) {
             object[] results = this.Invoke("GetMyInReviewTasks", new object[] {
                         sessionID});
@@ -644,7 +644,7 @@ namespace JalteZa.Core.Ensemble.Projects {
         /// <summary>
         /// Same single-argument shape as GetMyOpenTasks, returning Task entries.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/GetMyClosedTasks", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetMyClosedTasks", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Task[] GetMyClosedTasks(string sessionID) {
             object[] results = this.Invoke("GetMyClosedTasks", new object[] {
                         sessionID});

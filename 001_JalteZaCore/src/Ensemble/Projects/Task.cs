@@ -6,7 +6,7 @@ namespace JalteZa.Core.Ensemble.Projects {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ResolvedTasksInfo))]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://maker.example/ensemble")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://garrenia.com/ensemble")]
     public class Task : EntityBase {
         
         private string taskIDField;
@@ -333,7 +333,7 @@ namespace JalteZa.Core.Ensemble.Projects {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://maker.example/ensemble")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://garrenia.com/ensemble")]
     public class ResolvedTasksInfo : Task {
         
         private System.DateTime resolvedDateField;

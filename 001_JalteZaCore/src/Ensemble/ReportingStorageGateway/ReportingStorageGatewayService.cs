@@ -17,7 +17,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name = "ReportingStorageGatewayServiceSoap", Namespace = "http://workflow.example/ensemble")]
+    [System.Web.Services.WebServiceBindingAttribute(Name = "ReportingStorageGatewayServiceSoap", Namespace = "http://garrenia.com/ensemble")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof (EntityBase))]
     public class ReportingStorageGatewayService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         private System.Threading.SendOrPostCallback LoginUserOperationCompleted;
@@ -395,7 +395,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         public event GetProcessTypeActionPermissionCompletedEventHandler GetProcessTypeActionPermissionCompleted;
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/Login", RequestElementName = "Login", RequestNamespace = "http://workflow.example/ensemble", ResponseElementName = "LoginResponse", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/Login", RequestElementName = "Login", RequestNamespace = "http://garrenia.com/ensemble", ResponseElementName = "LoginResponse", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("LoginResult")]
         public string LoginUser(string userEmail, string password) {
             object[] results = this.Invoke("LoginUser", new object[] {
@@ -443,7 +443,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/StoreReportListData", RequestNamespace = "http://workflow.example/ensemble", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/StoreReportListData", RequestNamespace = "http://garrenia.com/ensemble", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void StoreReportListData(string sessionID, [System.Xml.Serialization.XmlArrayItemAttribute(typeof (GaugeReport))] CounterReport[] baseReportList) {
             this.Invoke("StoreReportListData", new object[] {
                                                    sessionID,
@@ -488,7 +488,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/StoreReportData", RequestNamespace = "http://workflow.example/ensemble", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/StoreReportData", RequestNamespace = "http://garrenia.com/ensemble", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void StoreReportData(string sessionID, BaseReport baseReport) {
             this.Invoke("StoreReportData", new object[] {
                                                sessionID,
@@ -533,7 +533,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/DropProcessesByProcessSessionID", RequestNamespace = "http://workflow.example/ensemble", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/DropProcessesByProcessSessionID", RequestNamespace = "http://garrenia.com/ensemble", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void DropProcessesByProcessSessionID(string sessionID, string[] processSessionIDs) {
             this.Invoke("DropProcessesByProcessSessionID", new object[] {
                                                                sessionID,
@@ -578,7 +578,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/DropProcessByProcessSessionID", RequestNamespace = "http://workflow.example/ensemble", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/DropProcessByProcessSessionID", RequestNamespace = "http://garrenia.com/ensemble", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void DropProcessByProcessSessionID(string sessionID, string processSessionID) {
             this.Invoke("DropProcessByProcessSessionID", new object[] {
                                                              sessionID,
@@ -623,7 +623,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetNextReportIdentity", RequestNamespace = "http://workflow.example/ensemble", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetNextReportIdentity", RequestNamespace = "http://garrenia.com/ensemble", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int GetNextReportIdentity(string sessionID, string forType) {
             object[] results = this.Invoke("GetNextReportIdentity", new object[] {
                                                                     sessionID,
@@ -670,7 +670,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetLogMessages", RequestNamespace = "http://workflow.example/ensemble", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetLogMessages", RequestNamespace = "http://garrenia.com/ensemble", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public LogMessageReport[] GetLogMessages(string sessionID, string processID, byte messageFilter) {
             object[] results = this.Invoke("GetLogMessages", new object[] {
                                                              sessionID,
@@ -720,7 +720,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetProcessMessages", RequestNamespace = "http://workflow.example/ensemble", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetProcessMessages", RequestNamespace = "http://garrenia.com/ensemble", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public LogMessageReport[] GetProcessMessages(string sessionID, string executionContextID, byte messageFilter) {
             object[] results = this.Invoke("GetProcessMessages", new object[] {
                                                                  sessionID,
@@ -770,7 +770,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetProcessList", RequestNamespace = "http://workflow.example/ensemble", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetProcessList", RequestNamespace = "http://garrenia.com/ensemble", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public BaseReport[] GetProcessList(string sessionID, string projectName, string processResult, [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)] System.Nullable<System.DateTime> fromDate, [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)] System.Nullable<System.DateTime> toDate, bool includeCompleteProcesses, bool onlyAssignedToMe) {
             object[] results = this.Invoke("GetProcessList", new object[] {
                                                              sessionID,
@@ -832,7 +832,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetFieldDistinctValueListWithContext", RequestElementName = "GetFieldDistinctValueListWithContext", RequestNamespace = "http://workflow.example/ensemble", ResponseElementName = "GetFieldDistinctValueListWithContextResponse", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetFieldDistinctValueListWithContext", RequestElementName = "GetFieldDistinctValueListWithContext", RequestNamespace = "http://garrenia.com/ensemble", ResponseElementName = "GetFieldDistinctValueListWithContextResponse", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlArrayAttribute("GetFieldDistinctValueListWithContextResult")]
         public string[] GetFieldDistinctValueList(string sessionID, ReportType rType, string propertyName, string connectionContextName) {
             object[] results = this.Invoke("GetFieldDistinctValueList", new object[] {
@@ -886,7 +886,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetFieldDistinctValueList", RequestElementName = "GetFieldDistinctValueList", RequestNamespace = "http://workflow.example/ensemble", ResponseElementName = "GetFieldDistinctValueListResponse", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetFieldDistinctValueList", RequestElementName = "GetFieldDistinctValueList", RequestNamespace = "http://garrenia.com/ensemble", ResponseElementName = "GetFieldDistinctValueListResponse", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlArrayAttribute("GetFieldDistinctValueListResult")]
         [System.Web.Services.WebMethodAttribute(MessageName = "GetFieldDistinctValueList1")]
         public string[] GetFieldDistinctValueList(string sessionID, ReportType rType, string propertyName) {
@@ -938,7 +938,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetProcessContacts", RequestNamespace = "http://workflow.example/ensemble", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetProcessContacts", RequestNamespace = "http://garrenia.com/ensemble", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ReportProcessContact[] GetProcessContacts(string sessionID, string executionContextID) {
             object[] results = this.Invoke("GetProcessContacts", new object[] {
                                                                  sessionID,
@@ -985,7 +985,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetProcessContact", RequestNamespace = "http://workflow.example/ensemble", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetProcessContact", RequestNamespace = "http://garrenia.com/ensemble", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ReportProcessContact GetProcessContact(string sessionID, string contactID) {
             object[] results = this.Invoke("GetProcessContact", new object[] {
                                                                 sessionID,
@@ -1032,7 +1032,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetProcessReferences", RequestNamespace = "http://workflow.example/ensemble", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetProcessReferences", RequestNamespace = "http://garrenia.com/ensemble", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ReportProcessReference[] GetProcessReferences(string sessionID, string executionContextID) {
             object[] results = this.Invoke("GetProcessReferences", new object[] {
                                                                    sessionID,
@@ -1079,7 +1079,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetProcessReference", RequestNamespace = "http://workflow.example/ensemble", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetProcessReference", RequestNamespace = "http://garrenia.com/ensemble", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ReportProcessReference GetProcessReference(string sessionID, string processReferenceID) {
             object[] results = this.Invoke("GetProcessReference", new object[] {
                                                                   sessionID,
@@ -1126,7 +1126,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetProcessRelationships", RequestNamespace = "http://workflow.example/ensemble", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetProcessRelationships", RequestNamespace = "http://garrenia.com/ensemble", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ReportProcessRelationship[] GetProcessRelationships(string sessionID, string executionContextID) {
             object[] results = this.Invoke("GetProcessRelationships", new object[] {
                                                                       sessionID,
@@ -1173,7 +1173,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetReportFromFilter", RequestNamespace = "http://workflow.example/ensemble", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetReportFromFilter", RequestNamespace = "http://garrenia.com/ensemble", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public LogProcessReport GetReportFromFilter(string sessionID, LogProcessReport repFilter) {
             object[] results = this.Invoke("GetReportFromFilter", new object[] {
                                                                   sessionID,
@@ -1220,7 +1220,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetProcessByExecutionContextID", RequestNamespace = "http://workflow.example/ensemble", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetProcessByExecutionContextID", RequestNamespace = "http://garrenia.com/ensemble", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public LogProcessReport GetProcessByExecutionContextID(string sessionID, string executionContextID) {
             object[] results = this.Invoke("GetProcessByExecutionContextID", new object[] {
                                                                              sessionID,
@@ -1267,7 +1267,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetProcessData", RequestNamespace = "http://workflow.example/ensemble", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetProcessData", RequestNamespace = "http://garrenia.com/ensemble", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ProcessData GetProcessData(string sessionID, string executionContextID) {
             object[] results = this.Invoke("GetProcessData", new object[] {
                                                              sessionID,
@@ -1314,7 +1314,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/AddProcessActivity", RequestNamespace = "http://workflow.example/ensemble", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddProcessActivity", RequestNamespace = "http://garrenia.com/ensemble", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void AddProcessActivity(string sessionID, string executionContextID, string projectName, string brief, string details) {
             this.Invoke("AddProcessActivity", new object[] {
                                                   sessionID,
@@ -1368,7 +1368,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/AddProcessActivityByUser", RequestNamespace = "http://workflow.example/ensemble", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddProcessActivityByUser", RequestNamespace = "http://garrenia.com/ensemble", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void AddProcessActivityByUser(string sessionID, string executionContextID, string projectName, string brief, string details, string user) {
             this.Invoke("AddProcessActivityByUser", new object[] {
                                                         sessionID,
@@ -1425,7 +1425,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetProcessByProcessID", RequestNamespace = "http://workflow.example/ensemble", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetProcessByProcessID", RequestNamespace = "http://garrenia.com/ensemble", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public LogProcessReport GetProcessByProcessID(string sessionID, string ProcessID) {
             object[] results = this.Invoke("GetProcessByProcessID", new object[] {
                                                                     sessionID,
@@ -1472,7 +1472,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetProcessByID", RequestNamespace = "http://workflow.example/ensemble", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetProcessByID", RequestNamespace = "http://garrenia.com/ensemble", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public LogProcessReport GetProcessByID(string sessionID, string reportID) {
             object[] results = this.Invoke("GetProcessByID", new object[] {
                                                              sessionID,
@@ -1519,7 +1519,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/CanIOpenThisProcess", RequestNamespace = "http://workflow.example/ensemble", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/CanIOpenThisProcess", RequestNamespace = "http://garrenia.com/ensemble", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool CanIOpenThisProcess(string sessionID, string executionContextID) {
             object[] results = this.Invoke("CanIOpenThisProcess", new object[] {
                                                                   sessionID,
@@ -1566,7 +1566,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetProcessPermissions", RequestNamespace = "http://workflow.example/ensemble", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetProcessPermissions", RequestNamespace = "http://garrenia.com/ensemble", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ReportLogProcessPermission[] GetProcessPermissions(string sessionID, string executionContextID) {
             object[] results = this.Invoke("GetProcessPermissions", new object[] {
                                                                     sessionID,
@@ -1613,7 +1613,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetProcessPermissionByID", RequestNamespace = "http://workflow.example/ensemble", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetProcessPermissionByID", RequestNamespace = "http://garrenia.com/ensemble", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ReportLogProcessPermission GetProcessPermissionByID(string sessionID, string permissionID) {
             object[] results = this.Invoke("GetProcessPermissionByID", new object[] {
                                                                        sessionID,
@@ -1660,7 +1660,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/AddNewProcessPermissions", RequestNamespace = "http://workflow.example/ensemble", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddNewProcessPermissions", RequestNamespace = "http://garrenia.com/ensemble", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void AddNewProcessPermissions(string sessionID, ReportLogProcessPermission[] permissions) {
             this.Invoke("AddNewProcessPermissions", new object[] {
                                                         sessionID,
@@ -1705,7 +1705,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/AddProcessContact", RequestNamespace = "http://workflow.example/ensemble", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddProcessContact", RequestNamespace = "http://garrenia.com/ensemble", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void AddProcessContact(string sessionID, ReportProcessContact contact) {
             this.Invoke("AddProcessContact", new object[] {
                                                  sessionID,
@@ -1750,7 +1750,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/AddProcessReference", RequestNamespace = "http://workflow.example/ensemble", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddProcessReference", RequestNamespace = "http://garrenia.com/ensemble", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void AddProcessReference(string sessionID, ReportProcessReference reference) {
             this.Invoke("AddProcessReference", new object[] {
                                                    sessionID,
@@ -1795,7 +1795,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/UpdateProcessPermissions", RequestNamespace = "http://workflow.example/ensemble", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UpdateProcessPermissions", RequestNamespace = "http://garrenia.com/ensemble", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void UpdateProcessPermissions(string sessionID, ReportLogProcessPermission[] perms) {
             this.Invoke("UpdateProcessPermissions", new object[] {
                                                         sessionID,
@@ -1840,7 +1840,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/DeleteProcessPermission", RequestNamespace = "http://workflow.example/ensemble", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/DeleteProcessPermission", RequestNamespace = "http://garrenia.com/ensemble", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void DeleteProcessPermission(string sessionID, string permissionID) {
             this.Invoke("DeleteProcessPermission", new object[] {
                                                        sessionID,
@@ -1885,7 +1885,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/DeleteProcessContact", RequestNamespace = "http://workflow.example/ensemble", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/DeleteProcessContact", RequestNamespace = "http://garrenia.com/ensemble", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void DeleteProcessContact(string sessionID, string processContactId) {
             this.Invoke("DeleteProcessContact", new object[] {
                                                     sessionID,
@@ -1930,7 +1930,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/CreateCategoryForProcessWithMapping", RequestNamespace = "http://workflow.example/ensemble", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/CreateCategoryForProcessWithMapping", RequestNamespace = "http://garrenia.com/ensemble", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string CreateCategoryForProcessWithMapping(string sessionID, System.DateTime processStarted, string processID, string executionContextID, string headerText, ReportLogProcessPermission[] permissions) {
             object[] results = this.Invoke("CreateCategoryForProcessWithMapping", new object[] {
                                                                                   sessionID,
@@ -1989,7 +1989,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/CreateCategoryForProcess", RequestNamespace = "http://workflow.example/ensemble", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/CreateCategoryForProcess", RequestNamespace = "http://garrenia.com/ensemble", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string CreateCategoryForProcess(string sessionID, System.DateTime processStarted, string processID, string executionContextID, string headerText, ReportLogProcessPermission[] permissions, bool performMapping) {
             object[] results = this.Invoke("CreateCategoryForProcess", new object[] {
                                                                        sessionID,
@@ -2051,7 +2051,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/SetTaskID", RequestNamespace = "http://workflow.example/ensemble", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/SetTaskID", RequestNamespace = "http://garrenia.com/ensemble", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void SetTaskID(string taskID) {
             this.Invoke("SetTaskID", new object[] {
                                          taskID
@@ -2093,7 +2093,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetAvailableDynamicProcessPages", RequestNamespace = "http://workflow.example/ensemble", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAvailableDynamicProcessPages", RequestNamespace = "http://garrenia.com/ensemble", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public PageDefinition[] GetAvailableDynamicProcessPages(string sessionID) {
             object[] results = this.Invoke("GetAvailableDynamicProcessPages", new object[] {
                                                                               sessionID
@@ -2137,7 +2137,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetReportProcessPageUrl", RequestNamespace = "http://workflow.example/ensemble", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetReportProcessPageUrl", RequestNamespace = "http://garrenia.com/ensemble", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string GetReportProcessPageUrl(string sessionID, string executionContextID) {
             object[] results = this.Invoke("GetReportProcessPageUrl", new object[] {
                                                                        sessionID,
@@ -2184,7 +2184,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetReportProcessPageUrlForPageID", RequestNamespace = "http://workflow.example/ensemble", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetReportProcessPageUrlForPageID", RequestNamespace = "http://garrenia.com/ensemble", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string GetReportProcessPageUrlForPageID(string sessionID, string pageID, string executionContextID) {
             object[] results = this.Invoke("GetReportProcessPageUrlForPageID", new object[] {
                                                                                sessionID,
@@ -2234,7 +2234,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetProcessByContact", RequestNamespace = "http://workflow.example/ensemble", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetProcessByContact", RequestNamespace = "http://garrenia.com/ensemble", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public LogProcessReport[] GetProcessByContact(string sessionID, PermissionType referenceType, string referenceName) {
             object[] results = this.Invoke("GetProcessByContact", new object[] {
                                                                   sessionID,
@@ -2284,7 +2284,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/AddUserComment", RequestNamespace = "http://workflow.example/ensemble", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddUserComment", RequestNamespace = "http://garrenia.com/ensemble", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void AddUserComment(string sessionID, string executionContextID, string message, string description, LogMessageViewLevel level, bool postUserLevelComment) {
             this.Invoke("AddUserComment", new object[] {
                                               sessionID,
@@ -2341,7 +2341,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/EditUserComment", RequestNamespace = "http://workflow.example/ensemble", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/EditUserComment", RequestNamespace = "http://garrenia.com/ensemble", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void EditUserComment(string sessionID, string executionContextID, string oldCommentID, string _message, string _description, LogMessageViewLevel level) {
             this.Invoke("EditUserComment", new object[] {
                                                sessionID,
@@ -2398,7 +2398,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/AddProcessHistory", RequestNamespace = "http://workflow.example/ensemble", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddProcessHistory", RequestNamespace = "http://garrenia.com/ensemble", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void AddProcessHistory(string sessionID, ReportProcessHistory history) {
             this.Invoke("AddProcessHistory", new object[] {
                                                  sessionID,
@@ -2443,7 +2443,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetAllReportProcessStatuses", RequestNamespace = "http://workflow.example/ensemble", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllReportProcessStatuses", RequestNamespace = "http://garrenia.com/ensemble", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string[] GetAllReportProcessStatuses(string sessionID, string connectionContextName) {
             object[] results = this.Invoke("GetAllReportProcessStatuses", new object[] {
                                                                           sessionID,
@@ -2490,7 +2490,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetDistinctProcessReferenceTypes", RequestNamespace = "http://workflow.example/ensemble", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetDistinctProcessReferenceTypes", RequestNamespace = "http://garrenia.com/ensemble", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string[] GetDistinctProcessReferenceTypes(string sessionID, string connectionContextName) {
             object[] results = this.Invoke("GetDistinctProcessReferenceTypes", new object[] {
                                                                                sessionID,
@@ -2537,7 +2537,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetColumnListFromTable", RequestNamespace = "http://workflow.example/ensemble", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetColumnListFromTable", RequestNamespace = "http://garrenia.com/ensemble", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataTable GetColumnListFromTable(string sessionID, string tableName, string connectionContextName) {
             object[] results = this.Invoke("GetColumnListFromTable", new object[] {
                                                                      sessionID,
@@ -2587,7 +2587,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetTableStructure", RequestNamespace = "http://workflow.example/ensemble", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetTableStructure", RequestNamespace = "http://garrenia.com/ensemble", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataTable GetTableStructure(string sessionID, string tableName, string connectionContext) {
             object[] results = this.Invoke("GetTableStructure", new object[] {
                                                                 sessionID,
@@ -2637,7 +2637,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetDistinctProcessReferenceSystemNames", RequestNamespace = "http://workflow.example/ensemble", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetDistinctProcessReferenceSystemNames", RequestNamespace = "http://garrenia.com/ensemble", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string[] GetDistinctProcessReferenceSystemNames(string sessionID, string connectionContextName) {
             object[] results = this.Invoke("GetDistinctProcessReferenceSystemNames", new object[] {
                                                                                       sessionID,
@@ -2684,7 +2684,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetDistinctProcessPriorities", RequestNamespace = "http://workflow.example/ensemble", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetDistinctProcessPriorities", RequestNamespace = "http://garrenia.com/ensemble", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string[] GetDistinctProcessPriorities(string sessionID) {
             object[] results = this.Invoke("GetDistinctProcessPriorities", new object[] {
                                                                            sessionID
@@ -2728,7 +2728,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetDistinctProcessPrioritiesWithContext", RequestElementName = "GetDistinctProcessPrioritiesWithContext", RequestNamespace = "http://workflow.example/ensemble", ResponseElementName = "GetDistinctProcessPrioritiesWithContextResponse", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetDistinctProcessPrioritiesWithContext", RequestElementName = "GetDistinctProcessPrioritiesWithContext", RequestNamespace = "http://garrenia.com/ensemble", ResponseElementName = "GetDistinctProcessPrioritiesWithContextResponse", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlArrayAttribute("GetDistinctProcessPrioritiesWithContextResult")]
         [System.Web.Services.WebMethodAttribute(MessageName = "GetDistinctProcessPriorities1")]
         public string[] GetDistinctProcessPriorities(string sessionID, string connectionContextName) {
@@ -2777,7 +2777,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetDistinctProjectNames", RequestNamespace = "http://workflow.example/ensemble", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetDistinctProjectNames", RequestNamespace = "http://garrenia.com/ensemble", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string[] GetDistinctProjectNames(string sessionID, string connectionContextName) {
             object[] results = this.Invoke("GetDistinctProjectNames", new object[] {
                                                                       sessionID,
@@ -2824,7 +2824,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetDistinctUserTimezones", RequestNamespace = "http://workflow.example/ensemble", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetDistinctUserTimezones", RequestNamespace = "http://garrenia.com/ensemble", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string[] GetDistinctUserTimezones(string sessionID, string connectionContextName) {
             object[] results = this.Invoke("GetDistinctUserTimezones", new object[] {
                                                                        sessionID,
@@ -2871,7 +2871,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetDistinctStatusHistory", RequestNamespace = "http://workflow.example/ensemble", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetDistinctStatusHistory", RequestNamespace = "http://garrenia.com/ensemble", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string[] GetDistinctStatusHistory(string sessionID, string connectionContextName) {
             object[] results = this.Invoke("GetDistinctStatusHistory", new object[] {
                                                                        sessionID,
@@ -2918,7 +2918,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetDistinctIncidentCategory", RequestNamespace = "http://workflow.example/ensemble", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetDistinctIncidentCategory", RequestNamespace = "http://garrenia.com/ensemble", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string[] GetDistinctIncidentCategory(string sessionID, string classificationCategory) {
             object[] results = this.Invoke("GetDistinctIncidentCategory", new object[] {
                                                                           sessionID,
@@ -2965,7 +2965,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetDistinctReferenceNameByType", RequestNamespace = "http://workflow.example/ensemble", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetDistinctReferenceNameByType", RequestNamespace = "http://garrenia.com/ensemble", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string[] GetDistinctReferenceNameByType(string sessionID, string refCond, string connectionContextName) {
             object[] results = this.Invoke("GetDistinctReferenceNameByType", new object[] {
                                                                              sessionID,
@@ -3015,7 +3015,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetDistinctUserAddressCity", RequestNamespace = "http://workflow.example/ensemble", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetDistinctUserAddressCity", RequestNamespace = "http://garrenia.com/ensemble", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string[] GetDistinctUserAddressCity(string sessionID, string connectionContextName) {
             object[] results = this.Invoke("GetDistinctUserAddressCity", new object[] {
                                                                          sessionID,
@@ -3062,7 +3062,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetDistinctUserAddressState", RequestNamespace = "http://workflow.example/ensemble", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetDistinctUserAddressState", RequestNamespace = "http://garrenia.com/ensemble", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string[] GetDistinctUserAddressState(string sessionID, string connectionContextName) {
             object[] results = this.Invoke("GetDistinctUserAddressState", new object[] {
                                                                           sessionID,
@@ -3109,7 +3109,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetDistinctUserAddressCountry", RequestNamespace = "http://workflow.example/ensemble", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetDistinctUserAddressCountry", RequestNamespace = "http://garrenia.com/ensemble", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string[] GetDistinctUserAddressCountry(string sessionID, string connectionContextName) {
             object[] results = this.Invoke("GetDistinctUserAddressCountry", new object[] {
                                                                             sessionID,
@@ -3156,7 +3156,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetDistinctReportProcessContactType", RequestNamespace = "http://workflow.example/ensemble", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetDistinctReportProcessContactType", RequestNamespace = "http://garrenia.com/ensemble", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string[] GetDistinctReportProcessContactType(string sessionID, string connectionContextName) {
             object[] results = this.Invoke("GetDistinctReportProcessContactType", new object[] {
                                                                                   sessionID,
@@ -3203,7 +3203,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetAllProfileTableNames", RequestNamespace = "http://workflow.example/ensemble", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllProfileTableNames", RequestNamespace = "http://garrenia.com/ensemble", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string[] GetAllProfileTableNames(string sessionID, string connectionContextName) {
             object[] results = this.Invoke("GetAllProfileTableNames", new object[] {
                                                                       sessionID,
@@ -3250,7 +3250,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetDistinctUserLocations", RequestNamespace = "http://workflow.example/ensemble", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetDistinctUserLocations", RequestNamespace = "http://garrenia.com/ensemble", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string[] GetDistinctUserLocations(string sessionID, string connectionContextName) {
             object[] results = this.Invoke("GetDistinctUserLocations", new object[] {
                                                                        sessionID,
@@ -3297,7 +3297,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetDistinctProjects", RequestNamespace = "http://workflow.example/ensemble", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetDistinctProjects", RequestNamespace = "http://garrenia.com/ensemble", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string[] GetDistinctProjects(string sessionID, string connectionContextName) {
             object[] results = this.Invoke("GetDistinctProjects", new object[] {
                                                                   sessionID,
@@ -3344,7 +3344,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetDistinctActivities", RequestNamespace = "http://workflow.example/ensemble", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetDistinctActivities", RequestNamespace = "http://garrenia.com/ensemble", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string[] GetDistinctActivities(string sessionID, string connectionContextName) {
             object[] results = this.Invoke("GetDistinctActivities", new object[] {
                                                                     sessionID,
@@ -3391,7 +3391,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetDistinctProjectTaskCategory", RequestNamespace = "http://workflow.example/ensemble", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetDistinctProjectTaskCategory", RequestNamespace = "http://garrenia.com/ensemble", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string[] GetDistinctProjectTaskCategory(string sessionID) {
             object[] results = this.Invoke("GetDistinctProjectTaskCategory", new object[] {
                                                                              sessionID
@@ -3435,7 +3435,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetProcessHistoryData", RequestNamespace = "http://workflow.example/ensemble", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetProcessHistoryData", RequestNamespace = "http://garrenia.com/ensemble", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ProcessHistoryData GetProcessHistoryData(string sessionID, string executionContextID, ProcessHistoryDataFilter filter) {
             object[] results = this.Invoke("GetProcessHistoryData", new object[] {
                                                                     sessionID,
@@ -3485,7 +3485,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetProcessHistoryDataByReportProcessID", RequestNamespace = "http://workflow.example/ensemble", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetProcessHistoryDataByReportProcessID", RequestNamespace = "http://garrenia.com/ensemble", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ProcessHistoryData GetProcessHistoryDataByReportProcessID(string sessionID, string processID, ProcessHistoryDataFilter filter) {
             object[] results = this.Invoke("GetProcessHistoryDataByReportProcessID", new object[] {
                                                                                      sessionID,
@@ -3535,7 +3535,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetAllProcessCommentsByExecutionContextID", RequestNamespace = "http://workflow.example/ensemble", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllProcessCommentsByExecutionContextID", RequestNamespace = "http://garrenia.com/ensemble", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ReportProcessComment[] GetAllProcessCommentsByExecutionContextID(string sessionID, string executionContextID) {
             object[] results = this.Invoke("GetAllProcessCommentsByExecutionContextID", new object[] {
                                                                                         sessionID,
@@ -3582,7 +3582,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetProcessPermsType", RequestNamespace = "http://workflow.example/ensemble", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetProcessPermsType", RequestNamespace = "http://garrenia.com/ensemble", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ProcessPermissionType GetProcessPermsType(string sessionID, string contextID) {
             object[] results = this.Invoke("GetProcessPermsType", new object[] {
                                                                   sessionID,
@@ -3629,7 +3629,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/PerformContainerAction", RequestNamespace = "http://workflow.example/ensemble", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/PerformContainerAction", RequestNamespace = "http://garrenia.com/ensemble", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void PerformContainerAction(string sessionID, Message dataMessage) {
             this.Invoke("PerformContainerAction", new object[] {
                                                       sessionID,
@@ -3674,7 +3674,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetProcessTypeActionPermission", RequestNamespace = "http://workflow.example/ensemble", ResponseNamespace = "http://workflow.example/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetProcessTypeActionPermission", RequestNamespace = "http://garrenia.com/ensemble", ResponseNamespace = "http://garrenia.com/ensemble", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool GetProcessTypeActionPermission(string sessionID, string processID, ProcessPermissionType permissionType) {
             object[] results = this.Invoke("GetProcessTypeActionPermission", new object[] {
                                                                              sessionID,

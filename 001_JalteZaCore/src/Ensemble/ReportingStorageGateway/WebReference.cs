@@ -9,7 +9,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://vendor.example/ensemble")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://garrenia.com/ensemble")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ProcessData))]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -370,7 +370,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://vendor.example/ensemble")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://garrenia.com/ensemble")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     public class ProcessData : LogProcessReport {
@@ -444,7 +444,7 @@ namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://vendor.example/ensemble")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://garrenia.com/ensemble")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     public class GaugeReport : CounterReport {

@@ -11,7 +11,7 @@ namespace JalteZa.Core.Ensemble.Reports {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.1433")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ReportsServiceSoap", Namespace="http://reports.example/ensemble")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="ReportsServiceSoap", Namespace="http://garrenia.com/ensemble")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(AbstractValidationObject))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(EntityBase))]
     public class ReportsService : System.Web.Services.Protocols.SoapHttpClientProtocol {
@@ -297,7 +297,7 @@ namespace JalteZa.Core.Ensemble.Reports {
         public event ImportReports1CompletedEventHandler ImportReports1Completed;
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://reports.example/ensemble/Login", RequestElementName="Login", RequestNamespace="http://reports.example/ensemble", ResponseElementName="LoginResponse", ResponseNamespace="http://reports.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/Login", RequestElementName="Login", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="LoginResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("LoginResult")]
         public string LoginUser(string userEmail, string password) {
             object[] results = this.Invoke("LoginUser", new object[] {
@@ -342,7 +342,7 @@ namespace JalteZa.Core.Ensemble.Reports {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://reports.example/ensemble/AddCategory", RequestNamespace="http://reports.example/ensemble", ResponseNamespace="http://reports.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddCategory", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string AddCategory(string sessionID, ReportCategory category) {
             object[] results = this.Invoke("AddCategory", new object[] {
                         sessionID,
@@ -386,7 +386,7 @@ namespace JalteZa.Core.Ensemble.Reports {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://reports.example/ensemble/AddCategoryWithPermissions", RequestElementName="AddCategoryWithPermissions", RequestNamespace="http://reports.example/ensemble", ResponseElementName="AddCategoryWithPermissionsResponse", ResponseNamespace="http://reports.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddCategoryWithPermissions", RequestElementName="AddCategoryWithPermissions", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="AddCategoryWithPermissionsResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.WebMethodAttribute(MessageName="AddCategory1")]
         [return: System.Xml.Serialization.XmlElementAttribute("AddCategoryWithPermissionsResult")]
         public string AddCategory(string sessionID, ReportCategory category, ReportCategoryPermission[] permissions) {
@@ -435,7 +435,7 @@ namespace JalteZa.Core.Ensemble.Reports {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://reports.example/ensemble/UpdateCategory", RequestNamespace="http://reports.example/ensemble", ResponseNamespace="http://reports.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UpdateCategory", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void UpdateCategory(string sessionID, ReportCategory category) {
             this.Invoke("UpdateCategory", new object[] {
                         sessionID,
@@ -477,7 +477,7 @@ namespace JalteZa.Core.Ensemble.Reports {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://reports.example/ensemble/DeleteCategory", RequestNamespace="http://reports.example/ensemble", ResponseNamespace="http://reports.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/DeleteCategory", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void DeleteCategory(string sessionID, string categoryID) {
             this.Invoke("DeleteCategory", new object[] {
                         sessionID,
@@ -519,7 +519,7 @@ namespace JalteZa.Core.Ensemble.Reports {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://reports.example/ensemble/DeleteCategoryWithOptions", RequestElementName="DeleteCategoryWithOptions", RequestNamespace="http://reports.example/ensemble", ResponseElementName="DeleteCategoryWithOptionsResponse", ResponseNamespace="http://reports.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/DeleteCategoryWithOptions", RequestElementName="DeleteCategoryWithOptions", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="DeleteCategoryWithOptionsResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.WebMethodAttribute(MessageName="DeleteCategory1")]
         public void DeleteCategory(string sessionID, string categoryID, ReportCategoryDeleteReportsOption reportOption, ReportCategoryDeleteSubCategoriesOption subOption) {
             this.Invoke("DeleteCategory1", new object[] {
@@ -568,7 +568,7 @@ namespace JalteZa.Core.Ensemble.Reports {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://reports.example/ensemble/GetCategoryByID", RequestNamespace="http://reports.example/ensemble", ResponseNamespace="http://reports.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetCategoryByID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ReportCategory GetCategoryByID(string sessionID, string categoryID) {
             object[] results = this.Invoke("GetCategoryByID", new object[] {
                         sessionID,
@@ -612,7 +612,7 @@ namespace JalteZa.Core.Ensemble.Reports {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://reports.example/ensemble/GetAllCategoriesByParent", RequestNamespace="http://reports.example/ensemble", ResponseNamespace="http://reports.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllCategoriesByParent", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ReportCategory[] GetAllCategoriesByParent(string sessionID, string parentCategoryID) {
             object[] results = this.Invoke("GetAllCategoriesByParent", new object[] {
                         sessionID,
@@ -656,7 +656,7 @@ namespace JalteZa.Core.Ensemble.Reports {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://reports.example/ensemble/GetAllCategoriesViewableInTree", RequestNamespace="http://reports.example/ensemble", ResponseNamespace="http://reports.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllCategoriesViewableInTree", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ReportCategory[] GetAllCategoriesViewableInTree(string sessionID) {
             object[] results = this.Invoke("GetAllCategoriesViewableInTree", new object[] {
                         sessionID});
@@ -697,7 +697,7 @@ namespace JalteZa.Core.Ensemble.Reports {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://reports.example/ensemble/GetAllOrphanReports", RequestNamespace="http://reports.example/ensemble", ResponseNamespace="http://reports.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllOrphanReports", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Report[] GetAllOrphanReports(string sessionID) {
             object[] results = this.Invoke("GetAllOrphanReports", new object[] {
                         sessionID});
@@ -738,7 +738,7 @@ namespace JalteZa.Core.Ensemble.Reports {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://reports.example/ensemble/GetAllOrphanReportsByTable", RequestNamespace="http://reports.example/ensemble", ResponseNamespace="http://reports.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllOrphanReportsByTable", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Report[] GetAllOrphanReportsByTable(string sessionID, ViewTable viewTable) {
             object[] results = this.Invoke("GetAllOrphanReportsByTable", new object[] {
                         sessionID,
@@ -782,7 +782,7 @@ namespace JalteZa.Core.Ensemble.Reports {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://reports.example/ensemble/AddPermissionToReportCategory", RequestNamespace="http://reports.example/ensemble", ResponseNamespace="http://reports.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddPermissionToReportCategory", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void AddPermissionToReportCategory(string sessionID, ReportCategoryPermission permission) {
             this.Invoke("AddPermissionToReportCategory", new object[] {
                         sessionID,
@@ -824,7 +824,7 @@ namespace JalteZa.Core.Ensemble.Reports {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://reports.example/ensemble/AddPermissionToReportCategoryRecursive", RequestElementName="AddPermissionToReportCategoryRecursive", RequestNamespace="http://reports.example/ensemble", ResponseElementName="AddPermissionToReportCategoryRecursiveResponse", ResponseNamespace="http://reports.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddPermissionToReportCategoryRecursive", RequestElementName="AddPermissionToReportCategoryRecursive", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="AddPermissionToReportCategoryRecursiveResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.WebMethodAttribute(MessageName="AddPermissionToReportCategory1")]
         public void AddPermissionToReportCategory(string sessionID, ReportCategoryPermission permission, bool recursive) {
             this.Invoke("AddPermissionToReportCategory1", new object[] {
@@ -870,7 +870,7 @@ namespace JalteZa.Core.Ensemble.Reports {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://reports.example/ensemble/UpdatePermissionForReportCategory", RequestNamespace="http://reports.example/ensemble", ResponseNamespace="http://reports.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UpdatePermissionForReportCategory", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void UpdatePermissionForReportCategory(string sessionID, ReportCategoryPermission permission) {
             this.Invoke("UpdatePermissionForReportCategory", new object[] {
                         sessionID,
@@ -912,7 +912,7 @@ namespace JalteZa.Core.Ensemble.Reports {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://reports.example/ensemble/UpdatePermissionForReportCategoryRecursive", RequestElementName="UpdatePermissionForReportCategoryRecursive", RequestNamespace="http://reports.example/ensemble", ResponseElementName="UpdatePermissionForReportCategoryRecursiveResponse", ResponseNamespace="http://reports.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UpdatePermissionForReportCategoryRecursive", RequestElementName="UpdatePermissionForReportCategoryRecursive", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="UpdatePermissionForReportCategoryRecursiveResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.WebMethodAttribute(MessageName="UpdatePermissionForReportCategory1")]
         public void UpdatePermissionForReportCategory(string sessionID, ReportCategoryPermission permission, bool recursive) {
             this.Invoke("UpdatePermissionForReportCategory1", new object[] {
@@ -958,7 +958,7 @@ namespace JalteZa.Core.Ensemble.Reports {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://reports.example/ensemble/DeletePermissionFromReportCategory", RequestNamespace="http://reports.example/ensemble", ResponseNamespace="http://reports.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/DeletePermissionFromReportCategory", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void DeletePermissionFromReportCategory(string sessionID, string permissionID) {
             this.Invoke("DeletePermissionFromReportCategory", new object[] {
                         sessionID,
@@ -1000,7 +1000,7 @@ namespace JalteZa.Core.Ensemble.Reports {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://reports.example/ensemble/DeletePermissionFromReportCategoryRecursive", RequestNamespace="http://reports.example/ensemble", ResponseNamespace="http://reports.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/DeletePermissionFromReportCategoryRecursive", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void DeletePermissionFromReportCategoryRecursive(string sessionID, string permissionID) {
             this.Invoke("DeletePermissionFromReportCategoryRecursive", new object[] {
                         sessionID,
@@ -1042,7 +1042,7 @@ namespace JalteZa.Core.Ensemble.Reports {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://reports.example/ensemble/GetAllPermissionsForCategoryByID", RequestElementName="GetAllPermissionsForCategoryByID", RequestNamespace="http://reports.example/ensemble", ResponseElementName="GetAllPermissionsForCategoryByIDResponse", ResponseNamespace="http://reports.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllPermissionsForCategoryByID", RequestElementName="GetAllPermissionsForCategoryByID", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="GetAllPermissionsForCategoryByIDResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlArrayAttribute("GetAllPermissionsForCategoryByIDResult")]
         public ReportCategoryPermission[] GetAllPermissionsForCategory(string sessionID, string categoryID) {
             object[] results = this.Invoke("GetAllPermissionsForCategory", new object[] {
@@ -1087,7 +1087,7 @@ namespace JalteZa.Core.Ensemble.Reports {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://reports.example/ensemble/GetAllPermissionsForCategoryFilter", RequestElementName="GetAllPermissionsForCategoryFilter", RequestNamespace="http://reports.example/ensemble", ResponseElementName="GetAllPermissionsForCategoryFilterResponse", ResponseNamespace="http://reports.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllPermissionsForCategoryFilter", RequestElementName="GetAllPermissionsForCategoryFilter", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="GetAllPermissionsForCategoryFilterResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.WebMethodAttribute(MessageName="GetAllPermissionsForCategory1")]
         [return: System.Xml.Serialization.XmlArrayAttribute("GetAllPermissionsForCategoryFilterResult")]
         public ReportCategoryPermission[] GetAllPermissionsForCategory(string sessionID, string categoryID, ReportCategoryPermissionType permFilter) {
@@ -1136,7 +1136,7 @@ namespace JalteZa.Core.Ensemble.Reports {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://reports.example/ensemble/GetUserPermissionsForCategory", RequestNamespace="http://reports.example/ensemble", ResponseNamespace="http://reports.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetUserPermissionsForCategory", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ReportCategoryPermissionType GetUserPermissionsForCategory(string sessionID, string categoryID) {
             object[] results = this.Invoke("GetUserPermissionsForCategory", new object[] {
                         sessionID,
@@ -1180,7 +1180,7 @@ namespace JalteZa.Core.Ensemble.Reports {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://reports.example/ensemble/AddReport", RequestNamespace="http://reports.example/ensemble", ResponseNamespace="http://reports.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddReport", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string AddReport(string sessionID, Report report, string[] categoryIDs, ReportPermission[] permissions) {
             object[] results = this.Invoke("AddReport", new object[] {
                         sessionID,
@@ -1230,7 +1230,7 @@ namespace JalteZa.Core.Ensemble.Reports {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://reports.example/ensemble/AddReportToCategory", RequestNamespace="http://reports.example/ensemble", ResponseNamespace="http://reports.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddReportToCategory", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void AddReportToCategory(string sessionID, string reportID, string categoryID) {
             this.Invoke("AddReportToCategory", new object[] {
                         sessionID,
@@ -1275,7 +1275,7 @@ namespace JalteZa.Core.Ensemble.Reports {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://reports.example/ensemble/RemoveReportFromCategory", RequestNamespace="http://reports.example/ensemble", ResponseNamespace="http://reports.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/RemoveReportFromCategory", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void RemoveReportFromCategory(string sessionID, string reportID, string categoryID) {
             this.Invoke("RemoveReportFromCategory", new object[] {
                         sessionID,
@@ -1320,7 +1320,7 @@ namespace JalteZa.Core.Ensemble.Reports {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://reports.example/ensemble/UpdateReport", RequestNamespace="http://reports.example/ensemble", ResponseNamespace="http://reports.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UpdateReport", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void UpdateReport(string sessionID, Report report) {
             this.Invoke("UpdateReport", new object[] {
                         sessionID,
@@ -1362,7 +1362,7 @@ namespace JalteZa.Core.Ensemble.Reports {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://reports.example/ensemble/UpdateReportWithPermissions", RequestNamespace="http://reports.example/ensemble", ResponseNamespace="http://reports.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UpdateReportWithPermissions", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void UpdateReportWithPermissions(string sessionID, Report report, ReportPermission[] permissions) {
             this.Invoke("UpdateReportWithPermissions", new object[] {
                         sessionID,
@@ -1407,7 +1407,7 @@ namespace JalteZa.Core.Ensemble.Reports {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://reports.example/ensemble/DeleteReport", RequestNamespace="http://reports.example/ensemble", ResponseNamespace="http://reports.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/DeleteReport", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void DeleteReport(string sessionID, string reportID) {
             this.Invoke("DeleteReport", new object[] {
                         sessionID,
@@ -1449,7 +1449,7 @@ namespace JalteZa.Core.Ensemble.Reports {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://reports.example/ensemble/GetReportByID", RequestNamespace="http://reports.example/ensemble", ResponseNamespace="http://reports.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetReportByID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Report GetReportByID(string sessionID, string reportID) {
             object[] results = this.Invoke("GetReportByID", new object[] {
                         sessionID,
@@ -1493,7 +1493,7 @@ namespace JalteZa.Core.Ensemble.Reports {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://reports.example/ensemble/GetAllReportsInCategory", RequestNamespace="http://reports.example/ensemble", ResponseNamespace="http://reports.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllReportsInCategory", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Report[] GetAllReportsInCategory(string sessionID, string categoryID) {
             object[] results = this.Invoke("GetAllReportsInCategory", new object[] {
                         sessionID,
@@ -1537,7 +1537,7 @@ namespace JalteZa.Core.Ensemble.Reports {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://reports.example/ensemble/GetReportsInCategoryByTable", RequestNamespace="http://reports.example/ensemble", ResponseNamespace="http://reports.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetReportsInCategoryByTable", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Report[] GetReportsInCategoryByTable(string sessionID, string categoryID, ViewTable viewType) {
             object[] results = this.Invoke("GetReportsInCategoryByTable", new object[] {
                         sessionID,
@@ -1584,7 +1584,7 @@ namespace JalteZa.Core.Ensemble.Reports {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://reports.example/ensemble/GetReportsForSelection", RequestNamespace="http://reports.example/ensemble", ResponseNamespace="http://reports.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetReportsForSelection", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ReportSelectionInfo[] GetReportsForSelection(string sessionID, ReportViewType viewType, bool filterByTable, ViewTable filterTable) {
             object[] results = this.Invoke("GetReportsForSelection", new object[] {
                         sessionID,
@@ -1634,7 +1634,7 @@ namespace JalteZa.Core.Ensemble.Reports {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://reports.example/ensemble/ReportHaveChilds", RequestNamespace="http://reports.example/ensemble", ResponseNamespace="http://reports.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/ReportHaveChilds", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool ReportHaveChilds(string sessionID, string reportID) {
             object[] results = this.Invoke("ReportHaveChilds", new object[] {
                         sessionID,
@@ -1678,7 +1678,7 @@ namespace JalteZa.Core.Ensemble.Reports {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://reports.example/ensemble/GetReportDataByID", RequestNamespace="http://reports.example/ensemble", ResponseNamespace="http://reports.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetReportDataByID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ReportData GetReportDataByID(string sessionID, string reportID) {
             object[] results = this.Invoke("GetReportDataByID", new object[] {
                         sessionID,
@@ -1722,7 +1722,7 @@ namespace JalteZa.Core.Ensemble.Reports {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://reports.example/ensemble/UpdateReportData", RequestNamespace="http://reports.example/ensemble", ResponseNamespace="http://reports.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UpdateReportData", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void UpdateReportData(string sessionID, ReportData reportData) {
             this.Invoke("UpdateReportData", new object[] {
                         sessionID,
@@ -1764,7 +1764,7 @@ namespace JalteZa.Core.Ensemble.Reports {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://reports.example/ensemble/GetDBFilterViewData", RequestNamespace="http://reports.example/ensemble", ResponseNamespace="http://reports.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetDBFilterViewData", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] GetDBFilterViewData(string sessionID, string reportID) {
             object[] results = this.Invoke("GetDBFilterViewData", new object[] {
@@ -1809,7 +1809,7 @@ namespace JalteZa.Core.Ensemble.Reports {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://reports.example/ensemble/GetUserPermissionsForReport", RequestNamespace="http://reports.example/ensemble", ResponseNamespace="http://reports.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetUserPermissionsForReport", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ReportPermissionType GetUserPermissionsForReport(string sessionID, string reportID) {
             object[] results = this.Invoke("GetUserPermissionsForReport", new object[] {
                         sessionID,
@@ -1853,7 +1853,7 @@ namespace JalteZa.Core.Ensemble.Reports {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://reports.example/ensemble/GetAllPermissionsForReportByID", RequestElementName="GetAllPermissionsForReportByID", RequestNamespace="http://reports.example/ensemble", ResponseElementName="GetAllPermissionsForReportByIDResponse", ResponseNamespace="http://reports.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllPermissionsForReportByID", RequestElementName="GetAllPermissionsForReportByID", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="GetAllPermissionsForReportByIDResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlArrayAttribute("GetAllPermissionsForReportByIDResult")]
         public ReportPermission[] GetAllPermissionsForReport(string sessionID, string reportID) {
             object[] results = this.Invoke("GetAllPermissionsForReport", new object[] {
@@ -1898,7 +1898,7 @@ namespace JalteZa.Core.Ensemble.Reports {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://reports.example/ensemble/GetAllPermissionsForReportFilter", RequestElementName="GetAllPermissionsForReportFilter", RequestNamespace="http://reports.example/ensemble", ResponseElementName="GetAllPermissionsForReportFilterResponse", ResponseNamespace="http://reports.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllPermissionsForReportFilter", RequestElementName="GetAllPermissionsForReportFilter", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="GetAllPermissionsForReportFilterResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.WebMethodAttribute(MessageName="GetAllPermissionsForReport1")]
         [return: System.Xml.Serialization.XmlArrayAttribute("GetAllPermissionsForReportFilterResult")]
         public ReportPermission[] GetAllPermissionsForReport(string sessionID, string reportID, ReportPermissionType permFilter) {
@@ -1947,7 +1947,7 @@ namespace JalteZa.Core.Ensemble.Reports {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://reports.example/ensemble/AddPermissionToReport", RequestNamespace="http://reports.example/ensemble", ResponseNamespace="http://reports.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddPermissionToReport", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void AddPermissionToReport(string sessionID, ReportPermission permission) {
             this.Invoke("AddPermissionToReport", new object[] {
                         sessionID,
@@ -1989,7 +1989,7 @@ namespace JalteZa.Core.Ensemble.Reports {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://reports.example/ensemble/UpdatePermissionForReport", RequestNamespace="http://reports.example/ensemble", ResponseNamespace="http://reports.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UpdatePermissionForReport", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void UpdatePermissionForReport(string sessionID, ReportPermission permission) {
             this.Invoke("UpdatePermissionForReport", new object[] {
                         sessionID,
@@ -2031,7 +2031,7 @@ namespace JalteZa.Core.Ensemble.Reports {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://reports.example/ensemble/DeletePermissionFromReport", RequestNamespace="http://reports.example/ensemble", ResponseNamespace="http://reports.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/DeletePermissionFromReport", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void DeletePermissionFromReport(string sessionID, string permissionID) {
             this.Invoke("DeletePermissionFromReport", new object[] {
                         sessionID,
@@ -2073,7 +2073,7 @@ namespace JalteZa.Core.Ensemble.Reports {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://reports.example/ensemble/GetReportDefinitionByID", RequestNamespace="http://reports.example/ensemble", ResponseNamespace="http://reports.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetReportDefinitionByID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ReportDefinition GetReportDefinitionByID(string sessionID, string reportID) {
             object[] results = this.Invoke("GetReportDefinitionByID", new object[] {
                         sessionID,
@@ -2117,7 +2117,7 @@ namespace JalteZa.Core.Ensemble.Reports {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://reports.example/ensemble/SearchReports", RequestNamespace="http://reports.example/ensemble", ResponseNamespace="http://reports.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/SearchReports", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ReportDefinition[] SearchReports(string sessionID, string TextToSearch) {
             object[] results = this.Invoke("SearchReports", new object[] {
                         sessionID,
@@ -2161,7 +2161,7 @@ namespace JalteZa.Core.Ensemble.Reports {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://reports.example/ensemble/ExecuteReport", RequestNamespace="http://reports.example/ensemble", ResponseNamespace="http://reports.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/ExecuteReport", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet ExecuteReport(string sessionID, string reportID) {
             object[] results = this.Invoke("ExecuteReport", new object[] {
                         sessionID,
@@ -2205,7 +2205,7 @@ namespace JalteZa.Core.Ensemble.Reports {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://reports.example/ensemble/ExecuteReportWithRuntimeValues", RequestNamespace="http://reports.example/ensemble", ResponseNamespace="http://reports.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/ExecuteReportWithRuntimeValues", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet ExecuteReportWithRuntimeValues(string sessionID, string reportID, [System.Xml.Serialization.XmlArrayItemAttribute(IsNullable=false)] KeyValuePairOfStringObject[] runtimeValues) {
             object[] results = this.Invoke("ExecuteReportWithRuntimeValues", new object[] {
                         sessionID,
@@ -2252,7 +2252,7 @@ namespace JalteZa.Core.Ensemble.Reports {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://reports.example/ensemble/GenerateService", RequestNamespace="http://reports.example/ensemble", ResponseNamespace="http://reports.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GenerateService", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string GenerateService(string sessionID, ReportData reportData, string namespaceName, string webserviceName, string className) {
             object[] results = this.Invoke("GenerateService", new object[] {
                         sessionID,
@@ -2305,7 +2305,7 @@ namespace JalteZa.Core.Ensemble.Reports {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://reports.example/ensemble/GetMostUsedFilters", RequestNamespace="http://reports.example/ensemble", ResponseNamespace="http://reports.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetMostUsedFilters", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string[] GetMostUsedFilters(string sessionID) {
             object[] results = this.Invoke("GetMostUsedFilters", new object[] {
                         sessionID});
@@ -2346,7 +2346,7 @@ namespace JalteZa.Core.Ensemble.Reports {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://reports.example/ensemble/ImportReports", RequestNamespace="http://reports.example/ensemble", ResponseNamespace="http://reports.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/ImportReports", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool ImportReports(string sessionID, [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")] byte[] buffer, out string[] messages) {
             object[] results = this.Invoke("ImportReports", new object[] {
                         sessionID,
@@ -2392,7 +2392,7 @@ namespace JalteZa.Core.Ensemble.Reports {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://reports.example/ensemble/ImportReportsWithOverwrite", RequestElementName="ImportReportsWithOverwrite", RequestNamespace="http://reports.example/ensemble", ResponseElementName="ImportReportsWithOverwriteResponse", ResponseNamespace="http://reports.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/ImportReportsWithOverwrite", RequestElementName="ImportReportsWithOverwrite", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="ImportReportsWithOverwriteResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.WebMethodAttribute(MessageName="ImportReports1")]
         [return: System.Xml.Serialization.XmlElementAttribute("ImportReportsWithOverwriteResult")]
         public bool ImportReports(string sessionID, [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")] byte[] buffer, bool overwrite, out string[] messages) {

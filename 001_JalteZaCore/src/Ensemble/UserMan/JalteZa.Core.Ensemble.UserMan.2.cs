@@ -1,11 +1,5 @@
 namespace JalteZa.Core.Ensemble.UserMan {
     /// <remarks/>
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AbstractEventDataType))]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.4927")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="UsermanSoap", Namespace="http://garrenia.com/ensemble")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(EntityBase))]
     public partial class Userman : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>

@@ -7,12 +7,6 @@ namespace JalteZa.Core.Ensemble.UserMan {
     using System.Xml.Serialization;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.4927")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="UsermanSoap", Namespace="http://vendor.example/ensemble")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(EntityBase))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AbstractEventDataType))]
     public partial class Userman : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public System.IAsyncResult BeginRegisterNewAccountWithConfirmation1(UserInfo userInfo, string phoneNumber, string password, string[] keys, string[] values, SecurityQuestion[] questions, System.AsyncCallback callback, object asyncState) {
@@ -53,8 +47,8 @@ namespace JalteZa.Core.Ensemble.UserMan {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/RegisterNewAccountWithConfirmationWithInstance" +
-            "", RequestElementName="RegisterNewAccountWithConfirmationWithInstance", RequestNamespace="http://vendor.example/ensemble", ResponseElementName="RegisterNewAccountWithConfirmationWithInstanceResponse", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/RegisterNewAccountWithConfirmationWithInstance" +
+            "", RequestElementName="RegisterNewAccountWithConfirmationWithInstance", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="RegisterNewAccountWithConfirmationWithInstanceResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.WebMethodAttribute(MessageName="RegisterNewAccountWithConfirmation2")]
         public void RegisterNewAccountWithConfirmation(UserInfo userInfo, string phoneNumber, string password, string[] keys, string[] values, SecurityQuestion[] questions, string urlParams, string instanceName) {
             this.Invoke("RegisterNewAccountWithConfirmation2", new object[] {
@@ -110,7 +104,7 @@ namespace JalteZa.Core.Ensemble.UserMan {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/AddSecurityQuestion", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddSecurityQuestion", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string AddSecurityQuestion(string sessionID, SecurityQuestion question) {
             object[] results = this.Invoke("AddSecurityQuestion", new object[] {
                         sessionID,
@@ -149,7 +143,7 @@ namespace JalteZa.Core.Ensemble.UserMan {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetUserQuestionsForAnswering", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetUserQuestionsForAnswering", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public SecurityQuestion[] GetUserQuestionsForAnswering(string userEmail) {
             object[] results = this.Invoke("GetUserQuestionsForAnswering", new object[] {
                         userEmail});
@@ -185,7 +179,7 @@ namespace JalteZa.Core.Ensemble.UserMan {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetUserQuestionsForAnsweringWithInstance", RequestElementName="GetUserQuestionsForAnsweringWithInstance", RequestNamespace="http://vendor.example/ensemble", ResponseElementName="GetUserQuestionsForAnsweringWithInstanceResponse", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetUserQuestionsForAnsweringWithInstance", RequestElementName="GetUserQuestionsForAnsweringWithInstance", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="GetUserQuestionsForAnsweringWithInstanceResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.WebMethodAttribute(MessageName="GetUserQuestionsForAnswering1")]
         [return: System.Xml.Serialization.XmlArrayAttribute("GetUserQuestionsForAnsweringWithInstanceResult")]
         public SecurityQuestion[] GetUserQuestionsForAnswering(string userEmail, string instanceName) {
@@ -226,7 +220,7 @@ namespace JalteZa.Core.Ensemble.UserMan {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetUserQuestions", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetUserQuestions", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public SecurityQuestion[] GetUserQuestions(string sessionID) {
             object[] results = this.Invoke("GetUserQuestions", new object[] {
                         sessionID});
@@ -262,7 +256,7 @@ namespace JalteZa.Core.Ensemble.UserMan {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetSecurityQuestionByID", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetSecurityQuestionByID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public SecurityQuestion GetSecurityQuestionByID(string sessionID, string questionID) {
             object[] results = this.Invoke("GetSecurityQuestionByID", new object[] {
                         sessionID,
@@ -301,7 +295,7 @@ namespace JalteZa.Core.Ensemble.UserMan {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/UpdateSecurityQuestion", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UpdateSecurityQuestion", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void UpdateSecurityQuestion(string sessionID, string questionID, string newAnswer) {
             this.Invoke("UpdateSecurityQuestion", new object[] {
                         sessionID,
@@ -341,7 +335,7 @@ namespace JalteZa.Core.Ensemble.UserMan {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/RemoveSecurityQuestionFromUser", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/RemoveSecurityQuestionFromUser", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void RemoveSecurityQuestionFromUser(string sessionID, string userID, string questionID) {
             this.Invoke("RemoveSecurityQuestionFromUser", new object[] {
                         sessionID,
@@ -381,7 +375,7 @@ namespace JalteZa.Core.Ensemble.UserMan {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/TestIfUserExistsWithInstance", RequestElementName="TestIfUserExistsWithInstance", RequestNamespace="http://vendor.example/ensemble", ResponseElementName="TestIfUserExistsWithInstanceResponse", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/TestIfUserExistsWithInstance", RequestElementName="TestIfUserExistsWithInstance", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="TestIfUserExistsWithInstanceResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("TestIfUserExistsWithInstanceResult")]
         public bool TestIfUserExists(string userEmail, string instanceName) {
             object[] results = this.Invoke("TestIfUserExists", new object[] {
@@ -421,7 +415,7 @@ namespace JalteZa.Core.Ensemble.UserMan {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/TestIfUserExistsWith", RequestElementName="TestIfUserExistsWith", RequestNamespace="http://vendor.example/ensemble", ResponseElementName="TestIfUserExistsWithResponse", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/TestIfUserExistsWith", RequestElementName="TestIfUserExistsWith", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="TestIfUserExistsWithResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.WebMethodAttribute(MessageName="TestIfUserExists1")]
         [return: System.Xml.Serialization.XmlElementAttribute("TestIfUserExistsWithResult")]
         public bool TestIfUserExists(string userEmail) {
@@ -459,7 +453,7 @@ namespace JalteZa.Core.Ensemble.UserMan {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/PerformAnonymousLoginWithInstance", RequestElementName="PerformAnonymousLoginWithInstance", RequestNamespace="http://vendor.example/ensemble", ResponseElementName="PerformAnonymousLoginWithInstanceResponse", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/PerformAnonymousLoginWithInstance", RequestElementName="PerformAnonymousLoginWithInstance", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="PerformAnonymousLoginWithInstanceResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("PerformAnonymousLoginWithInstanceResult")]
         public string PerformAnonymousLogin(string connectionInstance) {
             object[] results = this.Invoke("PerformAnonymousLogin", new object[] {
@@ -496,7 +490,7 @@ namespace JalteZa.Core.Ensemble.UserMan {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/PerformAnonymousLogin", RequestElementName="PerformAnonymousLogin", RequestNamespace="http://vendor.example/ensemble", ResponseElementName="PerformAnonymousLoginResponse", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/PerformAnonymousLogin", RequestElementName="PerformAnonymousLogin", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="PerformAnonymousLoginResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.WebMethodAttribute(MessageName="PerformAnonymousLogin1")]
         [return: System.Xml.Serialization.XmlElementAttribute("PerformAnonymousLoginResult")]
         public string PerformAnonymousLogin() {
@@ -531,7 +525,7 @@ namespace JalteZa.Core.Ensemble.UserMan {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetReferenceName", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetReferenceName", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string GetReferenceName(string sessionID, PermissionType refType, string refID) {
             object[] results = this.Invoke("GetReferenceName", new object[] {
                         sessionID,

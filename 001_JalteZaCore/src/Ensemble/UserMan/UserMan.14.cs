@@ -84,9 +84,9 @@ namespace JalteZa.Core.Ensemble.UserMan {
         private void OnGetSpecificUserPermissionsOperationCompleted(object arg) {
             // When bbk is null the completion is dropped silently, including any error. Attach a
             // handler before calling the Async method if the result or the failure matters.
-            if ((this.bbk != null)) {
+            if ((this.GetSpecificUserPermissionsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bbk(this, new GetSpecificUserPermissionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSpecificUserPermissionsCompleted(this, new GetSpecificUserPermissionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -123,9 +123,9 @@ namespace JalteZa.Core.Ensemble.UserMan {
         }
         
         private void OnGetUserPermissionByPermissionIDOperationCompleted(object arg) {
-            if ((this.bbl != null)) {
+            if ((this.GetUserPermissionByPermissionIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bbl(this, new GetUserPermissionByPermissionIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetUserPermissionByPermissionIDCompleted(this, new GetUserPermissionByPermissionIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -172,9 +172,9 @@ namespace JalteZa.Core.Ensemble.UserMan {
         }
         
         private void OnGetUserPermissionByPermissionIDAndRelationshipTypeIDOperationCompleted(object arg) {
-            if ((this.bbm != null)) {
+            if ((this.GetUserPermissionByPermissionIDAndRelationshipTypeIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bbm(this, new GetUserPermissionByPermissionIDAndRelationshipTypeIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetUserPermissionByPermissionIDAndRelationshipTypeIDCompleted(this, new GetUserPermissionByPermissionIDAndRelationshipTypeIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -220,11 +220,11 @@ namespace JalteZa.Core.Ensemble.UserMan {
         }
         
         private void OnAddUserToGroupByIDOperationCompleted(object arg) {
-            if ((this.bbn != null)) {
+            if ((this.AddUserToGroupByIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Operations without a return value complete with plain AsyncCompletedEventArgs,
                 // which carries no Results. Handlers can only check Error and Cancelled.
-                this.bbn(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddUserToGroupByIDCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -266,9 +266,9 @@ namespace JalteZa.Core.Ensemble.UserMan {
         }
         
         private void OnAddUserToGroupWithoutUserReferenceLookUpOperationCompleted(object arg) {
-            if ((this.bbo != null)) {
+            if ((this.AddUserToGroupWithoutUserReferenceLookUpCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bbo(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddUserToGroupWithoutUserReferenceLookUpCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -330,9 +330,9 @@ namespace JalteZa.Core.Ensemble.UserMan {
         }
         
         private void OnAddUserToGroupByID1OperationCompleted(object arg) {
-            if ((this.bbp != null)) {
+            if ((this.AddUserToGroupByID1Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bbp(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddUserToGroupByID1Completed(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -370,9 +370,9 @@ namespace JalteZa.Core.Ensemble.UserMan {
         }
         
         private void OnAddUserToGroupByEmailOperationCompleted(object arg) {
-            if ((this.bbq != null)) {
+            if ((this.AddUserToGroupByEmailCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bbq(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddUserToGroupByEmailCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -410,9 +410,9 @@ namespace JalteZa.Core.Ensemble.UserMan {
         }
         
         private void OnRemoveUserFromGroupByIDOperationCompleted(object arg) {
-            if ((this.bbr != null)) {
+            if ((this.RemoveUserFromGroupByIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bbr(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RemoveUserFromGroupByIDCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -450,9 +450,9 @@ namespace JalteZa.Core.Ensemble.UserMan {
         }
         
         private void OnRemoveUserFromGroupByIDWithoutUserReferenceLookupOperationCompleted(object arg) {
-            if ((this.bbs != null)) {
+            if ((this.RemoveUserFromGroupByIDWithoutUserReferenceLookupCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bbs(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RemoveUserFromGroupByIDWithoutUserReferenceLookupCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -494,9 +494,9 @@ namespace JalteZa.Core.Ensemble.UserMan {
         }
         
         private void OnRemoveUserGroupByGroupIDOperationCompleted(object arg) {
-            if ((this.bbt != null)) {
+            if ((this.RemoveUserGroupByGroupIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bbt(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RemoveUserGroupByGroupIDCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -534,9 +534,9 @@ namespace JalteZa.Core.Ensemble.UserMan {
         }
         
         private void OnRemoveUserFromGroupByEmailOperationCompleted(object arg) {
-            if ((this.bbu != null)) {
+            if ((this.RemoveUserFromGroupByEmailCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bbu(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RemoveUserFromGroupByEmailCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -577,11 +577,11 @@ namespace JalteZa.Core.Ensemble.UserMan {
         }
         
         private void OnGetUserGroupsOperationCompleted(object arg) {
-            if ((this.bbv != null)) {
+            if ((this.GetUserGroupsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Unlike the group add and remove operations, this one returns data, so
                 // invokeArgs.Results is passed on to the event args.
-                this.bbv(this, new GetUserGroupsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetUserGroupsCompleted(this, new GetUserGroupsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -6,12 +6,6 @@ using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 
 namespace JalteZa.Core.Ensemble.UserMan {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.4927")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="UsermanSoap", Namespace="http://garrenia.com/ensemble")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(EntityBase))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AbstractEventDataType))]
     public partial class Userman : System.Web.Services.Protocols.SoapHttpClientProtocol {
         public event AddPermissionsToGroupCompletedEventHandler AddPermissionsToGroupCompleted;
         

@@ -14,13 +14,13 @@ namespace JalteZa.Core.Ensemble.UserMan {
         /// and any error are dropped without notice.
         /// </summary>
         private void OnGetUserFinancialTransactionIDOperationCompleted(object arg) {
-            if ((this.auv != null)) {
+            if ((this.GetUserFinancialTransactionIDCompleted != null)) {
                 // InvokeAsync always hands back an InvokeCompletedEventArgs, so this cast only
                 // fails if the callback is invoked from somewhere else.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Errors and cancellation are not thrown here. They travel in the event args for
                 // the handler to inspect.
-                this.auv(this, new GetUserFinancialTransactionIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetUserFinancialTransactionIDCompleted(this, new GetUserFinancialTransactionIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -29,7 +29,7 @@ namespace JalteZa.Core.Ensemble.UserMan {
         /// The order of the object[] passed to Invoke must follow the parameter order of this
         /// signature.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.example/ensemble/GetUserFinancialTransactionIDs", RequestNamespace="http://garrenia.example/ensemble", ResponseNamespace="http://garrenia.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetUserFinancialTransactionIDs", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public UserFinancialTransaction[] GetUserFinancialTransactionIDs(string sessionID) {
             // Invoke blocks until the response arrives. A SOAP fault or transport failure is
             // thrown here as an exception rather than being returned.
@@ -79,9 +79,9 @@ namespace JalteZa.Core.Ensemble.UserMan {
         }
         
         private void OnGetUserFinancialTransactionIDsOperationCompleted(object arg) {
-            if ((this.auw != null)) {
+            if ((this.GetUserFinancialTransactionIDsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.auw(this, new GetUserFinancialTransactionIDsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetUserFinancialTransactionIDsCompleted(this, new GetUserFinancialTransactionIDsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -92,7 +92,7 @@ namespace JalteZa.Core.Ensemble.UserMan {
         /// names here set the wire names, so the server still sees
         /// GetUserFinancialTransactionIDsByUserID.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.example/ensemble/GetUserFinancialTransactionIDsByUserID", RequestElementName="GetUserFinancialTransactionIDsByUserID", RequestNamespace="http://garrenia.example/ensemble", ResponseElementName="GetUserFinancialTransactionIDsByUserIDResponse", ResponseNamespace="http://garrenia.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetUserFinancialTransactionIDsByUserID", RequestElementName="GetUserFinancialTransactionIDsByUserID", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="GetUserFinancialTransactionIDsByUserIDResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlArrayAttribute("GetUserFinancialTransactionIDsByUserIDResult")]
         [System.Web.Services.WebMethodAttribute(MessageName="GetUserFinancialTransactionIDs1")]
         public UserFinancialTransaction[] GetUserFinancialTransactionIDs(string sessionID, string userID) {
@@ -130,16 +130,16 @@ namespace JalteZa.Core.Ensemble.UserMan {
         }
         
         private void OnGetUserFinancialTransactionIDs1OperationCompleted(object arg) {
-            if ((this.aux != null)) {
+            if ((this.GetUserFinancialTransactionIDs1Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aux(this, new GetUserFinancialTransactionIDs1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetUserFinancialTransactionIDs1Completed(this, new GetUserFinancialTransactionIDs1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <summary>
         /// The balance comes back as decimal, so no rounding happens in the client.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.example/ensemble/GetAccountBalance", RequestNamespace="http://garrenia.example/ensemble", ResponseNamespace="http://garrenia.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAccountBalance", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public decimal GetAccountBalance(string sessionID, string userID) {
             object[] results = this.Invoke("GetAccountBalance", new object[] {
                         sessionID,
@@ -174,9 +174,9 @@ namespace JalteZa.Core.Ensemble.UserMan {
         }
         
         private void OnGetAccountBalanceOperationCompleted(object arg) {
-            if ((this.auy != null)) {
+            if ((this.GetAccountBalanceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.auy(this, new GetAccountBalanceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAccountBalanceCompleted(this, new GetAccountBalanceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -184,7 +184,7 @@ namespace JalteZa.Core.Ensemble.UserMan {
         /// The SOAP action and element are AddUserAddressByID, while the method is looked up as
         /// "AddUserAddress". The attribute decides what goes on the wire.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.example/ensemble/AddUserAddressByID", RequestElementName="AddUserAddressByID", RequestNamespace="http://garrenia.example/ensemble", ResponseElementName="AddUserAddressByIDResponse", ResponseNamespace="http://garrenia.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddUserAddressByID", RequestElementName="AddUserAddressByID", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="AddUserAddressByIDResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void AddUserAddress(string sessionID, UserAddress address) {
             // The call has no return value, so the results array is ignored. Failures surface only
             // as exceptions.
@@ -221,13 +221,13 @@ namespace JalteZa.Core.Ensemble.UserMan {
         /// value to carry.
         /// </summary>
         private void OnAddUserAddressOperationCompleted(object arg) {
-            if ((this.auz != null)) {
+            if ((this.AddUserAddressCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.auz(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddUserAddressCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.example/ensemble/RemoveUserAddress", RequestNamespace="http://garrenia.example/ensemble", ResponseNamespace="http://garrenia.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/RemoveUserAddress", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void RemoveUserAddress(string sessionID, string userID, string userAddressID) {
             this.Invoke("RemoveUserAddress", new object[] {
                         sessionID,
@@ -261,13 +261,13 @@ namespace JalteZa.Core.Ensemble.UserMan {
         }
         
         private void OnRemoveUserAddressOperationCompleted(object arg) {
-            if ((this.ava != null)) {
+            if ((this.RemoveUserAddressCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ava(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RemoveUserAddressCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.example/ensemble/RemoveUserAddressByEmail", RequestNamespace="http://garrenia.example/ensemble", ResponseNamespace="http://garrenia.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/RemoveUserAddressByEmail", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void RemoveUserAddressByEmail(string sessionID, string userEmail, string userAddressID) {
             this.Invoke("RemoveUserAddressByEmail", new object[] {
                         sessionID,
@@ -301,13 +301,13 @@ namespace JalteZa.Core.Ensemble.UserMan {
         }
         
         private void OnRemoveUserAddressByEmailOperationCompleted(object arg) {
-            if ((this.avb != null)) {
+            if ((this.RemoveUserAddressByEmailCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.avb(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RemoveUserAddressByEmailCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.example/ensemble/RemoveUserAddressByUserID", RequestNamespace="http://garrenia.example/ensemble", ResponseNamespace="http://garrenia.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/RemoveUserAddressByUserID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void RemoveUserAddressByUserID(string sessionID, string userID) {
             this.Invoke("RemoveUserAddressByUserID", new object[] {
                         sessionID,
@@ -338,13 +338,13 @@ namespace JalteZa.Core.Ensemble.UserMan {
         }
         
         private void OnRemoveUserAddressByUserIDOperationCompleted(object arg) {
-            if ((this.avc != null)) {
+            if ((this.RemoveUserAddressByUserIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.avc(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RemoveUserAddressByUserIDCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.example/ensemble/UpdateUserAddress", RequestNamespace="http://garrenia.example/ensemble", ResponseNamespace="http://garrenia.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UpdateUserAddress", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void UpdateUserAddress(string sessionID, UserAddress address) {
             this.Invoke("UpdateUserAddress", new object[] {
                         sessionID,
@@ -375,13 +375,13 @@ namespace JalteZa.Core.Ensemble.UserMan {
         }
         
         private void OnUpdateUserAddressOperationCompleted(object arg) {
-            if ((this.avd != null)) {
+            if ((this.UpdateUserAddressCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.avd(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateUserAddressCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.example/ensemble/GetUserAddress", RequestNamespace="http://garrenia.example/ensemble", ResponseNamespace="http://garrenia.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetUserAddress", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public UserAddress GetUserAddress(string sessionID, string addressID) {
             object[] results = this.Invoke("GetUserAddress", new object[] {
                         sessionID,
@@ -414,13 +414,13 @@ namespace JalteZa.Core.Ensemble.UserMan {
         }
         
         private void OnGetUserAddressOperationCompleted(object arg) {
-            if ((this.ave != null)) {
+            if ((this.GetUserAddressCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ave(this, new GetUserAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetUserAddressCompleted(this, new GetUserAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.example/ensemble/GetUserAddresses", RequestNamespace="http://garrenia.example/ensemble", ResponseNamespace="http://garrenia.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetUserAddresses", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public UserAddress[] GetUserAddresses(string sessionID) {
             object[] results = this.Invoke("GetUserAddresses", new object[] {
                         sessionID});
@@ -450,9 +450,9 @@ namespace JalteZa.Core.Ensemble.UserMan {
         }
         
         private void OnGetUserAddressesOperationCompleted(object arg) {
-            if ((this.avf != null)) {
+            if ((this.GetUserAddressesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.avf(this, new GetUserAddressesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetUserAddressesCompleted(this, new GetUserAddressesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -461,7 +461,7 @@ namespace JalteZa.Core.Ensemble.UserMan {
         /// The wire element keeps the service's own spelling, GetUserAddresssByUserID, which must
         /// match the service contract exactly.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.example/ensemble/GetUserAddresssByUserID", RequestElementName="GetUserAddresssByUserID", RequestNamespace="http://garrenia.example/ensemble", ResponseElementName="GetUserAddresssByUserIDResponse", ResponseNamespace="http://garrenia.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetUserAddresssByUserID", RequestElementName="GetUserAddresssByUserID", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="GetUserAddresssByUserIDResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlArrayAttribute("GetUserAddresssByUserIDResult")]
         [System.Web.Services.WebMethodAttribute(MessageName="GetUserAddresses1")]
         public UserAddress[] GetUserAddresses(string sessionID, string userID) {
@@ -497,9 +497,9 @@ namespace JalteZa.Core.Ensemble.UserMan {
         }
         
         private void OnGetUserAddresses1OperationCompleted(object arg) {
-            if ((this.avg != null)) {
+            if ((this.GetUserAddresses1Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.avg(this, new GetUserAddresses1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetUserAddresses1Completed(this, new GetUserAddresses1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -507,7 +507,7 @@ namespace JalteZa.Core.Ensemble.UserMan {
         /// Every filter is sent as given, null strings included. matchAll is passed to the server,
         /// which decides how the filters combine, and the client does no filtering of its own.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.example/ensemble/SearchUsersAdvanced", RequestElementName="SearchUsersAdvanced", RequestNamespace="http://garrenia.example/ensemble", ResponseElementName="SearchUsersAdvancedResponse", ResponseNamespace="http://garrenia.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/SearchUsersAdvanced", RequestElementName="SearchUsersAdvanced", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="SearchUsersAdvancedResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlArrayAttribute("SearchUsersAdvancedResult")]
         public User[] SearchUsers(
                     string sessionID, 
@@ -649,9 +649,9 @@ namespace JalteZa.Core.Ensemble.UserMan {
         /// If no handler is attached, the search result is discarded.
         /// </summary>
         private void OnSearchUsersOperationCompleted(object arg) {
-            if ((this.avh != null)) {
+            if ((this.SearchUsersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.avh(this, new SearchUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SearchUsersCompleted(this, new SearchUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -659,7 +659,7 @@ namespace JalteZa.Core.Ensemble.UserMan {
         /// MessageName "SearchUsers1" selects this overload, which sends all criteria as one
         /// SearchUser object instead of separate fields.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.example/ensemble/SearchUsersAdvancedAll", RequestElementName="SearchUsersAdvancedAll", RequestNamespace="http://garrenia.example/ensemble", ResponseElementName="SearchUsersAdvancedAllResponse", ResponseNamespace="http://garrenia.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/SearchUsersAdvancedAll", RequestElementName="SearchUsersAdvancedAll", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="SearchUsersAdvancedAllResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlArrayAttribute("SearchUsersAdvancedAllResult")]
         [System.Web.Services.WebMethodAttribute(MessageName="SearchUsers1")]
         public User[] SearchUsers(string sessionID, SearchUser searchUser) {
@@ -696,9 +696,9 @@ namespace JalteZa.Core.Ensemble.UserMan {
         }
         
         private void OnSearchUsers1OperationCompleted(object arg) {
-            if ((this.avi != null)) {
+            if ((this.SearchUsers1Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.avi(this, new SearchUsers1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SearchUsers1Completed(this, new SearchUsers1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -706,7 +706,7 @@ namespace JalteZa.Core.Ensemble.UserMan {
         /// This takes the same criteria as SearchUsers but returns UserInfo records. It is mapped
         /// under its own method name "SearchUsersInfo", so no MessageName is needed.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.example/ensemble/SearchUserInfoAdvanced", RequestElementName="SearchUserInfoAdvanced", RequestNamespace="http://garrenia.example/ensemble", ResponseElementName="SearchUserInfoAdvancedResponse", ResponseNamespace="http://garrenia.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/SearchUserInfoAdvanced", RequestElementName="SearchUserInfoAdvanced", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="SearchUserInfoAdvancedResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlArrayAttribute("SearchUserInfoAdvancedResult")]
         public UserInfo[] SearchUsersInfo(
                     string sessionID, 

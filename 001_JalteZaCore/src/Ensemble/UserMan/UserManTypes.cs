@@ -7,7 +7,7 @@ namespace JalteZa.Core.Ensemble.UserMan {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ADUser))]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://vendor.example/ensemble")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://garrenia.com/ensemble")]
     public class ADMember {
         
         private System.Nullable<System.Guid> guidField;
@@ -956,7 +956,7 @@ namespace JalteZa.Core.Ensemble.UserMan {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://vendor.example/ensemble")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://garrenia.com/ensemble")]
     public class ADUser : ADMember {
     }
     
@@ -965,7 +965,7 @@ namespace JalteZa.Core.Ensemble.UserMan {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://vendor.example/ensemble")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://garrenia.com/ensemble")]
     public class RequiredFields {
         
         private bool requiredAddressField;
@@ -1106,7 +1106,7 @@ namespace JalteZa.Core.Ensemble.UserMan {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://vendor.example/ensemble")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://garrenia.com/ensemble")]
     public class SearchUser {
         
         private int maxResultsField;
@@ -1448,7 +1448,7 @@ namespace JalteZa.Core.Ensemble.UserMan {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://vendor.example/ensemble")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://garrenia.com/ensemble")]
     public class User {
         
         private string userIDField;
@@ -2164,7 +2164,7 @@ namespace JalteZa.Core.Ensemble.UserMan {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://vendor.example/ensemble")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://garrenia.com/ensemble")]
     [XmlInclude(typeof(JalteZa.Core.Ensemble.UserMan.UserPermission))]
     [XmlInclude(typeof(UserEmailAddress))]
     [XmlInclude(typeof(Permission))]

@@ -23,7 +23,7 @@ namespace JalteZa.Core.Ensemble.UserMan
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/UpdateGroup", RequestElementName="UpdateGroup", RequestNamespace="http://vendor.example/ensemble", ResponseElementName="UpdateGroupResponse", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UpdateGroup", RequestElementName="UpdateGroup", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="UpdateGroupResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.WebMethodAttribute(MessageName="UpdateGroup1")]
         public void UpdateGroup(string sessionID, string groupID, string groupName) {
             // The string passed to Invoke has to match the MessageName "UpdateGroup1" on this
@@ -89,7 +89,7 @@ namespace JalteZa.Core.Ensemble.UserMan
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/DeleteGroupByName", RequestElementName="DeleteGroupByName", RequestNamespace="http://vendor.example/ensemble", ResponseElementName="DeleteGroupByNameResponse", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/DeleteGroupByName", RequestElementName="DeleteGroupByName", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="DeleteGroupByNameResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void DeleteGroup(string sessionID, string groupName) {
             // Invoke is keyed by the C# method name "DeleteGroup" because this method has no
             // MessageName. The SOAP action and the request element are both "DeleteGroupByName",
@@ -137,7 +137,7 @@ namespace JalteZa.Core.Ensemble.UserMan
         /// the method name "DeleteGroupByID". Renaming this method therefore changes the XML sent
         /// to the server.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/DeleteGroupByID", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/DeleteGroupByID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void DeleteGroupByID(string sessionID, string groupID) {
             this.Invoke("DeleteGroupByID", new object[] {
                         sessionID,
@@ -175,7 +175,7 @@ namespace JalteZa.Core.Ensemble.UserMan
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetOrganizationUnitByIDWithContext", RequestElementName="GetOrganizationUnitByIDWithContext", RequestNamespace="http://vendor.example/ensemble", ResponseElementName="GetOrganizationUnitByIDWithContextResponse", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetOrganizationUnitByIDWithContext", RequestElementName="GetOrganizationUnitByIDWithContext", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="GetOrganizationUnitByIDWithContextResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("GetOrganizationUnitByIDWithContextResult")]
         public OrganizationUnit GetOrganizationUnitByID(string sessionID, string id, string connectionContextName) {
             // This overload has no MessageName, so "GetOrganizationUnitByID" in Invoke is the
@@ -234,7 +234,7 @@ namespace JalteZa.Core.Ensemble.UserMan
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetOrganizationUnitByID", RequestElementName="GetOrganizationUnitByID", RequestNamespace="http://vendor.example/ensemble", ResponseElementName="GetOrganizationUnitByIDResponse", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetOrganizationUnitByID", RequestElementName="GetOrganizationUnitByID", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="GetOrganizationUnitByIDResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.WebMethodAttribute(MessageName="GetOrganizationUnitByID1")]
         [return: System.Xml.Serialization.XmlElementAttribute("GetOrganizationUnitByIDResult")]
         public OrganizationUnit GetOrganizationUnitByID(string sessionID, string id) {
@@ -291,7 +291,7 @@ namespace JalteZa.Core.Ensemble.UserMan
         /// As with the other methods that set no element names, the wrapper elements follow the
         /// method name. The method name must stay equal to the server operation name.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetUserOrganizationUnitWithRelationshipType", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetUserOrganizationUnitWithRelationshipType", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public UserOrganizationUnit[] GetUserOrganizationUnitWithRelationshipType(string sessionID, string userEmail) {
             object[] results = this.Invoke("GetUserOrganizationUnitWithRelationshipType", new object[] {
                         sessionID,
@@ -335,7 +335,7 @@ namespace JalteZa.Core.Ensemble.UserMan
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetUserOrganizationUnitsByOrganizationUnitID", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetUserOrganizationUnitsByOrganizationUnitID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public UserOrganizationUnit[] GetUserOrganizationUnitsByOrganizationUnitID(string sessionID, string orgID) {
             // orgID is sent as a string exactly as given; no format is checked on this side.
             object[] results = this.Invoke("GetUserOrganizationUnitsByOrganizationUnitID", new object[] {
@@ -383,8 +383,8 @@ namespace JalteZa.Core.Ensemble.UserMan
         /// action. The wire names spell "RelationshipTypeId" with a lower-case "d", while the C#
         /// members use "ID". The attribute values must keep the server's spelling.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetUserOrganizationUnitsByOrganizationUnitIDAndRelat" +
-            "ionshipTypeId", RequestElementName="GetUserOrganizationUnitsByOrganizationUnitIDAndRelationshipTypeId", RequestNamespace="http://vendor.example/ensemble", ResponseElementName="GetUserOrganizationUnitsByOrganizationUnitIDAndRelationshipTypeIdResponse", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetUserOrganizationUnitsByOrganizationUnitIDAndRelat" +
+            "ionshipTypeId", RequestElementName="GetUserOrganizationUnitsByOrganizationUnitIDAndRelationshipTypeId", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="GetUserOrganizationUnitsByOrganizationUnitIDAndRelationshipTypeIdResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlArrayAttribute("GetUserOrganizationUnitsByOrganizationUnitIDAndRelationshipTypeIdResult")]
         public UserOrganizationUnit[] GetUserOrganizationUnitsByOrganizationUnitIDAndRelationshipTypeID(string sessionID, string orgID, string relationshipTypeID) {
             // Invoke uses the C# method name, capital "ID" included. The wire element name comes
@@ -434,7 +434,7 @@ namespace JalteZa.Core.Ensemble.UserMan
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetUserOrganizationUnitsByUserID", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetUserOrganizationUnitsByUserID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public UserOrganizationUnit[] GetUserOrganizationUnitsByUserID(string sessionID, string userID) {
             object[] results = this.Invoke("GetUserOrganizationUnitsByUserID", new object[] {
                         sessionID,
@@ -477,7 +477,7 @@ namespace JalteZa.Core.Ensemble.UserMan
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetOrganizationUnitByPath", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetOrganizationUnitByPath", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public OrganizationUnit GetOrganizationUnitByPath(string sessionID, string path) {
             // path is passed through unchanged. Any separator or escaping rules are up to the
             // server.
@@ -524,7 +524,7 @@ namespace JalteZa.Core.Ensemble.UserMan
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetAllOrganizationUnitsWithContext", RequestElementName="GetAllOrganizationUnitsWithContext", RequestNamespace="http://vendor.example/ensemble", ResponseElementName="GetAllOrganizationUnitsWithContextResponse", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllOrganizationUnitsWithContext", RequestElementName="GetAllOrganizationUnitsWithContext", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="GetAllOrganizationUnitsWithContextResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlArrayAttribute("GetAllOrganizationUnitsWithContextResult")]
         public OrganizationUnit[] GetAllOrganizationUnits(string sessionID, string connectionContextName) {
             // This two-argument overload carries no MessageName, so it is the plain
@@ -575,7 +575,7 @@ namespace JalteZa.Core.Ensemble.UserMan
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetAllOrganizationUnits", RequestElementName="GetAllOrganizationUnits", RequestNamespace="http://vendor.example/ensemble", ResponseElementName="GetAllOrganizationUnitsResponse", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllOrganizationUnits", RequestElementName="GetAllOrganizationUnits", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="GetAllOrganizationUnitsResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.WebMethodAttribute(MessageName="GetAllOrganizationUnits1")]
         [return: System.Xml.Serialization.XmlArrayAttribute("GetAllOrganizationUnitsResult")]
         public OrganizationUnit[] GetAllOrganizationUnits(string sessionID) {
@@ -621,7 +621,7 @@ namespace JalteZa.Core.Ensemble.UserMan
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://vendor.example/ensemble/GetOrganizationUnitsByParentID", RequestNamespace="http://vendor.example/ensemble", ResponseNamespace="http://vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetOrganizationUnitsByParentID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public OrganizationUnit[] GetOrganizationUnitsByParentID(string sessionID, string parentID) {
             // parentID is sent as given. Whether it returns only direct children is up to the
             // server.

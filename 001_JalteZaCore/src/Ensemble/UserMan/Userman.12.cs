@@ -7,12 +7,6 @@ namespace JalteZa.Core.Ensemble.UserMan {
     using System.Xml.Serialization;
 
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.4927")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="UsermanSoap", Namespace="http://garrenia.com/ensemble")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(EntityBase))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AbstractEventDataType))]
     public partial class Userman : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
         private void OnGetOrganizationUnitsByParentIDOperationCompleted(object arg) {
@@ -581,6 +575,633 @@ namespace JalteZa.Core.Ensemble.UserMan {
                         user,
                         password,
                         organizationID}, this.AddCompanyUserOperationCompleted, userState);
+        }
+        
+        private void OnAddCompanyUserOperationCompleted(object arg) {
+            if ((this.AddCompanyUserCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.AddCompanyUserCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddCompanyUserWithOutNotification", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void AddCompanyUserWithOutNotification(string sessionID, UserInfo user, string password, string organizationID) {
+            this.Invoke("AddCompanyUserWithOutNotification", new object[] {
+                        sessionID,
+                        user,
+                        password,
+                        organizationID});
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginAddCompanyUserWithOutNotification(string sessionID, UserInfo user, string password, string organizationID, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("AddCompanyUserWithOutNotification", new object[] {
+                        sessionID,
+                        user,
+                        password,
+                        organizationID}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public void EndAddCompanyUserWithOutNotification(System.IAsyncResult asyncResult) {
+            this.EndInvoke(asyncResult);
+        }
+        
+        /// <remarks/>
+        public void AddCompanyUserWithOutNotificationAsync(string sessionID, UserInfo user, string password, string organizationID) {
+            this.AddCompanyUserWithOutNotificationAsync(sessionID, user, password, organizationID, null);
+        }
+        
+        /// <remarks/>
+        public void AddCompanyUserWithOutNotificationAsync(string sessionID, UserInfo user, string password, string organizationID, object userState) {
+            if ((this.AddCompanyUserWithOutNotificationOperationCompleted == null)) {
+                this.AddCompanyUserWithOutNotificationOperationCompleted = new System.Threading.SendOrPostCallback(this.OnAddCompanyUserWithOutNotificationOperationCompleted);
+            }
+            this.InvokeAsync("AddCompanyUserWithOutNotification", new object[] {
+                        sessionID,
+                        user,
+                        password,
+                        organizationID}, this.AddCompanyUserWithOutNotificationOperationCompleted, userState);
+        }
+        
+        private void OnAddCompanyUserWithOutNotificationOperationCompleted(object arg) {
+            if ((this.AddCompanyUserWithOutNotificationCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.AddCompanyUserWithOutNotificationCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UpdateUser", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void UpdateUser(string sessionID, UserInfo user) {
+            this.Invoke("UpdateUser", new object[] {
+                        sessionID,
+                        user});
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginUpdateUser(string sessionID, UserInfo user, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("UpdateUser", new object[] {
+                        sessionID,
+                        user}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public void EndUpdateUser(System.IAsyncResult asyncResult) {
+            this.EndInvoke(asyncResult);
+        }
+        
+        /// <remarks/>
+        public void UpdateUserAsync(string sessionID, UserInfo user) {
+            this.UpdateUserAsync(sessionID, user, null);
+        }
+        
+        /// <remarks/>
+        public void UpdateUserAsync(string sessionID, UserInfo user, object userState) {
+            if ((this.UpdateUserOperationCompleted == null)) {
+                this.UpdateUserOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateUserOperationCompleted);
+            }
+            this.InvokeAsync("UpdateUser", new object[] {
+                        sessionID,
+                        user}, this.UpdateUserOperationCompleted, userState);
+        }
+        
+        private void OnUpdateUserOperationCompleted(object arg) {
+            if ((this.UpdateUserCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.UpdateUserCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UpdateUserWithoutUserReferenceLookup", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void UpdateUserWithoutUserReferenceLookup(string sessionID, UserInfo user) {
+            this.Invoke("UpdateUserWithoutUserReferenceLookup", new object[] {
+                        sessionID,
+                        user});
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginUpdateUserWithoutUserReferenceLookup(string sessionID, UserInfo user, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("UpdateUserWithoutUserReferenceLookup", new object[] {
+                        sessionID,
+                        user}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public void EndUpdateUserWithoutUserReferenceLookup(System.IAsyncResult asyncResult) {
+            this.EndInvoke(asyncResult);
+        }
+        
+        /// <remarks/>
+        public void UpdateUserWithoutUserReferenceLookupAsync(string sessionID, UserInfo user) {
+            this.UpdateUserWithoutUserReferenceLookupAsync(sessionID, user, null);
+        }
+        
+        /// <remarks/>
+        public void UpdateUserWithoutUserReferenceLookupAsync(string sessionID, UserInfo user, object userState) {
+            if ((this.UpdateUserWithoutUserReferenceLookupOperationCompleted == null)) {
+                this.UpdateUserWithoutUserReferenceLookupOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateUserWithoutUserReferenceLookupOperationCompleted);
+            }
+            this.InvokeAsync("UpdateUserWithoutUserReferenceLookup", new object[] {
+                        sessionID,
+                        user}, this.UpdateUserWithoutUserReferenceLookupOperationCompleted, userState);
+        }
+        
+        private void OnUpdateUserWithoutUserReferenceLookupOperationCompleted(object arg) {
+            if ((this.UpdateUserWithoutUserReferenceLookupCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.UpdateUserWithoutUserReferenceLookupCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UpdateUserHomePage", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void UpdateUserHomePage(string sessionID, string userID, string homepage) {
+            this.Invoke("UpdateUserHomePage", new object[] {
+                        sessionID,
+                        userID,
+                        homepage});
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginUpdateUserHomePage(string sessionID, string userID, string homepage, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("UpdateUserHomePage", new object[] {
+                        sessionID,
+                        userID,
+                        homepage}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public void EndUpdateUserHomePage(System.IAsyncResult asyncResult) {
+            this.EndInvoke(asyncResult);
+        }
+        
+        /// <remarks/>
+        public void UpdateUserHomePageAsync(string sessionID, string userID, string homepage) {
+            this.UpdateUserHomePageAsync(sessionID, userID, homepage, null);
+        }
+        
+        /// <remarks/>
+        public void UpdateUserHomePageAsync(string sessionID, string userID, string homepage, object userState) {
+            if ((this.UpdateUserHomePageOperationCompleted == null)) {
+                this.UpdateUserHomePageOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateUserHomePageOperationCompleted);
+            }
+            this.InvokeAsync("UpdateUserHomePage", new object[] {
+                        sessionID,
+                        userID,
+                        homepage}, this.UpdateUserHomePageOperationCompleted, userState);
+        }
+        
+        private void OnUpdateUserHomePageOperationCompleted(object arg) {
+            if ((this.UpdateUserHomePageCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.UpdateUserHomePageCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/DeleteUserByEmail", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void DeleteUserByEmail(string sessionID, string userEmail) {
+            this.Invoke("DeleteUserByEmail", new object[] {
+                        sessionID,
+                        userEmail});
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginDeleteUserByEmail(string sessionID, string userEmail, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("DeleteUserByEmail", new object[] {
+                        sessionID,
+                        userEmail}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public void EndDeleteUserByEmail(System.IAsyncResult asyncResult) {
+            this.EndInvoke(asyncResult);
+        }
+        
+        /// <remarks/>
+        public void DeleteUserByEmailAsync(string sessionID, string userEmail) {
+            this.DeleteUserByEmailAsync(sessionID, userEmail, null);
+        }
+        
+        /// <remarks/>
+        public void DeleteUserByEmailAsync(string sessionID, string userEmail, object userState) {
+            if ((this.DeleteUserByEmailOperationCompleted == null)) {
+                this.DeleteUserByEmailOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteUserByEmailOperationCompleted);
+            }
+            this.InvokeAsync("DeleteUserByEmail", new object[] {
+                        sessionID,
+                        userEmail}, this.DeleteUserByEmailOperationCompleted, userState);
+        }
+        
+        private void OnDeleteUserByEmailOperationCompleted(object arg) {
+            if ((this.DeleteUserByEmailCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.DeleteUserByEmailCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/DeleteUserByID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void DeleteUserByID(string sessionID, string userID) {
+            this.Invoke("DeleteUserByID", new object[] {
+                        sessionID,
+                        userID});
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginDeleteUserByID(string sessionID, string userID, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("DeleteUserByID", new object[] {
+                        sessionID,
+                        userID}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public void EndDeleteUserByID(System.IAsyncResult asyncResult) {
+            this.EndInvoke(asyncResult);
+        }
+        
+        /// <remarks/>
+        public void DeleteUserByIDAsync(string sessionID, string userID) {
+            this.DeleteUserByIDAsync(sessionID, userID, null);
+        }
+        
+        /// <remarks/>
+        public void DeleteUserByIDAsync(string sessionID, string userID, object userState) {
+            if ((this.DeleteUserByIDOperationCompleted == null)) {
+                this.DeleteUserByIDOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteUserByIDOperationCompleted);
+            }
+            this.InvokeAsync("DeleteUserByID", new object[] {
+                        sessionID,
+                        userID}, this.DeleteUserByIDOperationCompleted, userState);
+        }
+        
+        private void OnDeleteUserByIDOperationCompleted(object arg) {
+            if ((this.DeleteUserByIDCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.DeleteUserByIDCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/DeleteUserByIDWithoutUpdatingUserReferenceLookup", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void DeleteUserByIDWithoutUpdatingUserReferenceLookup(string sessionID, string userID) {
+            this.Invoke("DeleteUserByIDWithoutUpdatingUserReferenceLookup", new object[] {
+                        sessionID,
+                        userID});
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginDeleteUserByIDWithoutUpdatingUserReferenceLookup(string sessionID, string userID, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("DeleteUserByIDWithoutUpdatingUserReferenceLookup", new object[] {
+                        sessionID,
+                        userID}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public void EndDeleteUserByIDWithoutUpdatingUserReferenceLookup(System.IAsyncResult asyncResult) {
+            this.EndInvoke(asyncResult);
+        }
+        
+        /// <remarks/>
+        public void DeleteUserByIDWithoutUpdatingUserReferenceLookupAsync(string sessionID, string userID) {
+            this.DeleteUserByIDWithoutUpdatingUserReferenceLookupAsync(sessionID, userID, null);
+        }
+        
+        /// <remarks/>
+        public void DeleteUserByIDWithoutUpdatingUserReferenceLookupAsync(string sessionID, string userID, object userState) {
+            if ((this.DeleteUserByIDWithoutUpdatingUserReferenceLookupOperationCompleted == null)) {
+                this.DeleteUserByIDWithoutUpdatingUserReferenceLookupOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteUserByIDWithoutUpdatingUserReferenceLookupOperationCompleted);
+            }
+            this.InvokeAsync("DeleteUserByIDWithoutUpdatingUserReferenceLookup", new object[] {
+                        sessionID,
+                        userID}, this.DeleteUserByIDWithoutUpdatingUserReferenceLookupOperationCompleted, userState);
+        }
+        
+        private void OnDeleteUserByIDWithoutUpdatingUserReferenceLookupOperationCompleted(object arg) {
+            if ((this.DeleteUserByIDWithoutUpdatingUserReferenceLookupCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.DeleteUserByIDWithoutUpdatingUserReferenceLookupCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetUserByEmail", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public User GetUserByEmail(string sessionID, string userEmail) {
+            object[] results = this.Invoke("GetUserByEmail", new object[] {
+                        sessionID,
+                        userEmail});
+            return ((User)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginGetUserByEmail(string sessionID, string userEmail, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("GetUserByEmail", new object[] {
+                        sessionID,
+                        userEmail}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public User EndGetUserByEmail(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((User)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetUserByEmailAsync(string sessionID, string userEmail) {
+            this.GetUserByEmailAsync(sessionID, userEmail, null);
+        }
+        
+        /// <remarks/>
+        public void GetUserByEmailAsync(string sessionID, string userEmail, object userState) {
+            if ((this.GetUserByEmailOperationCompleted == null)) {
+                this.GetUserByEmailOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetUserByEmailOperationCompleted);
+            }
+            this.InvokeAsync("GetUserByEmail", new object[] {
+                        sessionID,
+                        userEmail}, this.GetUserByEmailOperationCompleted, userState);
+        }
+        
+        private void OnGetUserByEmailOperationCompleted(object arg) {
+            if ((this.GetUserByEmailCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetUserByEmailCompleted(this, new GetUserByEmailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetUserByIDWithContext", RequestElementName="GetUserByIDWithContext", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="GetUserByIDWithContextResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("GetUserByIDWithContextResult")]
+        public User GetUserByID(string sessionID, string id, string connectionContextName) {
+            object[] results = this.Invoke("GetUserByID", new object[] {
+                        sessionID,
+                        id,
+                        connectionContextName});
+            return ((User)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginGetUserByID(string sessionID, string id, string connectionContextName, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("GetUserByID", new object[] {
+                        sessionID,
+                        id,
+                        connectionContextName}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public User EndGetUserByID(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((User)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetUserByIDAsync(string sessionID, string id, string connectionContextName) {
+            this.GetUserByIDAsync(sessionID, id, connectionContextName, null);
+        }
+        
+        /// <remarks/>
+        public void GetUserByIDAsync(string sessionID, string id, string connectionContextName, object userState) {
+            if ((this.GetUserByIDOperationCompleted == null)) {
+                this.GetUserByIDOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetUserByIDOperationCompleted);
+            }
+            this.InvokeAsync("GetUserByID", new object[] {
+                        sessionID,
+                        id,
+                        connectionContextName}, this.GetUserByIDOperationCompleted, userState);
+        }
+        
+        private void OnGetUserByIDOperationCompleted(object arg) {
+            if ((this.GetUserByIDCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetUserByIDCompleted(this, new GetUserByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetUserByID", RequestElementName="GetUserByID", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="GetUserByIDResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.WebMethodAttribute(MessageName="GetUserByID1")]
+        [return: System.Xml.Serialization.XmlElementAttribute("GetUserByIDResult")]
+        public User GetUserByID(string sessionID, string id) {
+            object[] results = this.Invoke("GetUserByID1", new object[] {
+                        sessionID,
+                        id});
+            return ((User)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginGetUserByID1(string sessionID, string id, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("GetUserByID1", new object[] {
+                        sessionID,
+                        id}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public User EndGetUserByID1(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((User)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetUserByID1Async(string sessionID, string id) {
+            this.GetUserByID1Async(sessionID, id, null);
+        }
+        
+        /// <remarks/>
+        public void GetUserByID1Async(string sessionID, string id, object userState) {
+            if ((this.GetUserByID1OperationCompleted == null)) {
+                this.GetUserByID1OperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetUserByID1OperationCompleted);
+            }
+            this.InvokeAsync("GetUserByID1", new object[] {
+                        sessionID,
+                        id}, this.GetUserByID1OperationCompleted, userState);
+        }
+        
+        private void OnGetUserByID1OperationCompleted(object arg) {
+            if ((this.GetUserByID1Completed != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetUserByID1Completed(this, new GetUserByID1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllEmailsForUserByUserEmail", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public UserEmailAddress[] GetAllEmailsForUserByUserEmail(string sessionID, string userEmail) {
+            object[] results = this.Invoke("GetAllEmailsForUserByUserEmail", new object[] {
+                        sessionID,
+                        userEmail});
+            return ((UserEmailAddress[])(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginGetAllEmailsForUserByUserEmail(string sessionID, string userEmail, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("GetAllEmailsForUserByUserEmail", new object[] {
+                        sessionID,
+                        userEmail}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public UserEmailAddress[] EndGetAllEmailsForUserByUserEmail(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((UserEmailAddress[])(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetAllEmailsForUserByUserEmailAsync(string sessionID, string userEmail) {
+            this.GetAllEmailsForUserByUserEmailAsync(sessionID, userEmail, null);
+        }
+        
+        /// <remarks/>
+        public void GetAllEmailsForUserByUserEmailAsync(string sessionID, string userEmail, object userState) {
+            if ((this.GetAllEmailsForUserByUserEmailOperationCompleted == null)) {
+                this.GetAllEmailsForUserByUserEmailOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetAllEmailsForUserByUserEmailOperationCompleted);
+            }
+            this.InvokeAsync("GetAllEmailsForUserByUserEmail", new object[] {
+                        sessionID,
+                        userEmail}, this.GetAllEmailsForUserByUserEmailOperationCompleted, userState);
+        }
+        
+        private void OnGetAllEmailsForUserByUserEmailOperationCompleted(object arg) {
+            if ((this.GetAllEmailsForUserByUserEmailCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetAllEmailsForUserByUserEmailCompleted(this, new GetAllEmailsForUserByUserEmailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllEmailsForUserByUserIDWithContext", RequestElementName="GetAllEmailsForUserByUserIDWithContext", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="GetAllEmailsForUserByUserIDWithContextResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("GetAllEmailsForUserByUserIDWithContextResult")]
+        public UserEmailAddress[] GetAllEmailsForUserByUserID(string sessionID, string id, string connectionContextName) {
+            object[] results = this.Invoke("GetAllEmailsForUserByUserID", new object[] {
+                        sessionID,
+                        id,
+                        connectionContextName});
+            return ((UserEmailAddress[])(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginGetAllEmailsForUserByUserID(string sessionID, string id, string connectionContextName, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("GetAllEmailsForUserByUserID", new object[] {
+                        sessionID,
+                        id,
+                        connectionContextName}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public UserEmailAddress[] EndGetAllEmailsForUserByUserID(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((UserEmailAddress[])(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetAllEmailsForUserByUserIDAsync(string sessionID, string id, string connectionContextName) {
+            this.GetAllEmailsForUserByUserIDAsync(sessionID, id, connectionContextName, null);
+        }
+        
+        /// <remarks/>
+        public void GetAllEmailsForUserByUserIDAsync(string sessionID, string id, string connectionContextName, object userState) {
+            if ((this.GetAllEmailsForUserByUserIDOperationCompleted == null)) {
+                this.GetAllEmailsForUserByUserIDOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetAllEmailsForUserByUserIDOperationCompleted);
+            }
+            this.InvokeAsync("GetAllEmailsForUserByUserID", new object[] {
+                        sessionID,
+                        id,
+                        connectionContextName}, this.GetAllEmailsForUserByUserIDOperationCompleted, userState);
+        }
+        
+        private void OnGetAllEmailsForUserByUserIDOperationCompleted(object arg) {
+            if ((this.GetAllEmailsForUserByUserIDCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetAllEmailsForUserByUserIDCompleted(this, new GetAllEmailsForUserByUserIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllEmailsForUserByUserID", RequestElementName="GetAllEmailsForUserByUserID", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="GetAllEmailsForUserByUserIDResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.WebMethodAttribute(MessageName="GetAllEmailsForUserByUserID1")]
+        [return: System.Xml.Serialization.XmlElementAttribute("GetAllEmailsForUserByUserIDResult")]
+        public UserEmailAddress[] GetAllEmailsForUserByUserID(string sessionID, string id) {
+            object[] results = this.Invoke("GetAllEmailsForUserByUserID1", new object[] {
+                        sessionID,
+                        id});
+            return ((UserEmailAddress[])(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginGetAllEmailsForUserByUserID1(string sessionID, string id, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("GetAllEmailsForUserByUserID1", new object[] {
+                        sessionID,
+                        id}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public UserEmailAddress[] EndGetAllEmailsForUserByUserID1(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((UserEmailAddress[])(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetAllEmailsForUserByUserID1Async(string sessionID, string id) {
+            this.GetAllEmailsForUserByUserID1Async(sessionID, id, null);
+        }
+        
+        /// <remarks/>
+        public void GetAllEmailsForUserByUserID1Async(string sessionID, string id, object userState) {
+            if ((this.GetAllEmailsForUserByUserID1OperationCompleted == null)) {
+                this.GetAllEmailsForUserByUserID1OperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetAllEmailsForUserByUserID1OperationCompleted);
+            }
+            this.InvokeAsync("GetAllEmailsForUserByUserID1", new object[] {
+                        sessionID,
+                        id}, this.GetAllEmailsForUserByUserID1OperationCompleted, userState);
+        }
+        
+        private void OnGetAllEmailsForUserByUserID1OperationCompleted(object arg) {
+            if ((this.GetAllEmailsForUserByUserID1Completed != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetAllEmailsForUserByUserID1Completed(this, new GetAllEmailsForUserByUserID1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetEmailFromSessionID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string GetEmailFromSessionID(string sessionID) {
+            object[] results = this.Invoke("GetEmailFromSessionID", new object[] {
+                        sessionID});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginGetEmailFromSessionID(string sessionID, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("GetEmailFromSessionID", new object[] {
+                        sessionID}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public string EndGetEmailFromSessionID(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetEmailFromSessionIDAsync(string sessionID) {
+            this.GetEmailFromSessionIDAsync(sessionID, null);
+        }
+        
+        /// <remarks/>
+        public void GetEmailFromSessionIDAsync(string sessionID, object userState) {
+            if ((this.GetEmailFromSessionIDOperationCompleted == null)) {
+                this.GetEmailFromSessionIDOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetEmailFromSessionIDOperationCompleted);
+            }
+            this.InvokeAsync("GetEmailFromSessionID", new object[] {
+                        sessionID}, this.GetEmailFromSessionIDOperationCompleted, userState);
+        }
+        
+        private void OnGetEmailFromSessionIDOperationCompleted(object arg) {
+            if ((this.GetEmailFromSessionIDCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetEmailFromSessionIDCompleted(this, new GetEmailFromSessionIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
 }

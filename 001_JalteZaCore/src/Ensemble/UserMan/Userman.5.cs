@@ -1,11 +1,5 @@
 namespace JalteZa.Core.Ensemble.UserMan {
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.4927")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="UsermanSoap", Namespace="http://ensemble-vendor.example/ensemble")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AbstractEventDataType))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(EntityBase))]
     public partial class Userman : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private void OnAddUserToOrganizationUnitByID2OperationCompleted(object arg) {
@@ -16,7 +10,7 @@ namespace JalteZa.Core.Ensemble.UserMan {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble-vendor.example/ensemble/UpdateUserOrganizationUnit", RequestNamespace="http://ensemble-vendor.example/ensemble", ResponseNamespace="http://ensemble-vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UpdateUserOrganizationUnit", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void UpdateUserOrganizationUnit(string sessionID, UserOrganizationUnit userOrganizationUnit) {
             this.Invoke("UpdateUserOrganizationUnit", new object[] {
                         sessionID,
@@ -58,7 +52,7 @@ namespace JalteZa.Core.Ensemble.UserMan {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble-vendor.example/ensemble/AddUserToOrganizationUnitByEmail", RequestNamespace="http://ensemble-vendor.example/ensemble", ResponseNamespace="http://ensemble-vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddUserToOrganizationUnitByEmail", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void AddUserToOrganizationUnitByEmail(string sessionID, string userEmail, string ouPath) {
             this.Invoke("AddUserToOrganizationUnitByEmail", new object[] {
                         sessionID,
@@ -103,7 +97,7 @@ namespace JalteZa.Core.Ensemble.UserMan {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble-vendor.example/ensemble/RemoveUserFromOrganizationUnitByID", RequestNamespace="http://ensemble-vendor.example/ensemble", ResponseNamespace="http://ensemble-vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/RemoveUserFromOrganizationUnitByID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void RemoveUserFromOrganizationUnitByID(string sessionID, string userID, string ouPath) {
             this.Invoke("RemoveUserFromOrganizationUnitByID", new object[] {
                         sessionID,
@@ -148,7 +142,7 @@ namespace JalteZa.Core.Ensemble.UserMan {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble-vendor.example/ensemble/RemoveUserFromOrganizationUnitByEmail", RequestNamespace="http://ensemble-vendor.example/ensemble", ResponseNamespace="http://ensemble-vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/RemoveUserFromOrganizationUnitByEmail", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void RemoveUserFromOrganizationUnitByEmail(string sessionID, string userEmail, string ouPath) {
             this.Invoke("RemoveUserFromOrganizationUnitByEmail", new object[] {
                         sessionID,
@@ -193,7 +187,7 @@ namespace JalteZa.Core.Ensemble.UserMan {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble-vendor.example/ensemble/GetUserOrganizationUnits", RequestNamespace="http://ensemble-vendor.example/ensemble", ResponseNamespace="http://ensemble-vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetUserOrganizationUnits", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string[] GetUserOrganizationUnits(string sessionID, string userEmail) {
             object[] results = this.Invoke("GetUserOrganizationUnits", new object[] {
                         sessionID,
@@ -237,7 +231,7 @@ namespace JalteZa.Core.Ensemble.UserMan {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble-vendor.example/ensemble/GetUserOrganizationUnitObjects", RequestNamespace="http://ensemble-vendor.example/ensemble", ResponseNamespace="http://ensemble-vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetUserOrganizationUnitObjects", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public JalteZa.Core.Ensemble.UserMan.OrganizationUnit[] GetUserOrganizationUnitObjects(string sessionID, string userEmail) {
             object[] results = this.Invoke("GetUserOrganizationUnitObjects", new object[] {
                         sessionID,
@@ -281,7 +275,7 @@ namespace JalteZa.Core.Ensemble.UserMan {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble-vendor.example/ensemble/AddUserToUserByID", RequestNamespace="http://ensemble-vendor.example/ensemble", ResponseNamespace="http://ensemble-vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddUserToUserByID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void AddUserToUserByID(string sessionID, string userID, string relatesToUserId) {
             this.Invoke("AddUserToUserByID", new object[] {
                         sessionID,
@@ -327,8 +321,8 @@ namespace JalteZa.Core.Ensemble.UserMan {
 
         /// <remarks/>
         [System.Web.Services.WebMethod(MessageName="AddUserToUserByID1")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble-vendor.example/ensemble/AddUserToUserByIDWithRelationshipTypeID" +
-            "", RequestElementName="AddUserToUserByIDWithRelationshipTypeID", RequestNamespace="http://ensemble-vendor.example/ensemble", ResponseElementName="AddUserToUserByIDWithRelationshipTypeIDResponse", ResponseNamespace="http://ensemble-vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddUserToUserByIDWithRelationshipTypeID" +
+            "", RequestElementName="AddUserToUserByIDWithRelationshipTypeID", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="AddUserToUserByIDWithRelationshipTypeIDResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void AddUserToUserByID(string sessionID, string userID, string relatesToUserId, string relationshipTypeID) {
             this.Invoke("AddUserToUserByID1", new object[] {
                         sessionID,
@@ -376,7 +370,7 @@ namespace JalteZa.Core.Ensemble.UserMan {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble-vendor.example/ensemble/RemoveUserFromUserByID", RequestNamespace="http://ensemble-vendor.example/ensemble", ResponseNamespace="http://ensemble-vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/RemoveUserFromUserByID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void RemoveUserFromUserByID(string sessionID, string userID, string relatesToUserID) {
             this.Invoke("RemoveUserFromUserByID", new object[] {
                         sessionID,
@@ -421,7 +415,7 @@ namespace JalteZa.Core.Ensemble.UserMan {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble-vendor.example/ensemble/GetUserUsers", RequestElementName="GetUserUsers", RequestNamespace="http://ensemble-vendor.example/ensemble", ResponseElementName="GetUserUsersResponse", ResponseNamespace="http://ensemble-vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetUserUsers", RequestElementName="GetUserUsers", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="GetUserUsersResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlArrayAttribute("GetUserUsersResult")]
         public JalteZa.Core.Ensemble.UserMan.UsersRelationship[] GetUserRelatedUsers(string sessionID, string userId) {
             object[] results = this.Invoke("GetUserRelatedUsers", new object[] {
@@ -466,8 +460,8 @@ namespace JalteZa.Core.Ensemble.UserMan {
         }
 
 /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble-vendor.example/ensemble/GetUserUsersByUserIDAndRelationshipTypeI" +
-        "d", RequestElementName="GetUserUsersByUserIDAndRelationshipTypeId", RequestNamespace="http://ensemble-vendor.example/ensemble", ResponseElementName="GetUserUsersByUserIDAndRelationshipTypeIdResponse", ResponseNamespace="http://ensemble-vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetUserUsersByUserIDAndRelationshipTypeI" +
+        "d", RequestElementName="GetUserUsersByUserIDAndRelationshipTypeId", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="GetUserUsersByUserIDAndRelationshipTypeIdResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.WebMethod(MessageName="GetUserRelatedUsers1")]
         [return: System.Xml.Serialization.XmlArrayAttribute("GetUserUsersByUserIDAndRelationshipTypeIdResult")]
         public JalteZa.Core.Ensemble.UserMan.UsersRelationship[] GetUserRelatedUsers(string sessionID, string userId, string relationshipTypeID) {
@@ -516,7 +510,7 @@ namespace JalteZa.Core.Ensemble.UserMan {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble-vendor.example/ensemble/AddUserKeyValuePair", RequestNamespace="http://ensemble-vendor.example/ensemble", ResponseNamespace="http://ensemble-vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddUserKeyValuePair", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string AddUserKeyValuePair(string sessionID, string userID, string key, string value) {
             object[] results = this.Invoke("AddUserKeyValuePair", new object[] {
                         sessionID,
@@ -566,7 +560,7 @@ namespace JalteZa.Core.Ensemble.UserMan {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble-vendor.example/ensemble/RemoveUserKeyValuePair", RequestNamespace="http://ensemble-vendor.example/ensemble", ResponseNamespace="http://ensemble-vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/RemoveUserKeyValuePair", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void RemoveUserKeyValuePair(string sessionID, string userID, string keyValuePairID) {
             this.Invoke("RemoveUserKeyValuePair", new object[] {
                         sessionID,
@@ -611,7 +605,7 @@ namespace JalteZa.Core.Ensemble.UserMan {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble-vendor.example/ensemble/UpdateUserKeyValuePair", RequestNamespace="http://ensemble-vendor.example/ensemble", ResponseNamespace="http://ensemble-vendor.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UpdateUserKeyValuePair", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void UpdateUserKeyValuePair(string sessionID, KeyValuePair pair) {
             this.Invoke("UpdateUserKeyValuePair", new object[] {
                         sessionID,

@@ -8,12 +8,6 @@ namespace JalteZa.Core.Ensemble.UserMan {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.4927")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="UsermanSoap", Namespace="http://garrenia.example/ensemble")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(EntityBase))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AbstractEventDataType))]
     public partial class Userman : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>
@@ -34,7 +28,7 @@ namespace JalteZa.Core.Ensemble.UserMan {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.example/ensemble/GetUserKeyValuePair", RequestNamespace="http://garrenia.example/ensemble", ResponseNamespace="http://garrenia.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetUserKeyValuePair", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public KeyValuePair GetUserKeyValuePair(string sessionID, string pairID) {
             object[] results = this.Invoke("GetUserKeyValuePair", new object[] {
                         sessionID,
@@ -78,7 +72,7 @@ namespace JalteZa.Core.Ensemble.UserMan {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.example/ensemble/AddUserPhoneByID", RequestElementName="AddUserPhoneByID", RequestNamespace="http://garrenia.example/ensemble", ResponseElementName="AddUserPhoneByIDResponse", ResponseNamespace="http://garrenia.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddUserPhoneByID", RequestElementName="AddUserPhoneByID", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="AddUserPhoneByIDResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void AddUserPhoneNumberByID(string sessionID, UserPhoneNumber phone) {
             this.Invoke("AddUserPhoneNumberByID", new object[] {
                         sessionID,
@@ -121,7 +115,7 @@ namespace JalteZa.Core.Ensemble.UserMan {
         
         /// <remarks/>
         [System.Web.Services.WebMethodAttribute(MessageName="AddUserPhoneNumberByID1")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.example/ensemble/AddUserPhoneNumberByID", RequestElementName="AddUserPhoneNumberByID", RequestNamespace="http://garrenia.example/ensemble", ResponseElementName="AddUserPhoneNumberByIDResponse", ResponseNamespace="http://garrenia.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddUserPhoneNumberByID", RequestElementName="AddUserPhoneNumberByID", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="AddUserPhoneNumberByIDResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void AddUserPhoneNumberByID(string sessionID, string userID, string phoneNumber, bool canReceiveSMS) {
             this.Invoke("AddUserPhoneNumberByID1", new object[] {
                         sessionID,
@@ -169,7 +163,7 @@ namespace JalteZa.Core.Ensemble.UserMan {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.example/ensemble/AddUserPhoneNumberByEmail", RequestNamespace="http://garrenia.example/ensemble", ResponseNamespace="http://garrenia.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddUserPhoneNumberByEmail", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void AddUserPhoneNumberByEmail(string sessionID, string userEmail, string phoneNumber, bool canReceiveSMS) {
             this.Invoke("AddUserPhoneNumberByEmail", new object[] {
                         sessionID,
@@ -217,7 +211,7 @@ namespace JalteZa.Core.Ensemble.UserMan {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.example/ensemble/RemoveUserPhoneNumberByID", RequestNamespace="http://garrenia.example/ensemble", ResponseNamespace="http://garrenia.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/RemoveUserPhoneNumberByID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void RemoveUserPhoneNumberByID(string sessionID, string userID, string phoneNumberID) {
             this.Invoke("RemoveUserPhoneNumberByID", new object[] {
                         sessionID,
@@ -262,7 +256,7 @@ namespace JalteZa.Core.Ensemble.UserMan {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.example/ensemble/RemoveUserPhoneNumberByEmail", RequestNamespace="http://garrenia.example/ensemble", ResponseNamespace="http://garrenia.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/RemoveUserPhoneNumberByEmail", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void RemoveUserPhoneNumberByEmail(string sessionID, string userEmail, string phoneNumberID) {
             this.Invoke("RemoveUserPhoneNumberByEmail", new object[] {
                         sessionID,
@@ -307,7 +301,7 @@ namespace JalteZa.Core.Ensemble.UserMan {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.example/ensemble/RemoveUserPhoneNumberByUserID", RequestNamespace="http://garrenia.example/ensemble", ResponseNamespace="http://garrenia.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/RemoveUserPhoneNumberByUserID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void RemoveUserPhoneNumberByUserID(string sessionID, string userID) {
             this.Invoke("RemoveUserPhoneNumberByUserID", new object[] {
                         sessionID,
@@ -349,7 +343,7 @@ namespace JalteZa.Core.Ensemble.UserMan {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.example/ensemble/UpdateUserPhoneNumber", RequestNamespace="http://garrenia.example/ensemble", ResponseNamespace="http://garrenia.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UpdateUserPhoneNumber", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void UpdateUserPhoneNumber(string sessionID, UserPhoneNumber phone) {
             this.Invoke("UpdateUserPhoneNumber", new object[] {
                         sessionID,
@@ -391,7 +385,7 @@ namespace JalteZa.Core.Ensemble.UserMan {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.example/ensemble/GetUserPhoneNumber", RequestNamespace="http://garrenia.example/ensemble", ResponseNamespace="http://garrenia.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetUserPhoneNumber", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public UserPhoneNumber GetUserPhoneNumber(string sessionID, string phoneNumberID) {
             object[] results = this.Invoke("GetUserPhoneNumber", new object[] {
                         sessionID,
@@ -435,7 +429,7 @@ namespace JalteZa.Core.Ensemble.UserMan {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.example/ensemble/GetUserPhoneNumbers", RequestNamespace="http://garrenia.example/ensemble", ResponseNamespace="http://garrenia.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetUserPhoneNumbers", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public UserPhoneNumber[] GetUserPhoneNumbers(string sessionID) {
             object[] results = this.Invoke("GetUserPhoneNumbers", new object[] {
                         sessionID});
@@ -478,7 +472,7 @@ namespace JalteZa.Core.Ensemble.UserMan {
         /// <remarks/>
         [System.Web.Services.WebMethodAttribute(MessageName="GetUserPhoneNumbers1")]
         [return: System.Xml.Serialization.XmlArrayAttribute("GetUserPhoneNumbersByUserIDResult")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.example/ensemble/GetUserPhoneNumbersByUserID", RequestElementName="GetUserPhoneNumbersByUserID", RequestNamespace="http://garrenia.example/ensemble", ResponseElementName="GetUserPhoneNumbersByUserIDResponse", ResponseNamespace="http://garrenia.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetUserPhoneNumbersByUserID", RequestElementName="GetUserPhoneNumbersByUserID", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="GetUserPhoneNumbersByUserIDResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public UserPhoneNumber[] GetUserPhoneNumbers(string sessionID, string userID) {
             object[] results = this.Invoke("GetUserPhoneNumbers1", new object[] {
                         sessionID,
@@ -523,7 +517,7 @@ namespace JalteZa.Core.Ensemble.UserMan {
         
         /// <remarks/>
         [return: System.Xml.Serialization.XmlElementAttribute("AddUserMessengerIDResult")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.example/ensemble/AddUserMessengerID", RequestElementName="AddUserMessengerID", RequestNamespace="http://garrenia.example/ensemble", ResponseElementName="AddUserMessengerIDResponse", ResponseNamespace="http://garrenia.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddUserMessengerID", RequestElementName="AddUserMessengerID", RequestNamespace="http://garrenia.com/ensemble", ResponseElementName="AddUserMessengerIDResponse", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string AddUserMessengerIDByID(string sessionID, string userID, string imID, string network, bool primary) {
             object[] results = this.Invoke("AddUserMessengerIDByID", new object[] {
                         sessionID,
@@ -576,7 +570,7 @@ namespace JalteZa.Core.Ensemble.UserMan {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.example/ensemble/AddUserMessengerIDByEmail", RequestNamespace="http://garrenia.example/ensemble", ResponseNamespace="http://garrenia.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddUserMessengerIDByEmail", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string AddUserMessengerIDByEmail(string sessionID, string userEmail, string imID, string network, bool primary) {
             object[] results = this.Invoke("AddUserMessengerIDByEmail", new object[] {
                         sessionID,
@@ -629,7 +623,7 @@ namespace JalteZa.Core.Ensemble.UserMan {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.example/ensemble/RemoveUserMessengerIDByID", RequestNamespace="http://garrenia.example/ensemble", ResponseNamespace="http://garrenia.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/RemoveUserMessengerIDByID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void RemoveUserMessengerIDByID(string sessionID, string userID, string imID) {
             this.Invoke("RemoveUserMessengerIDByID", new object[] {
                         sessionID,

@@ -10,12 +10,6 @@ namespace JalteZa.Core.Ensemble.UserMan {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.4927")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AbstractEventDataType))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(EntityBase))]
-    [System.Web.Services.WebServiceBindingAttribute(Name="UsermanSoap", Namespace="http://garrenia.com/ensemble")]
     public partial class Userman : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
         /// <remarks/>
@@ -41,9 +35,9 @@ namespace JalteZa.Core.Ensemble.UserMan {
         }
         
         private void OnSearchUsersInfoOperationCompleted(object arg) {
-            if ((this.avj != null)) {
+            if ((this.SearchUsersInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.avj(this, new SearchUsersInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SearchUsersInfoCompleted(this, new SearchUsersInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -117,9 +111,9 @@ namespace JalteZa.Core.Ensemble.UserMan {
         }
         
         private void OnSearchUsers2OperationCompleted(object arg) {
-            if ((this.avk != null)) {
+            if ((this.SearchUsers2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.avk(this, new SearchUsers2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SearchUsers2Completed(this, new SearchUsers2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -190,9 +184,9 @@ namespace JalteZa.Core.Ensemble.UserMan {
         }
         
         private void OnSearchUsers3OperationCompleted(object arg) {
-            if ((this.avl != null)) {
+            if ((this.SearchUsers3Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.avl(this, new SearchUsers3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SearchUsers3Completed(this, new SearchUsers3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -243,9 +237,9 @@ namespace JalteZa.Core.Ensemble.UserMan {
         }
         
         private void OnGetUniqueUserEmailsOperationCompleted(object arg) {
-            if ((this.avm != null)) {
+            if ((this.GetUniqueUserEmailsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.avm(this, new GetUniqueUserEmailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetUniqueUserEmailsCompleted(this, new GetUniqueUserEmailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -296,9 +290,9 @@ namespace JalteZa.Core.Ensemble.UserMan {
         }
         
         private void OnGetUniqueNotifyEmailsOperationCompleted(object arg) {
-            if ((this.avn != null)) {
+            if ((this.GetUniqueNotifyEmailsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.avn(this, new GetUniqueNotifyEmailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetUniqueNotifyEmailsCompleted(this, new GetUniqueNotifyEmailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -337,9 +331,9 @@ namespace JalteZa.Core.Ensemble.UserMan {
         }
         
         private void OnGetMinSecurityQuestionsOperationCompleted(object arg) {
-            if ((this.avo != null)) {
+            if ((this.GetMinSecurityQuestionsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.avo(this, new GetMinSecurityQuestionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetMinSecurityQuestionsCompleted(this, new GetMinSecurityQuestionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -378,9 +372,9 @@ namespace JalteZa.Core.Ensemble.UserMan {
         }
         
         private void OnGetSecurityQuestionsOperationCompleted(object arg) {
-            if ((this.avp != null)) {
+            if ((this.GetSecurityQuestionsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.avp(this, new GetSecurityQuestionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSecurityQuestionsCompleted(this, new GetSecurityQuestionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -419,9 +413,9 @@ namespace JalteZa.Core.Ensemble.UserMan {
         }
         
         private void OnGetRequiredKeyValuePairsOperationCompleted(object arg) {
-            if ((this.avq != null)) {
+            if ((this.GetRequiredKeyValuePairsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.avq(this, new GetRequiredKeyValuePairsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetRequiredKeyValuePairsCompleted(this, new GetRequiredKeyValuePairsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -460,9 +454,9 @@ namespace JalteZa.Core.Ensemble.UserMan {
         }
         
         private void OnGetOptionalKeyValuePairsOperationCompleted(object arg) {
-            if ((this.avr != null)) {
+            if ((this.GetOptionalKeyValuePairsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.avr(this, new GetOptionalKeyValuePairsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetOptionalKeyValuePairsCompleted(this, new GetOptionalKeyValuePairsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -501,9 +495,9 @@ namespace JalteZa.Core.Ensemble.UserMan {
         }
         
         private void OnGetRequiredFieldsOperationCompleted(object arg) {
-            if ((this.avs != null)) {
+            if ((this.GetRequiredFieldsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.avs(this, new GetRequiredFieldsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetRequiredFieldsCompleted(this, new GetRequiredFieldsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -555,9 +549,9 @@ namespace JalteZa.Core.Ensemble.UserMan {
         }
         
         private void OnRegisterNewAccountOperationCompleted(object arg) {
-            if ((this.avt != null)) {
+            if ((this.RegisterNewAccountCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.avt(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RegisterNewAccountCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -613,9 +607,9 @@ namespace JalteZa.Core.Ensemble.UserMan {
         }
         
         private void OnRegisterNewAccount1OperationCompleted(object arg) {
-            if ((this.avu != null)) {
+            if ((this.RegisterNewAccount1Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.avu(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RegisterNewAccount1Completed(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -670,9 +664,9 @@ namespace JalteZa.Core.Ensemble.UserMan {
         }
         
         private void OnRegisterNewAccountWithConfirmationOperationCompleted(object arg) {
-            if ((this.avv != null)) {
+            if ((this.RegisterNewAccountWithConfirmationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.avv(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RegisterNewAccountWithConfirmationCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -7,12 +7,6 @@ namespace JalteZa.Core.Ensemble.UserMan {
     using System.Xml.Serialization;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.4927")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="UsermanSoap", Namespace="http://garrenia.com/ensemble")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(EntityBase))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AbstractEventDataType))]
     public partial class Userman : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetUsersInGroup", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]

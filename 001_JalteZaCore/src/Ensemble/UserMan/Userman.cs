@@ -474,471 +474,145 @@ namespace JalteZa.Core.Ensemble.UserMan {
         private System.Threading.SendOrPostCallback GetUserGroupsOperationCompleted;
         
         private bool useDefaultCredentialsSetExplicitly;
-
-        private SendWelComeNotificationCompletedEventHandler SendWelComeNotificationCompleted;
         
-        private CheckUserExistWithoutCallingDALCompletedEventHandler CheckUserExistWithoutCallingDALCompleted;
+        public event GetOrganizationUnitByIDCompletedEventHandler GetOrganizationUnitByIDCompleted;
         
-        private GetUserGroupObjectsCompletedEventHandler GetUserGroupObjectsCompleted;
+        public event GetOrganizationUnitByID1CompletedEventHandler GetOrganizationUnitByID1Completed;
         
-        private GetUserGroupsByUserEmailCompletedEventHandler GetUserGroupsByUserEmailCompleted;
+        public event GetUserOrganizationUnitWithRelationshipTypeCompletedEventHandler GetUserOrganizationUnitWithRelationshipTypeCompleted;
         
-        private GetUserGroupsByGroupNameCompletedEventHandler GetUserGroupsByGroupNameCompleted;
+        public event GetUserOrganizationUnitsByOrganizationUnitIDCompletedEventHandler GetUserOrganizationUnitsByOrganizationUnitIDCompleted;
         
-        private GetUserGroupsByGroupName1CompletedEventHandler GetUserGroupsByGroupName1Completed;
+        public event GetUserOrganizationUnitsByOrganizationUnitIDAndRelationshipTypeIDCompletedEventHandler GetUserOrganizationUnitsByOrganizationUnitIDAndRelationshipTypeIDCompleted;
         
-        private AddUserToOrganizationUnitByIDCompletedEventHandler AddUserToOrganizationUnitByIDCompleted;
+        public event GetUserOrganizationUnitsByUserIDCompletedEventHandler GetUserOrganizationUnitsByUserIDCompleted;
         
-        private AddUserToOrganizationUnitByID1CompletedEventHandler AddUserToOrganizationUnitByID1Completed;
+        public event GetOrganizationUnitByPathCompletedEventHandler GetOrganizationUnitByPathCompleted;
         
-        private AddUserToOrganizationUnitByID2CompletedEventHandler AddUserToOrganizationUnitByID2Completed;
+        public event GetAllOrganizationUnitsCompletedEventHandler GetAllOrganizationUnitsCompleted;
         
-        private UpdateUserOrganizationUnitCompletedEventHandler UpdateUserOrganizationUnitCompleted;
+        public event GetAllOrganizationUnits1CompletedEventHandler GetAllOrganizationUnits1Completed;
         
-        private AddUserToOrganizationUnitByEmailCompletedEventHandler AddUserToOrganizationUnitByEmailCompleted;
+        public event GetOrganizationUnitsByParentIDCompletedEventHandler GetOrganizationUnitsByParentIDCompleted;
         
-        private RemoveUserFromOrganizationUnitByIDCompletedEventHandler RemoveUserFromOrganizationUnitByIDCompleted;
+        public event AddOrganizationUnitCompletedEventHandler AddOrganizationUnitCompleted;
         
-        private RemoveUserFromOrganizationUnitByEmailCompletedEventHandler RemoveUserFromOrganizationUnitByEmailCompleted;
+        public event AddOrganizationUnit1CompletedEventHandler AddOrganizationUnit1Completed;
         
-        private GetUserOrganizationUnitsCompletedEventHandler GetUserOrganizationUnitsCompleted;
+        public event AddOrganizationUnit2CompletedEventHandler AddOrganizationUnit2Completed;
         
-        private GetUserOrganizationUnitObjectsCompletedEventHandler GetUserOrganizationUnitObjectsCompleted;
+        public event UpdateOrganizationUnitCompletedEventHandler UpdateOrganizationUnitCompleted;
         
-        private AddUserToUserByIDCompletedEventHandler AddUserToUserByIDCompleted;
+        public event UpdateOrganizationUnit1CompletedEventHandler UpdateOrganizationUnit1Completed;
         
-        private AddUserToUserByID1CompletedEventHandler AddUserToUserByID1Completed;
+        public event UpdateOrganizationUnit2CompletedEventHandler UpdateOrganizationUnit2Completed;
         
-        private RemoveUserFromUserByIDCompletedEventHandler RemoveUserFromUserByIDCompleted;
+        public event DeleteOrganizationUnitByPathCompletedEventHandler DeleteOrganizationUnitByPathCompleted;
         
-        private GetUserRelatedUsersCompletedEventHandler GetUserRelatedUsersCompleted;
+        public event DeleteOrganizationUnitByIDCompletedEventHandler DeleteOrganizationUnitByIDCompleted;
         
-        private GetUserRelatedUsers1CompletedEventHandler GetUserRelatedUsers1Completed;
+        public event AddUserCompletedEventHandler AddUserCompleted;
         
-        private AddUserKeyValuePairCompletedEventHandler AddUserKeyValuePairCompleted;
+        public event AddUser1CompletedEventHandler AddUser1Completed;
         
-        private RemoveUserKeyValuePairCompletedEventHandler RemoveUserKeyValuePairCompleted;
+        public event AddUserWithoutUpdatingUserLookupCompletedEventHandler AddUserWithoutUpdatingUserLookupCompleted;
         
-        private UpdateUserKeyValuePairCompletedEventHandler UpdateUserKeyValuePairCompleted;
+        public event AddUserWithoutUpdatingUserLookup1CompletedEventHandler AddUserWithoutUpdatingUserLookup1Completed;
         
-        private GetUserKeyValuePairCompletedEventHandler GetUserKeyValuePairCompleted;
+        public event AddUserWithOutNotificationCompletedEventHandler AddUserWithOutNotificationCompleted;
         
-        private AddUserPhoneNumberByIDCompletedEventHandler AddUserPhoneNumberByIDCompleted;
+        public event AddCompanyUserCompletedEventHandler AddCompanyUserCompleted;
         
-        private AddUserPhoneNumberByID1CompletedEventHandler AddUserPhoneNumberByID1Completed;
+        public event AddCompanyUserWithOutNotificationCompletedEventHandler AddCompanyUserWithOutNotificationCompleted;
         
-        private AddUserPhoneNumberByEmailCompletedEventHandler AddUserPhoneNumberByEmailCompleted;
+        public event UpdateUserCompletedEventHandler UpdateUserCompleted;
         
-        private RemoveUserPhoneNumberByIDCompletedEventHandler RemoveUserPhoneNumberByIDCompleted;
+        public event UpdateUserWithoutUserReferenceLookupCompletedEventHandler UpdateUserWithoutUserReferenceLookupCompleted;
         
-        private RemoveUserPhoneNumberByEmailCompletedEventHandler RemoveUserPhoneNumberByEmailCompleted;
+        public event UpdateUserHomePageCompletedEventHandler UpdateUserHomePageCompleted;
         
-        private RemoveUserPhoneNumberByUserIDCompletedEventHandler RemoveUserPhoneNumberByUserIDCompleted;
+        public event DeleteUserByIDCompletedEventHandler DeleteUserByIDCompleted;
         
-        private UpdateUserPhoneNumberCompletedEventHandler UpdateUserPhoneNumberCompleted;
+        public event DeleteUserByIDWithoutUpdatingUserReferenceLookupCompletedEventHandler DeleteUserByIDWithoutUpdatingUserReferenceLookupCompleted;
         
-        private GetUserPhoneNumberCompletedEventHandler GetUserPhoneNumberCompleted;
+        public event DeleteUserByEmailCompletedEventHandler DeleteUserByEmailCompleted;
         
-        private GetUserPhoneNumbersCompletedEventHandler GetUserPhoneNumbersCompleted;
+        public event GetUserByIDCompletedEventHandler GetUserByIDCompleted;
         
-        private GetUserPhoneNumbers1CompletedEventHandler GetUserPhoneNumbers1Completed;
+        public event GetUserByID1CompletedEventHandler GetUserByID1Completed;
         
-        private AddUserMessengerIDByIDCompletedEventHandler AddUserMessengerIDByIDCompleted;
+        public event GetUserByEmailCompletedEventHandler GetUserByEmailCompleted;
         
-        private AddUserMessengerIDByEmailCompletedEventHandler AddUserMessengerIDByEmailCompleted;
+        public event GetEmailFromSessionIDCompletedEventHandler GetEmailFromSessionIDCompleted;
         
-        private RemoveUserMessengerIDByIDCompletedEventHandler RemoveUserMessengerIDByIDCompleted;
+        public event GetAllEmailsForUserByUserIDCompletedEventHandler GetAllEmailsForUserByUserIDCompleted;
         
-        private RemoveUserMessengerIDByEmailCompletedEventHandler RemoveUserMessengerIDByEmailCompleted;
+        public event GetAllEmailsForUserByUserID1CompletedEventHandler GetAllEmailsForUserByUserID1Completed;
         
-        private UpdateUserMessengerIDCompletedEventHandler UpdateUserMessengerIDCompleted;
+        public event GetAllEmailsForUserByUserEmailCompletedEventHandler GetAllEmailsForUserByUserEmailCompleted;
         
-        private GetUserMessengerIDCompletedEventHandler GetUserMessengerIDCompleted;
+        public event GetUsersInGroupCompletedEventHandler GetUsersInGroupCompleted;
         
-        private GetUserMessengerIDsCompletedEventHandler GetUserMessengerIDsCompleted;
+        public event GetUsersByGroupIDCompletedEventHandler GetUsersByGroupIDCompleted;
         
-        private AddUserCreditCardIDByIDCompletedEventHandler AddUserCreditCardIDByIDCompleted;
+        public event GetUsersWithPermissionCompletedEventHandler GetUsersWithPermissionCompleted;
         
-        private RemoveUserCreditCardIDByIDCompletedEventHandler RemoveUserCreditCardIDByIDCompleted;
+        public event GetUsersWithOrganizationCompletedEventHandler GetUsersWithOrganizationCompleted;
         
-        private UpdateUserCreditCardIDCompletedEventHandler UpdateUserCreditCardIDCompleted;
+        public event AdminChangeUserPasswordByEmailCompletedEventHandler AdminChangeUserPasswordByEmailCompleted;
         
-        private GetUserCreditCardIDCompletedEventHandler GetUserCreditCardIDCompleted;
+        public event AdminChangeUserPasswordByIDCompletedEventHandler AdminChangeUserPasswordByIDCompleted;
         
-        private GetUserCreditCardIDsCompletedEventHandler GetUserCreditCardIDsCompleted;
+        public event ChangeUserPasswordWithoutLoginCompletedEventHandler ChangeUserPasswordWithoutLoginCompleted;
         
-        private GetUserCreditCardIDs1CompletedEventHandler GetUserCreditCardIDs1Completed;
+        public event ChangeUserPasswordWithoutLogin1CompletedEventHandler ChangeUserPasswordWithoutLogin1Completed;
         
-        private AddUserFinancialTransactionIDByIDCompletedEventHandler AddUserFinancialTransactionIDByIDCompleted;
+        public event ChangeUserPasswordCompletedEventHandler ChangeUserPasswordCompleted;
         
-        private RemoveUserFinancialTransactionIDByIDCompletedEventHandler RemoveUserFinancialTransactionIDByIDCompleted;
+        public event ResetUserPasswordCompletedEventHandler ResetUserPasswordCompleted;
         
-        private UpdateUserFinancialTransactionIDCompletedEventHandler UpdateUserFinancialTransactionIDCompleted;
+        public event GetUserInfoCompletedEventHandler GetUserInfoCompleted;
         
-        private GetUserFinancialTransactionIDCompletedEventHandler GetUserFinancialTransactionIDCompleted;
+        public event GetUserInfo1CompletedEventHandler GetUserInfo1Completed;
         
-        private GetUserFinancialTransactionIDsCompletedEventHandler GetUserFinancialTransactionIDsCompleted;
+        public event GetUserInfoByIDCompletedEventHandler GetUserInfoByIDCompleted;
         
-        private GetUserFinancialTransactionIDs1CompletedEventHandler GetUserFinancialTransactionIDs1Completed;
+        public event GetUserInfoByEmailCompletedEventHandler GetUserInfoByEmailCompleted;
         
-        private GetAccountBalanceCompletedEventHandler GetAccountBalanceCompleted;
+        public event GetUserInfosCompletedEventHandler GetUserInfosCompleted;
         
-        private AddUserAddressCompletedEventHandler AddUserAddressCompleted;
+        public event GetUserInfos1CompletedEventHandler GetUserInfos1Completed;
         
-        private RemoveUserAddressCompletedEventHandler RemoveUserAddressCompleted;
+        public event GetUsersCompletedEventHandler GetUsersCompleted;
         
-        private RemoveUserAddressByEmailCompletedEventHandler RemoveUserAddressByEmailCompleted;
+        public event GetUserInfosByGroupIDCompletedEventHandler GetUserInfosByGroupIDCompleted;
         
-        private RemoveUserAddressByUserIDCompletedEventHandler RemoveUserAddressByUserIDCompleted;
+        public event GetUserInfosByGroupNameCompletedEventHandler GetUserInfosByGroupNameCompleted;
         
-        private UpdateUserAddressCompletedEventHandler UpdateUserAddressCompleted;
+        public event GetUserInfosByPermissionIDCompletedEventHandler GetUserInfosByPermissionIDCompleted;
         
-        private GetUserAddressCompletedEventHandler GetUserAddressCompleted;
+        public event GetUserInfosByPermissionNameCompletedEventHandler GetUserInfosByPermissionNameCompleted;
         
-        private GetUserAddressesCompletedEventHandler GetUserAddressesCompleted;
+        public event GetUserInfosByOrganizationIDCompletedEventHandler GetUserInfosByOrganizationIDCompleted;
         
-        private GetUserAddresses1CompletedEventHandler GetUserAddresses1Completed;
+        public event GetUserInfosByOrganizationPathCompletedEventHandler GetUserInfosByOrganizationPathCompleted;
         
-        private SearchUsersCompletedEventHandler SearchUsersCompleted;
+        public event AddEmailAddressToUserByEmailCompletedEventHandler AddEmailAddressToUserByEmailCompleted;
         
-        private SearchUsers1CompletedEventHandler SearchUsers1Completed;
+        public event AddEmailAddressToUserByIDCompletedEventHandler AddEmailAddressToUserByIDCompleted;
         
-        private SearchUsersInfoCompletedEventHandler SearchUsersInfoCompleted;
+        public event RemoveEmailAddressFromUserByEmailCompletedEventHandler RemoveEmailAddressFromUserByEmailCompleted;
         
-        private SearchUsers2CompletedEventHandler SearchUsers2Completed;
+        public event RemoveEmailAddressFromUserByIDCompletedEventHandler RemoveEmailAddressFromUserByIDCompleted;
         
-        private SearchUsers3CompletedEventHandler SearchUsers3Completed;
+        public event GetUserEmailAddressByEmailCompletedEventHandler GetUserEmailAddressByEmailCompleted;
         
-        private GetUniqueUserEmailsCompletedEventHandler GetUniqueUserEmailsCompleted;
+        public event GetUserEmailAddressByIDCompletedEventHandler GetUserEmailAddressByIDCompleted;
         
-        private GetUniqueNotifyEmailsCompletedEventHandler GetUniqueNotifyEmailsCompleted;
+        public event SetUserPrimaryEmailByIDCompletedEventHandler SetUserPrimaryEmailByIDCompleted;
         
-        private GetMinSecurityQuestionsCompletedEventHandler GetMinSecurityQuestionsCompleted;
+        public event SetUserPrimaryEmailByEmailCompletedEventHandler SetUserPrimaryEmailByEmailCompleted;
         
-        private GetSecurityQuestionsCompletedEventHandler GetSecurityQuestionsCompleted;
-        
-        private GetRequiredKeyValuePairsCompletedEventHandler GetRequiredKeyValuePairsCompleted;
-        
-        private GetOptionalKeyValuePairsCompletedEventHandler GetOptionalKeyValuePairsCompleted;
-        
-        private GetRequiredFieldsCompletedEventHandler GetRequiredFieldsCompleted;
-        
-        private RegisterNewAccountCompletedEventHandler RegisterNewAccountCompleted;
-        
-        private RegisterNewAccount1CompletedEventHandler RegisterNewAccount1Completed;
-        
-        private RegisterNewAccountWithConfirmationCompletedEventHandler RegisterNewAccountWithConfirmationCompleted;
-        
-        private RegisterNewAccountWithConfirmation1CompletedEventHandler RegisterNewAccountWithConfirmation1Completed;
-        
-        private RegisterNewAccountWithConfirmation2CompletedEventHandler RegisterNewAccountWithConfirmation2Completed;
-        
-        private AddSecurityQuestionCompletedEventHandler AddSecurityQuestionCompleted;
-        
-        private GetUserQuestionsForAnsweringCompletedEventHandler GetUserQuestionsForAnsweringCompleted;
-        
-        private GetUserQuestionsForAnswering1CompletedEventHandler GetUserQuestionsForAnswering1Completed;
-        
-        private GetUserQuestionsCompletedEventHandler GetUserQuestionsCompleted;
-        
-        private GetSecurityQuestionByIDCompletedEventHandler GetSecurityQuestionByIDCompleted;
-        
-        private UpdateSecurityQuestionCompletedEventHandler UpdateSecurityQuestionCompleted;
-        
-        private RemoveSecurityQuestionFromUserCompletedEventHandler RemoveSecurityQuestionFromUserCompleted;
-        
-        private TestIfUserExistsCompletedEventHandler TestIfUserExistsCompleted;
-        
-        private TestIfUserExists1CompletedEventHandler TestIfUserExists1Completed;
-        
-        private PerformAnonymousLoginCompletedEventHandler PerformAnonymousLoginCompleted;
-        
-        private PerformAnonymousLogin1CompletedEventHandler PerformAnonymousLogin1Completed;
-        
-        private GetReferenceNameCompletedEventHandler GetReferenceNameCompleted;
-        
-        private LoadByADLoginNameCompletedEventHandler LoadByADLoginNameCompleted;
-        
-        private AddRelationshipTypeCompletedEventHandler AddRelationshipTypeCompleted;
-        
-        private GetRelationshipTypesByRelatesToCompletedEventHandler GetRelationshipTypesByRelatesToCompleted;
-        
-        private GetRelationshipTypeByIDCompletedEventHandler GetRelationshipTypeByIDCompleted;
-        
-        private GetRelationshipTypeByNameCompletedEventHandler GetRelationshipTypeByNameCompleted;
-        
-        private GetAllRelationshipTypesCompletedEventHandler GetAllRelationshipTypesCompleted;
-        
-        private CheckIfUserIsSuperAdminCompletedEventHandler CheckIfUserIsSuperAdminCompleted;
-        
-        private ExecuteAddUserReferenceIDLookupCompletedEventHandler ExecuteAddUserReferenceIDLookupCompleted;
-        
-        private ExecuteAddUserReferenceIDLookupForRefereneceCompletedEventHandler ExecuteAddUserReferenceIDLookupForRefereneceCompleted;
-        
-        private MergeUserCompletedEventHandler MergeUserCompleted;
-        
-        private UpdateGroupHomepageCompletedEventHandler UpdateGroupHomepageCompleted;
-
-        private GetAllLanguagesCompletedEventHandler GetAllLanguagesCompleted;
-        
-        private LoadAllADUsersCompletedEventHandler LoadAllADUsersCompleted;
-        
-        private GetADUsersInGroupCompletedEventHandler GetADUsersInGroupCompleted;
-        
-        private RemoveADUsersFromGroupCompletedEventHandler RemoveADUsersFromGroupCompleted;
-        
-        private LoadAllADServersCompletedEventHandler LoadAllADServersCompleted;
-
-        private LoadADUserCompletedEventHandler LoadADUserCompleted;
-        
-        private SearchADMembersCompletedEventHandler SearchADMembersCompleted;
-        
-        private GetADMemberCompletedEventHandler GetADMemberCompleted;
-        
-        private GetADDepartmentCompletedEventHandler GetADDepartmentCompleted;
-        
-        private RemoveAllOrganizationFromUserCompletedEventHandler RemoveAllOrganizationFromUserCompleted;
-        
-        private LoginUserCompletedEventHandler LoginUserCompleted;
-        
-        private LoginUser1CompletedEventHandler LoginUser1Completed;
-        
-        private VerifySessionCompletedEventHandler VerifySessionCompleted;
-        
-        private VerifySession1CompletedEventHandler VerifySession1Completed;
-        
-        private VerifySession2CompletedEventHandler VerifySession2Completed;
-        
-        private GetPermissionByNameCompletedEventHandler GetPermissionByNameCompleted;
-        
-        private GetPermissionByIDCompletedEventHandler GetPermissionByIDCompleted;
-        
-        private GetPermissionByID1CompletedEventHandler GetPermissionByID1Completed;
-        
-        private GetAllPermissionsCompletedEventHandler GetAllPermissionsCompleted;
-        
-        private GetAllPermissions1CompletedEventHandler GetAllPermissions1Completed;
-        
-        private AddPermissionCompletedEventHandler AddPermissionCompleted;
-        
-        private AddPermission1CompletedEventHandler AddPermission1Completed;
-        
-        private UpdatePermissionCompletedEventHandler UpdatePermissionCompleted;
-        
-        private UpdatePermission1CompletedEventHandler UpdatePermission1Completed;
-        
-        private DeletePermissionByNameCompletedEventHandler DeletePermissionByNameCompleted;
-        
-        private DeletePermissionByIDCompletedEventHandler DeletePermissionByIDCompleted;
-        
-        private GetGroupByNameCompletedEventHandler GetGroupByNameCompleted;
-        
-        private GetGroupByIDCompletedEventHandler GetGroupByIDCompleted;
-        
-        private GetGroupByID1CompletedEventHandler GetGroupByID1Completed;
-        
-        private GetGroupsByPermissionNameCompletedEventHandler GetGroupsByPermissionNameCompleted;
-        
-        private GetAllGroupsCompletedEventHandler GetAllGroupsCompleted;
-        
-        private GetAllGroups1CompletedEventHandler GetAllGroups1Completed;
-        
-        private AddGroupCompletedEventHandler AddGroupCompleted;
-        
-        private AddGroup1CompletedEventHandler AddGroup1Completed;
-        
-        private UpdateGroupCompletedEventHandler UpdateGroupCompleted;
-        
-        private UpdateGroup1CompletedEventHandler UpdateGroup1Completed;
-        
-        private DeleteGroupCompletedEventHandler DeleteGroupCompleted;
-        
-        private DeleteGroupByIDCompletedEventHandler DeleteGroupByIDCompleted;
-        
-        private GetOrganizationUnitByIDCompletedEventHandler GetOrganizationUnitByIDCompleted;
-        
-        private GetOrganizationUnitByID1CompletedEventHandler GetOrganizationUnitByID1Completed;
-        
-        private GetUserOrganizationUnitWithRelationshipTypeCompletedEventHandler GetUserOrganizationUnitWithRelationshipTypeCompleted;
-        
-        private GetUserOrganizationUnitsByOrganizationUnitIDCompletedEventHandler GetUserOrganizationUnitsByOrganizationUnitIDCompleted;
-        
-        private GetUserOrganizationUnitsByOrganizationUnitIDAndRelationshipTypeIDCompletedEventHandler GetUserOrganizationUnitsByOrganizationUnitIDAndRelationshipTypeIDCompleted;
-        
-        private GetUserOrganizationUnitsByUserIDCompletedEventHandler GetUserOrganizationUnitsByUserIDCompleted;
-        
-        private GetOrganizationUnitByPathCompletedEventHandler GetOrganizationUnitByPathCompleted;
-        
-        private GetAllOrganizationUnitsCompletedEventHandler GetAllOrganizationUnitsCompleted;
-        
-        private GetAllOrganizationUnits1CompletedEventHandler GetAllOrganizationUnits1Completed;
-        
-        private GetOrganizationUnitsByParentIDCompletedEventHandler GetOrganizationUnitsByParentIDCompleted;
-        
-        private AddOrganizationUnitCompletedEventHandler AddOrganizationUnitCompleted;
-        
-        private AddOrganizationUnit1CompletedEventHandler AddOrganizationUnit1Completed;
-        
-        private AddOrganizationUnit2CompletedEventHandler AddOrganizationUnit2Completed;
-        
-        private UpdateOrganizationUnitCompletedEventHandler UpdateOrganizationUnitCompleted;
-        
-        private UpdateOrganizationUnit1CompletedEventHandler UpdateOrganizationUnit1Completed;
-        
-        private UpdateOrganizationUnit2CompletedEventHandler UpdateOrganizationUnit2Completed;
-        
-        private DeleteOrganizationUnitByPathCompletedEventHandler DeleteOrganizationUnitByPathCompleted;
-        
-        private DeleteOrganizationUnitByIDCompletedEventHandler DeleteOrganizationUnitByIDCompleted;
-        
-        private AddUserCompletedEventHandler AddUserCompleted;
-        
-        private AddUser1CompletedEventHandler AddUser1Completed;
-        
-        private AddUserWithoutUpdatingUserLookupCompletedEventHandler AddUserWithoutUpdatingUserLookupCompleted;
-        
-        private AddUserWithoutUpdatingUserLookup1CompletedEventHandler AddUserWithoutUpdatingUserLookup1Completed;
-        
-        private AddUserWithOutNotificationCompletedEventHandler AddUserWithOutNotificationCompleted;
-        
-        private AddCompanyUserCompletedEventHandler AddCompanyUserCompleted;
-        
-        private AddCompanyUserWithOutNotificationCompletedEventHandler AddCompanyUserWithOutNotificationCompleted;
-        
-        private UpdateUserCompletedEventHandler UpdateUserCompleted;
-        
-        private UpdateUserWithoutUserReferenceLookupCompletedEventHandler UpdateUserWithoutUserReferenceLookupCompleted;
-        
-        private UpdateUserHomePageCompletedEventHandler UpdateUserHomePageCompleted;
-        
-        private DeleteUserByIDCompletedEventHandler DeleteUserByIDCompleted;
-        
-        private DeleteUserByIDWithoutUpdatingUserReferenceLookupCompletedEventHandler DeleteUserByIDWithoutUpdatingUserReferenceLookupCompleted;
-        
-        private DeleteUserByEmailCompletedEventHandler DeleteUserByEmailCompleted;
-        
-        private GetUserByIDCompletedEventHandler GetUserByIDCompleted;
-        
-        private GetUserByID1CompletedEventHandler GetUserByID1Completed;
-        
-        private GetUserByEmailCompletedEventHandler GetUserByEmailCompleted;
-        
-        private GetEmailFromSessionIDCompletedEventHandler GetEmailFromSessionIDCompleted;
-        
-        private GetAllEmailsForUserByUserIDCompletedEventHandler GetAllEmailsForUserByUserIDCompleted;
-        
-        private GetAllEmailsForUserByUserID1CompletedEventHandler GetAllEmailsForUserByUserID1Completed;
-        
-        private GetAllEmailsForUserByUserEmailCompletedEventHandler GetAllEmailsForUserByUserEmailCompleted;
-        
-        private GetUsersInGroupCompletedEventHandler GetUsersInGroupCompleted;
-        
-        private GetUsersByGroupIDCompletedEventHandler GetUsersByGroupIDCompleted;
-        
-        private GetUsersWithPermissionCompletedEventHandler GetUsersWithPermissionCompleted;
-        
-        private GetUsersWithOrganizationCompletedEventHandler GetUsersWithOrganizationCompleted;
-        
-        private AdminChangeUserPasswordByEmailCompletedEventHandler AdminChangeUserPasswordByEmailCompleted;
-        
-        private AdminChangeUserPasswordByIDCompletedEventHandler AdminChangeUserPasswordByIDCompleted;
-        
-        private ChangeUserPasswordWithoutLoginCompletedEventHandler ChangeUserPasswordWithoutLoginCompleted;
-        
-        private ChangeUserPasswordWithoutLogin1CompletedEventHandler ChangeUserPasswordWithoutLogin1Completed;
-        
-        private ChangeUserPasswordCompletedEventHandler ChangeUserPasswordCompleted;
-        
-        private ResetUserPasswordCompletedEventHandler ResetUserPasswordCompleted;
-        
-        private GetUserInfoCompletedEventHandler GetUserInfoCompleted;
-        
-        private GetUserInfo1CompletedEventHandler GetUserInfo1Completed;
-        
-        private GetUserInfoByIDCompletedEventHandler GetUserInfoByIDCompleted;
-        
-        private GetUserInfoByEmailCompletedEventHandler GetUserInfoByEmailCompleted;
-        
-        private GetUserInfosCompletedEventHandler GetUserInfosCompleted;
-        
-        private GetUserInfos1CompletedEventHandler GetUserInfos1Completed;
-        
-        private GetUsersCompletedEventHandler GetUsersCompleted;
-        
-        private GetUserInfosByGroupIDCompletedEventHandler GetUserInfosByGroupIDCompleted;
-        
-        private GetUserInfosByGroupNameCompletedEventHandler GetUserInfosByGroupNameCompleted;
-        
-        private GetUserInfosByPermissionIDCompletedEventHandler GetUserInfosByPermissionIDCompleted;
-        
-        private GetUserInfosByPermissionNameCompletedEventHandler GetUserInfosByPermissionNameCompleted;
-        
-        private GetUserInfosByOrganizationIDCompletedEventHandler GetUserInfosByOrganizationIDCompleted;
-        
-        private GetUserInfosByOrganizationPathCompletedEventHandler GetUserInfosByOrganizationPathCompleted;
-        
-        private AddEmailAddressToUserByEmailCompletedEventHandler AddEmailAddressToUserByEmailCompleted;
-        
-        private AddEmailAddressToUserByIDCompletedEventHandler AddEmailAddressToUserByIDCompleted;
-        
-        private RemoveEmailAddressFromUserByEmailCompletedEventHandler RemoveEmailAddressFromUserByEmailCompleted;
-        
-        private RemoveEmailAddressFromUserByIDCompletedEventHandler RemoveEmailAddressFromUserByIDCompleted;
-        
-        private GetUserEmailAddressByEmailCompletedEventHandler GetUserEmailAddressByEmailCompleted;
-        
-        private GetUserEmailAddressByIDCompletedEventHandler GetUserEmailAddressByIDCompleted;
-        
-        private SetUserPrimaryEmailByIDCompletedEventHandler SetUserPrimaryEmailByIDCompleted;
-        
-        private SetUserPrimaryEmailByEmailCompletedEventHandler SetUserPrimaryEmailByEmailCompleted;
-        
-        private AddPermissionToGroupCompletedEventHandler AddPermissionToGroupCompleted;
-        
-        private AddPermissionsToGroupCompletedEventHandler AddPermissionsToGroupCompleted;
-        
-        private RemovePermissionFromGroupCompletedEventHandler RemovePermissionFromGroupCompleted;
-        
-        private GetGroupPermissionsCompletedEventHandler GetGroupPermissionsCompleted;
-        
-        private AddPermissionToUserByIDCompletedEventHandler AddPermissionToUserByIDCompleted;
-        
-        private AddPermissionToUserByEmailCompletedEventHandler AddPermissionToUserByEmailCompleted;
-        
-        private AddPermissionsToUserByEmailCompletedEventHandler AddPermissionsToUserByEmailCompleted;
-        
-        private AddPermissionToUserByEmail1CompletedEventHandler AddPermissionToUserByEmail1Completed;
-        
-        private RemovePermissionFromUserByIDCompletedEventHandler RemovePermissionFromUserByIDCompleted;
-        
-        private RemovePermissionFromUserByEmailCompletedEventHandler RemovePermissionFromUserByEmailCompleted;
-        
-        private GetAllUserPermissionsCompletedEventHandler GetAllUserPermissionsCompleted;
-        
-        private GetInheritedUserPermissionsCompletedEventHandler GetInheritedUserPermissionsCompleted;
-        
-        private GetSpecificUserPermissionsCompletedEventHandler GetSpecificUserPermissionsCompleted;
-        
-        private GetUserPermissionByPermissionIDCompletedEventHandler GetUserPermissionByPermissionIDCompleted;
-        
-        private GetUserPermissionByPermissionIDAndRelationshipTypeIDCompletedEventHandler GetUserPermissionByPermissionIDAndRelationshipTypeIDCompleted;
-        
-        private AddUserToGroupByIDCompletedEventHandler AddUserToGroupByIDCompleted;
-        
-        private AddUserToGroupWithoutUserReferenceLookUpCompletedEventHandler AddUserToGroupWithoutUserReferenceLookUpCompleted;
-        
-        private AddUserToGroupByID1CompletedEventHandler AddUserToGroupByID1Completed;
-        
-        private AddUserToGroupByEmailCompletedEventHandler AddUserToGroupByEmailCompleted;
-        
-        private RemoveUserFromGroupByIDCompletedEventHandler RemoveUserFromGroupByIDCompleted;
-        
-        private RemoveUserFromGroupByIDWithoutUserReferenceLookupCompletedEventHandler RemoveUserFromGroupByIDWithoutUserReferenceLookupCompleted;
-        
-        private RemoveUserGroupByGroupIDCompletedEventHandler RemoveUserGroupByGroupIDCompleted;
-        
-        private RemoveUserFromGroupByEmailCompletedEventHandler RemoveUserFromGroupByEmailCompleted;
-        
-        private GetUserGroupsCompletedEventHandler GetUserGroupsCompleted;
+        public event AddPermissionToGroupCompletedEventHandler AddPermissionToGroupCompleted;
     }
 }

@@ -6,7 +6,7 @@ namespace JalteZa.Core.Ensemble.WorkflowTasks
 {
     [Serializable]
     [GeneratedCode("System.Xml", "2.0.50727.3082")]
-    [XmlType(Namespace = "http://workflow.example/ensemble")]
+    [XmlType(Namespace = "http://garrenia.com/ensemble")]
     public enum PermissionType
     {
         Unknown,
@@ -17,7 +17,7 @@ namespace JalteZa.Core.Ensemble.WorkflowTasks
     }
 
     [Serializable]
-    [XmlType(Namespace = "http://workflow.example/ensemble")]
+    [XmlType(Namespace = "http://garrenia.com/ensemble")]
     [GeneratedCode("System.Xml", "2.0.50727.3082")]
     public enum TaskPriority
     {

@@ -31,7 +31,7 @@ namespace JalteZa.Core.Ensemble.WorkflowTasks {
         /// wrapper element named after the operation, in that namespace, so changing any of these
         /// values here without changing the service breaks every call to this operation.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/UpdateTaskGridColumn", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UpdateTaskGridColumn", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void UpdateTaskGridColumn(string sessionID, TaskGridColumn taskGridColumn) {
             // The name passed to Invoke must match the name of the C# method carrying the
             // SoapDocumentMethodAttribute, because the protocol looks the method up by name to
@@ -103,7 +103,7 @@ namespace JalteZa.Core.Ensemble.WorkflowTasks {
         /// The same namespace and wrapping rules apply as for UpdateTaskGridColumn. Keep the action
         /// string in step with the service.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/DeleteTaskGridColumn", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/DeleteTaskGridColumn", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void DeleteTaskGridColumn(string sessionID, string taskGridColumnID) {
             this.Invoke("DeleteTaskGridColumn", new object[] {
                         sessionID,
@@ -144,7 +144,7 @@ namespace JalteZa.Core.Ensemble.WorkflowTasks {
         /// This uses the same envelope settings as the other operations. The typed result depends
         /// on the response element matching TaskGridColumn.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/GetTaskGridColumnByID", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetTaskGridColumnByID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public TaskGridColumn GetTaskGridColumnByID(string sessionID, string taskGridColumnID) {
             // For operations with a result, the response holds the return value at index 0 of the
             // result array. The cast assumes the deserializer produced a TaskGridColumn for that
@@ -199,7 +199,7 @@ namespace JalteZa.Core.Ensemble.WorkflowTasks {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/GetAvailableTaskColumns", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAvailableTaskColumns", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string[] GetAvailableTaskColumns(string sessionID) {
             // The service may answer with no elements, so callers should expect either null or an
             // empty array from this call.
@@ -240,7 +240,7 @@ namespace JalteZa.Core.Ensemble.WorkflowTasks {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/GetTaskGridColumns", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetTaskGridColumns", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public TaskGridColumn[] GetTaskGridColumns(string sessionID) {
             // The grid columns come back in the order the service sends them. Nothing here sorts
             // them, so any display order relies on the service.
@@ -281,7 +281,7 @@ namespace JalteZa.Core.Ensemble.WorkflowTasks {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/GetTaskGridColumnNames", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetTaskGridColumnNames", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string[] GetTaskGridColumnNames(string sessionID) {
             // This returns plain names rather than TaskGridColumn objects, which is useful when
             // only the labels are needed.
@@ -319,7 +319,7 @@ namespace JalteZa.Core.Ensemble.WorkflowTasks {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/MoveGridColumnUp", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/MoveGridColumnUp", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void MoveGridColumnUp(string sessionID, string colID) {
             // Only the column ID and the session are sent. Any reordering happens on the service,
             // so the client should reload the columns afterwards to see the new order.
@@ -362,7 +362,7 @@ namespace JalteZa.Core.Ensemble.WorkflowTasks {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/MakeProfileDefault", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/MakeProfileDefault", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void MakeProfileDefault(string sessionID) {
             // Only the session ID is sent, so the service decides from the session which user's
             // profile is affected.
@@ -402,7 +402,7 @@ namespace JalteZa.Core.Ensemble.WorkflowTasks {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/GetDefaultColumnsProfile", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetDefaultColumnsProfile", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public TaskGridColumn[] GetDefaultColumnsProfile(string sessionID) {
             // This has the same shape of result as GetTaskGridColumns, but it is a separate
             // operation, so the two can differ.
@@ -443,7 +443,7 @@ namespace JalteZa.Core.Ensemble.WorkflowTasks {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/GetTaskBrowserItems", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetTaskBrowserItems", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public TaskBrowserItem[] GetTaskBrowserItems(string sessionID) {
             // A null or empty result means no task browser entries were returned for the session.
             object[] results = this.Invoke("GetTaskBrowserItems", new object[] {
@@ -484,7 +484,7 @@ namespace JalteZa.Core.Ensemble.WorkflowTasks {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/GetTaskBrowserItem", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetTaskBrowserItem", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public TaskBrowserItem GetTaskBrowserItem(string sessionID, string boxID) {
             // boxID identifies a single task browser entry. The result may be null when the
             // service sends an empty element.
@@ -528,7 +528,7 @@ namespace JalteZa.Core.Ensemble.WorkflowTasks {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/AddTaskBrowserItem", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddTaskBrowserItem", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string AddTaskBrowserItem(string sessionID, TaskBrowserItem item) {
             // The string returned at index 0 is passed back to the caller unchanged. Its meaning
             // is defined by the service.
@@ -576,7 +576,7 @@ namespace JalteZa.Core.Ensemble.WorkflowTasks {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/UpdateTaskBrowserItem", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UpdateTaskBrowserItem", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string UpdateTaskBrowserItem(string sessionID, TaskBrowserItem item) {
             // As with AddTaskBrowserItem, the returned string is passed through unchanged. The
             // whole item is sent, not just the changed fields.
@@ -624,7 +624,7 @@ namespace JalteZa.Core.Ensemble.WorkflowTasks {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ensemble.example/ensemble/DeleteTaskBrowserItem", RequestNamespace="http://ensemble.example/ensemble", ResponseNamespace="http://ensemble.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/DeleteTaskBrowserItem", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void DeleteTaskBrowserItem(string sessionID, string boxID) {
             // This operation sends the session and the entry ID and expects no result. A failure
             // is reported only as a thrown exception.
@@ -644,6 +644,50 @@ namespace JalteZa.Core.Ensemble.WorkflowTasks {
         
         public void EndDeleteTaskBrowserItem(System.IAsyncResult asyncResult) {
             this.EndInvoke(asyncResult);
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddTaskGridColumn", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string AddTaskGridColumn(string sessionID, TaskGridColumn taskGridColumn) {
+            object[] results = this.Invoke("AddTaskGridColumn", new object[] {
+                        sessionID,
+                        taskGridColumn});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginAddTaskGridColumn(string sessionID, TaskGridColumn taskGridColumn, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("AddTaskGridColumn", new object[] {
+                        sessionID,
+                        taskGridColumn}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public string EndAddTaskGridColumn(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void AddTaskGridColumnAsync(string sessionID, TaskGridColumn taskGridColumn) {
+            this.AddTaskGridColumnAsync(sessionID, taskGridColumn, null);
+        }
+        
+        /// <remarks/>
+        public void AddTaskGridColumnAsync(string sessionID, TaskGridColumn taskGridColumn, object userState) {
+            if ((this.AddTaskGridColumnOperationCompleted == null)) {
+                this.AddTaskGridColumnOperationCompleted = new System.Threading.SendOrPostCallback(this.OnAddTaskGridColumnOperationCompleted);
+            }
+            this.InvokeAsync("AddTaskGridColumn", new object[] {
+                        sessionID,
+                        taskGridColumn}, this.AddTaskGridColumnOperationCompleted, userState);
+        }
+        
+        private void OnAddTaskGridColumnOperationCompleted(object arg) {
+            if ((this.AddTaskGridColumnCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.AddTaskGridColumnCompleted(this, new AddTaskGridColumnCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
 }

@@ -22,7 +22,7 @@ namespace JalteZa.Core.Ensemble.WorkflowTasks {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow-service.example/ensemble/GetUserTasksByOrganization", RequestNamespace="http://workflow-service.example/ensemble", ResponseNamespace="http://workflow-service.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetUserTasksByOrganization", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Task[] GetUserTasksByOrganization(string sessionID) {
             // The name passed to Invoke must stay equal to this method's name. The base class uses
             // that name to find this method and read its SOAP attribute. Renaming only one of the
@@ -91,7 +91,7 @@ namespace JalteZa.Core.Ensemble.WorkflowTasks {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow-service.example/ensemble/GetUserTaskInfosByOrganization", RequestNamespace="http://workflow-service.example/ensemble", ResponseNamespace="http://workflow-service.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetUserTaskInfosByOrganization", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public TaskInfo[] GetUserTaskInfosByOrganization(string sessionID) {
             // The operation name must match this method's name for the base class to find its SOAP
             // metadata.
@@ -146,7 +146,7 @@ namespace JalteZa.Core.Ensemble.WorkflowTasks {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow-service.example/ensemble/GetAllTasks", RequestNamespace="http://workflow-service.example/ensemble", ResponseNamespace="http://workflow-service.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllTasks", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Task[] GetAllTasks(string sessionID) {
             // The operation name must stay in step with this method's name. A missing return value
             // casts to null.
@@ -198,7 +198,7 @@ namespace JalteZa.Core.Ensemble.WorkflowTasks {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow-service.example/ensemble/GetAllTaskInfos", RequestNamespace="http://workflow-service.example/ensemble", ResponseNamespace="http://workflow-service.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllTaskInfos", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public TaskInfo[] GetAllTaskInfos(string sessionID) {
             // The name string must match this method's name. The return value may be null.
             object[] results = this.Invoke("GetAllTaskInfos", new object[] {
@@ -249,7 +249,7 @@ namespace JalteZa.Core.Ensemble.WorkflowTasks {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow-service.example/ensemble/GetAllTasksAssignedByOrganization", RequestNamespace="http://workflow-service.example/ensemble", ResponseNamespace="http://workflow-service.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllTasksAssignedByOrganization", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Task[] GetAllTasksAssignedByOrganization(string sessionID) {
             // The name string must match this method's name. A missing return value casts to null.
             object[] results = this.Invoke("GetAllTasksAssignedByOrganization", new object[] {
@@ -299,7 +299,7 @@ namespace JalteZa.Core.Ensemble.WorkflowTasks {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow-service.example/ensemble/GetAllTaskInfosAssignedByOrganization", RequestNamespace="http://workflow-service.example/ensemble", ResponseNamespace="http://workflow-service.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllTaskInfosAssignedByOrganization", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public TaskInfo[] GetAllTaskInfosAssignedByOrganization(string sessionID) {
             // The name string must match this method's name. The return value may be null.
             object[] results = this.Invoke("GetAllTaskInfosAssignedByOrganization", new object[] {
@@ -349,7 +349,7 @@ namespace JalteZa.Core.Ensemble.WorkflowTasks {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow-service.example/ensemble/GetAllTasksAssignedByGroup", RequestNamespace="http://workflow-service.example/ensemble", ResponseNamespace="http://workflow-service.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllTasksAssignedByGroup", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Task[] GetAllTasksAssignedByGroup(string sessionID) {
             // The name string must match this method's name. A null result is possible.
             object[] results = this.Invoke("GetAllTasksAssignedByGroup", new object[] {
@@ -399,7 +399,7 @@ namespace JalteZa.Core.Ensemble.WorkflowTasks {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow-service.example/ensemble/GetAllTaskInfosAssignedByGroup", RequestNamespace="http://workflow-service.example/ensemble", ResponseNamespace="http://workflow-service.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllTaskInfosAssignedByGroup", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public TaskInfo[] GetAllTaskInfosAssignedByGroup(string sessionID) {
             // The name string must match this method's name. A null result is possible.
             object[] results = this.Invoke("GetAllTaskInfosAssignedByGroup", new object[] {
@@ -449,7 +449,7 @@ namespace JalteZa.Core.Ensemble.WorkflowTasks {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow-service.example/ensemble/GetAllTasksAssignedByUser", RequestNamespace="http://workflow-service.example/ensemble", ResponseNamespace="http://workflow-service.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllTasksAssignedByUser", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Task[] GetAllTasksAssignedByUser(string sessionID) {
             // The name string must match this method's name. A null result is possible.
             object[] results = this.Invoke("GetAllTasksAssignedByUser", new object[] {
@@ -499,7 +499,7 @@ namespace JalteZa.Core.Ensemble.WorkflowTasks {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow-service.example/ensemble/GetAllTaskInfosAssignedByUser", RequestNamespace="http://workflow-service.example/ensemble", ResponseNamespace="http://workflow-service.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllTaskInfosAssignedByUser", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public TaskInfo[] GetAllTaskInfosAssignedByUser(string sessionID) {
             // The name string must match this method's name. A null result is possible.
             object[] results = this.Invoke("GetAllTaskInfosAssignedByUser", new object[] {
@@ -549,7 +549,7 @@ namespace JalteZa.Core.Ensemble.WorkflowTasks {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow-service.example/ensemble/GetAllAssignedUserEmails", RequestNamespace="http://workflow-service.example/ensemble", ResponseNamespace="http://workflow-service.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllAssignedUserEmails", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string[] GetAllAssignedUserEmails(string sessionID) {
             // Returns plain strings as the service sends them. Nothing here removes duplicates or
             // checks the format, and a missing value gives null.
@@ -600,7 +600,7 @@ namespace JalteZa.Core.Ensemble.WorkflowTasks {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow-service.example/ensemble/GetAllAssignedGroupNames", RequestNamespace="http://workflow-service.example/ensemble", ResponseNamespace="http://workflow-service.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllAssignedGroupNames", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string[] GetAllAssignedGroupNames(string sessionID) {
             // Strings are passed through unchanged, and the result may be null.
             object[] results = this.Invoke("GetAllAssignedGroupNames", new object[] {
@@ -650,7 +650,7 @@ namespace JalteZa.Core.Ensemble.WorkflowTasks {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow-service.example/ensemble/GetAllAssignedPermissions", RequestNamespace="http://workflow-service.example/ensemble", ResponseNamespace="http://workflow-service.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllAssignedPermissions", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string[] GetAllAssignedPermissions(string sessionID) {
             // Strings are passed through unchanged, and the result may be null.
             object[] results = this.Invoke("GetAllAssignedPermissions", new object[] {
@@ -700,7 +700,7 @@ namespace JalteZa.Core.Ensemble.WorkflowTasks {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow-service.example/ensemble/GetAllAssignedOU", RequestNamespace="http://workflow-service.example/ensemble", ResponseNamespace="http://workflow-service.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllAssignedOU", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string[] GetAllAssignedOU(string sessionID) {
             // The operation name GetAllAssignedOU must match this method's name exactly, including
             // its letter case. The result may be null.
@@ -751,7 +751,7 @@ namespace JalteZa.Core.Ensemble.WorkflowTasks {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow-service.example/ensemble/GetAllTasksAssignedByPermission", RequestNamespace="http://workflow-service.example/ensemble", ResponseNamespace="http://workflow-service.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllTasksAssignedByPermission", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Task[] GetAllTasksAssignedByPermission(string sessionID) {
             // The name string must match this method's name. A null result is possible.
             object[] results = this.Invoke("GetAllTasksAssignedByPermission", new object[] {

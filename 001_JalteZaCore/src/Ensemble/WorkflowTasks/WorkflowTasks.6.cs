@@ -9,11 +9,6 @@ namespace JalteZa.Core.Ensemble.WorkflowTasks {
     using System.ComponentModel;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="WorkflowTasksSoap", Namespace="http://garrenia.com/ensemble")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(EntityBase))]
     public partial class WorkflowTasks : System.Web.Services.Protocols.SoapHttpClientProtocol {
         private void OnAddTaskResponseOperationCompleted(object arg) {
             if ((this.AddTaskResponseCompleted != null)) {
@@ -569,6 +564,375 @@ namespace JalteZa.Core.Ensemble.WorkflowTasks {
             return this.BeginInvoke("DeleteTaskAttribute", new object[] {
                         sessionID,
                         taskAttributeID}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public void EndDeleteTaskAttribute(System.IAsyncResult asyncResult) {
+            this.EndInvoke(asyncResult);
+        }
+        
+        /// <remarks/>
+        public void DeleteTaskAttributeAsync(string sessionID, string taskAttributeID) {
+            this.DeleteTaskAttributeAsync(sessionID, taskAttributeID, null);
+        }
+        
+        /// <remarks/>
+        public void DeleteTaskAttributeAsync(string sessionID, string taskAttributeID, object userState) {
+            if ((this.DeleteTaskAttributeOperationCompleted == null)) {
+                this.DeleteTaskAttributeOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteTaskAttributeOperationCompleted);
+            }
+            this.InvokeAsync("DeleteTaskAttribute", new object[] {
+                        sessionID,
+                        taskAttributeID}, this.DeleteTaskAttributeOperationCompleted, userState);
+        }
+        
+        private void OnDeleteTaskAttributeOperationCompleted(object arg) {
+            if ((this.DeleteTaskAttributeCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.DeleteTaskAttributeCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetTaskAttributes", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public TaskAttribute[] GetTaskAttributes(string sessionID) {
+            object[] results = this.Invoke("GetTaskAttributes", new object[] {
+                        sessionID});
+            return ((TaskAttribute[])(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginGetTaskAttributes(string sessionID, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("GetTaskAttributes", new object[] {
+                        sessionID}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public TaskAttribute[] EndGetTaskAttributes(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((TaskAttribute[])(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetTaskAttributesAsync(string sessionID) {
+            this.GetTaskAttributesAsync(sessionID, null);
+        }
+        
+        /// <remarks/>
+        public void GetTaskAttributesAsync(string sessionID, object userState) {
+            if ((this.GetTaskAttributesOperationCompleted == null)) {
+                this.GetTaskAttributesOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetTaskAttributesOperationCompleted);
+            }
+            this.InvokeAsync("GetTaskAttributes", new object[] {
+                        sessionID}, this.GetTaskAttributesOperationCompleted, userState);
+        }
+        
+        private void OnGetTaskAttributesOperationCompleted(object arg) {
+            if ((this.GetTaskAttributesCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetTaskAttributesCompleted(this, new GetTaskAttributesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetTaskAttributeByID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public TaskAttribute GetTaskAttributeByID(string sessionID, string taskAttributeID) {
+            object[] results = this.Invoke("GetTaskAttributeByID", new object[] {
+                        sessionID,
+                        taskAttributeID});
+            return ((TaskAttribute)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginGetTaskAttributeByID(string sessionID, string taskAttributeID, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("GetTaskAttributeByID", new object[] {
+                        sessionID,
+                        taskAttributeID}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public TaskAttribute EndGetTaskAttributeByID(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((TaskAttribute)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetTaskAttributeByIDAsync(string sessionID, string taskAttributeID) {
+            this.GetTaskAttributeByIDAsync(sessionID, taskAttributeID, null);
+        }
+        
+        /// <remarks/>
+        public void GetTaskAttributeByIDAsync(string sessionID, string taskAttributeID, object userState) {
+            if ((this.GetTaskAttributeByIDOperationCompleted == null)) {
+                this.GetTaskAttributeByIDOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetTaskAttributeByIDOperationCompleted);
+            }
+            this.InvokeAsync("GetTaskAttributeByID", new object[] {
+                        sessionID,
+                        taskAttributeID}, this.GetTaskAttributeByIDOperationCompleted, userState);
+        }
+        
+        private void OnGetTaskAttributeByIDOperationCompleted(object arg) {
+            if ((this.GetTaskAttributeByIDCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetTaskAttributeByIDCompleted(this, new GetTaskAttributeByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetTaskAttributeNames", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string[] GetTaskAttributeNames(string sessionID) {
+            object[] results = this.Invoke("GetTaskAttributeNames", new object[] {
+                        sessionID});
+            return ((string[])(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginGetTaskAttributeNames(string sessionID, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("GetTaskAttributeNames", new object[] {
+                        sessionID}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public string[] EndGetTaskAttributeNames(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((string[])(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetTaskAttributeNamesAsync(string sessionID) {
+            this.GetTaskAttributeNamesAsync(sessionID, null);
+        }
+        
+        /// <remarks/>
+        public void GetTaskAttributeNamesAsync(string sessionID, object userState) {
+            if ((this.GetTaskAttributeNamesOperationCompleted == null)) {
+                this.GetTaskAttributeNamesOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetTaskAttributeNamesOperationCompleted);
+            }
+            this.InvokeAsync("GetTaskAttributeNames", new object[] {
+                        sessionID}, this.GetTaskAttributeNamesOperationCompleted, userState);
+        }
+        
+        private void OnGetTaskAttributeNamesOperationCompleted(object arg) {
+            if ((this.GetTaskAttributeNamesCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetTaskAttributeNamesCompleted(this, new GetTaskAttributeNamesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddTaskAttributeValue", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string AddTaskAttributeValue(string sessionID, TaskAttributeValue taskAttributeValue) {
+            object[] results = this.Invoke("AddTaskAttributeValue", new object[] {
+                        sessionID,
+                        taskAttributeValue});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginAddTaskAttributeValue(string sessionID, TaskAttributeValue taskAttributeValue, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("AddTaskAttributeValue", new object[] {
+                        sessionID,
+                        taskAttributeValue}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public string EndAddTaskAttributeValue(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void AddTaskAttributeValueAsync(string sessionID, TaskAttributeValue taskAttributeValue) {
+            this.AddTaskAttributeValueAsync(sessionID, taskAttributeValue, null);
+        }
+        
+        /// <remarks/>
+        public void AddTaskAttributeValueAsync(string sessionID, TaskAttributeValue taskAttributeValue, object userState) {
+            if ((this.AddTaskAttributeValueOperationCompleted == null)) {
+                this.AddTaskAttributeValueOperationCompleted = new System.Threading.SendOrPostCallback(this.OnAddTaskAttributeValueOperationCompleted);
+            }
+            this.InvokeAsync("AddTaskAttributeValue", new object[] {
+                        sessionID,
+                        taskAttributeValue}, this.AddTaskAttributeValueOperationCompleted, userState);
+        }
+        
+        private void OnAddTaskAttributeValueOperationCompleted(object arg) {
+            if ((this.AddTaskAttributeValueCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.AddTaskAttributeValueCompleted(this, new AddTaskAttributeValueCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/UpdateTaskAttributeValue", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void UpdateTaskAttributeValue(string sessionID, TaskAttributeValue taskAttributeValue) {
+            this.Invoke("UpdateTaskAttributeValue", new object[] {
+                        sessionID,
+                        taskAttributeValue});
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginUpdateTaskAttributeValue(string sessionID, TaskAttributeValue taskAttributeValue, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("UpdateTaskAttributeValue", new object[] {
+                        sessionID,
+                        taskAttributeValue}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public void EndUpdateTaskAttributeValue(System.IAsyncResult asyncResult) {
+            this.EndInvoke(asyncResult);
+        }
+        
+        /// <remarks/>
+        public void UpdateTaskAttributeValueAsync(string sessionID, TaskAttributeValue taskAttributeValue) {
+            this.UpdateTaskAttributeValueAsync(sessionID, taskAttributeValue, null);
+        }
+        
+        /// <remarks/>
+        public void UpdateTaskAttributeValueAsync(string sessionID, TaskAttributeValue taskAttributeValue, object userState) {
+            if ((this.UpdateTaskAttributeValueOperationCompleted == null)) {
+                this.UpdateTaskAttributeValueOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateTaskAttributeValueOperationCompleted);
+            }
+            this.InvokeAsync("UpdateTaskAttributeValue", new object[] {
+                        sessionID,
+                        taskAttributeValue}, this.UpdateTaskAttributeValueOperationCompleted, userState);
+        }
+        
+        private void OnUpdateTaskAttributeValueOperationCompleted(object arg) {
+            if ((this.UpdateTaskAttributeValueCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.UpdateTaskAttributeValueCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/DeleteTaskAttributeValue", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void DeleteTaskAttributeValue(string sessionID, string taskAttributeValueID) {
+            this.Invoke("DeleteTaskAttributeValue", new object[] {
+                        sessionID,
+                        taskAttributeValueID});
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginDeleteTaskAttributeValue(string sessionID, string taskAttributeValueID, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("DeleteTaskAttributeValue", new object[] {
+                        sessionID,
+                        taskAttributeValueID}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public void EndDeleteTaskAttributeValue(System.IAsyncResult asyncResult) {
+            this.EndInvoke(asyncResult);
+        }
+        
+        /// <remarks/>
+        public void DeleteTaskAttributeValueAsync(string sessionID, string taskAttributeValueID) {
+            this.DeleteTaskAttributeValueAsync(sessionID, taskAttributeValueID, null);
+        }
+        
+        /// <remarks/>
+        public void DeleteTaskAttributeValueAsync(string sessionID, string taskAttributeValueID, object userState) {
+            if ((this.DeleteTaskAttributeValueOperationCompleted == null)) {
+                this.DeleteTaskAttributeValueOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteTaskAttributeValueOperationCompleted);
+            }
+            this.InvokeAsync("DeleteTaskAttributeValue", new object[] {
+                        sessionID,
+                        taskAttributeValueID}, this.DeleteTaskAttributeValueOperationCompleted, userState);
+        }
+        
+        private void OnDeleteTaskAttributeValueOperationCompleted(object arg) {
+            if ((this.DeleteTaskAttributeValueCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.DeleteTaskAttributeValueCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetTaskAttributeValueByID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public TaskAttributeValue GetTaskAttributeValueByID(string sessionID, string taskAttributeValueID) {
+            object[] results = this.Invoke("GetTaskAttributeValueByID", new object[] {
+                        sessionID,
+                        taskAttributeValueID});
+            return ((TaskAttributeValue)(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginGetTaskAttributeValueByID(string sessionID, string taskAttributeValueID, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("GetTaskAttributeValueByID", new object[] {
+                        sessionID,
+                        taskAttributeValueID}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public TaskAttributeValue EndGetTaskAttributeValueByID(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((TaskAttributeValue)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetTaskAttributeValueByIDAsync(string sessionID, string taskAttributeValueID) {
+            this.GetTaskAttributeValueByIDAsync(sessionID, taskAttributeValueID, null);
+        }
+        
+        /// <remarks/>
+        public void GetTaskAttributeValueByIDAsync(string sessionID, string taskAttributeValueID, object userState) {
+            if ((this.GetTaskAttributeValueByIDOperationCompleted == null)) {
+                this.GetTaskAttributeValueByIDOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetTaskAttributeValueByIDOperationCompleted);
+            }
+            this.InvokeAsync("GetTaskAttributeValueByID", new object[] {
+                        sessionID,
+                        taskAttributeValueID}, this.GetTaskAttributeValueByIDOperationCompleted, userState);
+        }
+        
+        private void OnGetTaskAttributeValueByIDOperationCompleted(object arg) {
+            if ((this.GetTaskAttributeValueByIDCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetTaskAttributeValueByIDCompleted(this, new GetTaskAttributeValueByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetTaskAttributeValuesByTaskID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public TaskAttributeValue[] GetTaskAttributeValuesByTaskID(string sessionID, string taskID) {
+            object[] results = this.Invoke("GetTaskAttributeValuesByTaskID", new object[] {
+                        sessionID,
+                        taskID});
+            return ((TaskAttributeValue[])(results[0]));
+        }
+        
+        /// <remarks/>
+        public System.IAsyncResult BeginGetTaskAttributeValuesByTaskID(string sessionID, string taskID, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("GetTaskAttributeValuesByTaskID", new object[] {
+                        sessionID,
+                        taskID}, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        public TaskAttributeValue[] EndGetTaskAttributeValuesByTaskID(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((TaskAttributeValue[])(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetTaskAttributeValuesByTaskIDAsync(string sessionID, string taskID) {
+            this.GetTaskAttributeValuesByTaskIDAsync(sessionID, taskID, null);
+        }
+        
+        /// <remarks/>
+        public void GetTaskAttributeValuesByTaskIDAsync(string sessionID, string taskID, object userState) {
+            if ((this.GetTaskAttributeValuesByTaskIDOperationCompleted == null)) {
+                this.GetTaskAttributeValuesByTaskIDOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetTaskAttributeValuesByTaskIDOperationCompleted);
+            }
+            this.InvokeAsync("GetTaskAttributeValuesByTaskID", new object[] {
+                        sessionID,
+                        taskID}, this.GetTaskAttributeValuesByTaskIDOperationCompleted, userState);
+        }
+        
+        private void OnGetTaskAttributeValuesByTaskIDOperationCompleted(object arg) {
+            if ((this.GetTaskAttributeValuesByTaskIDCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetTaskAttributeValuesByTaskIDCompleted(this, new GetTaskAttributeValuesByTaskIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
 }

@@ -9,11 +9,6 @@ namespace JalteZa.Core.Ensemble.WorkflowTasks {
     using System.ComponentModel;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="WorkflowTasksSoap", Namespace="http://workflow.example/ensemble")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(EntityBase))]
     public partial class WorkflowTasks : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public void DeleteTaskBrowserItemAsync(string sessionID, string boxID) {
@@ -36,7 +31,7 @@ namespace JalteZa.Core.Ensemble.WorkflowTasks {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetTaskCountByPriorityAndReferenceId", RequestNamespace="http://workflow.example/ensemble", ResponseNamespace="http://workflow.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetTaskCountByPriorityAndReferenceId", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public TaskCountByPriority[] GetTaskCountByPriorityAndReferenceId(string ReferenceID, int Priority) {
             object[] results = this.Invoke("GetTaskCountByPriorityAndReferenceId", new object[] {
                         ReferenceID,
@@ -75,7 +70,7 @@ namespace JalteZa.Core.Ensemble.WorkflowTasks {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetTaskCountByReferenceId", RequestNamespace="http://workflow.example/ensemble", ResponseNamespace="http://workflow.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetTaskCountByReferenceId", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public TaskCountByPriority[] GetTaskCountByReferenceId(string ReferenceID) {
             object[] results = this.Invoke("GetTaskCountByReferenceId", new object[] {
                         ReferenceID});
@@ -111,7 +106,7 @@ namespace JalteZa.Core.Ensemble.WorkflowTasks {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetAllTaskCountByPriority", RequestNamespace="http://workflow.example/ensemble", ResponseNamespace="http://workflow.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllTaskCountByPriority", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public TaskCountByPriority[] GetAllTaskCountByPriority() {
             object[] results = this.Invoke("GetAllTaskCountByPriority", new object[0]);
             return ((TaskCountByPriority[])(results[0]));
@@ -144,7 +139,7 @@ namespace JalteZa.Core.Ensemble.WorkflowTasks {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetTaskCountByRefrenceIdAndDaysOpen", RequestNamespace="http://workflow.example/ensemble", ResponseNamespace="http://workflow.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetTaskCountByRefrenceIdAndDaysOpen", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public TaskCountByDaysOpen[] GetTaskCountByRefrenceIdAndDaysOpen(string ReferenceId, int DaysFrom, int DaysTo) {
             object[] results = this.Invoke("GetTaskCountByRefrenceIdAndDaysOpen", new object[] {
                         ReferenceId,
@@ -186,7 +181,7 @@ namespace JalteZa.Core.Ensemble.WorkflowTasks {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetAllTaskTypes", RequestNamespace="http://workflow.example/ensemble", ResponseNamespace="http://workflow.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllTaskTypes", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public TaskType[] GetAllTaskTypes(string sessionID) {
             object[] results = this.Invoke("GetAllTaskTypes", new object[] {
                         sessionID});
@@ -222,7 +217,7 @@ namespace JalteZa.Core.Ensemble.WorkflowTasks {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetTaskCount", RequestNamespace="http://workflow.example/ensemble", ResponseNamespace="http://workflow.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetTaskCount", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int GetTaskCount(string groupBy, string ProjectId, string sessionID, bool isMyTask) {
             object[] results = this.Invoke("GetTaskCount", new object[] {
                         groupBy,
@@ -267,7 +262,7 @@ namespace JalteZa.Core.Ensemble.WorkflowTasks {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetLeasedTaskCount", RequestNamespace="http://workflow.example/ensemble", ResponseNamespace="http://workflow.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetLeasedTaskCount", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int GetLeasedTaskCount(string GroupBy, string projectID, string sessionID) {
             object[] results = this.Invoke("GetLeasedTaskCount", new object[] {
                         GroupBy,
@@ -309,7 +304,7 @@ namespace JalteZa.Core.Ensemble.WorkflowTasks {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetSearchTaskCount", RequestNamespace="http://workflow.example/ensemble", ResponseNamespace="http://workflow.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetSearchTaskCount", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int GetSearchTaskCount(bool canViewAll, bool isAdvance, string searchStr, string priority, System.DateTime dueDate, System.DateTime lateDate, string groupBy, string ProjectId, string userid, string[] keys, string[] values) {
             object[] results = this.Invoke("GetSearchTaskCount", new object[] {
                         canViewAll,
@@ -375,7 +370,7 @@ namespace JalteZa.Core.Ensemble.WorkflowTasks {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetSearchTaskResult", RequestNamespace="http://workflow.example/ensemble", ResponseNamespace="http://workflow.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetSearchTaskResult", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Task[] GetSearchTaskResult(bool canViewAll, bool isAdvance, string searchStr, string priority, System.DateTime dueDate, System.DateTime lateDate, string userid, string[] keys, string[] values) {
             object[] results = this.Invoke("GetSearchTaskResult", new object[] {
                         canViewAll,
@@ -435,7 +430,7 @@ namespace JalteZa.Core.Ensemble.WorkflowTasks {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetSearchTaskResultBySessionID", RequestNamespace="http://workflow.example/ensemble", ResponseNamespace="http://workflow.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetSearchTaskResultBySessionID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Task[] GetSearchTaskResultBySessionID(bool canViewAll, bool isAdvance, string searchStr, string priority, System.DateTime dueDate, System.DateTime lateDate, string userid, string[] keys, string[] values, string executionContextID) {
             object[] results = this.Invoke("GetSearchTaskResultBySessionID", new object[] {
                         canViewAll,
@@ -498,7 +493,7 @@ namespace JalteZa.Core.Ensemble.WorkflowTasks {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetAllTasksByProjectID", RequestNamespace="http://workflow.example/ensemble", ResponseNamespace="http://workflow.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetAllTasksByProjectID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Task[] GetAllTasksByProjectID(string sessionID, string ProjectId, string groupBy, int taskCount) {
             object[] results = this.Invoke("GetAllTasksByProjectID", new object[] {
                         sessionID,
@@ -543,7 +538,7 @@ namespace JalteZa.Core.Ensemble.WorkflowTasks {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetMyTasksByProjectID", RequestNamespace="http://workflow.example/ensemble", ResponseNamespace="http://workflow.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetMyTasksByProjectID", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Task[] GetMyTasksByProjectID(string sessionID, string ProjectId, string groupBy, int taskCount, string userid) {
             object[] results = this.Invoke("GetMyTasksByProjectID", new object[] {
                         sessionID,
@@ -591,7 +586,7 @@ namespace JalteZa.Core.Ensemble.WorkflowTasks {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://workflow.example/ensemble/GetMyLeasedTasksForReport", RequestNamespace="http://workflow.example/ensemble", ResponseNamespace="http://workflow.example/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/GetMyLeasedTasksForReport", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Task[] GetMyLeasedTasksForReport(string sessionID, string executionContextID) {
             object[] results = this.Invoke("GetMyLeasedTasksForReport", new object[] {
                         sessionID,

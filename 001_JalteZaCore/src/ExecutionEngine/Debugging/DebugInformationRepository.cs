@@ -75,6 +75,8 @@ namespace JalteZa.Core.ExecutionEngine.Debugging
 			log.LogInfo(this, "turning on debugger"); 
 			
 			debuggingEnabled=true;
+			exitSendingCode = false;
+			drainItemsToSendOnTurnOff = false;
 			sendThread = new Thread(DoSendData);
 			sendThread.IsBackground =true;
 			sendThread.Start();

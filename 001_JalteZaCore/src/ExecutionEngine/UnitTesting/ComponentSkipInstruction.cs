@@ -8,9 +8,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using JalteZa.Core.Utilities.PropertySheets;
-using JalteZa.Core.ExecutionEngine.DataParsers;
 using System.IO;
-using JalteZa.Core.Data.Exceptions;
 
 namespace JalteZa.Core.ExecutionEngine.UnitTesting
 {

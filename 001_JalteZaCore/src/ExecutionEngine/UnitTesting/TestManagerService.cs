@@ -100,7 +100,7 @@ namespace JalteZa.Core.ExecutionEngine.UnitTesting
 			// Reloaded from the file so the returned instance has its name set from the file name.
 			test = TestingScenario.FromFile(fileName);
 			
-			Resource resource = new Resource(".\\" + localFileName,
+			Resource resource = new Resource("." + Path.DirectorySeparatorChar + localFileName,
 				"Test", "Test", String.Empty, false, fileInfo.LastWriteTime, true, true);
 
 			this.project.ProjectSetupData.AddResource(resource);
@@ -173,7 +173,7 @@ namespace JalteZa.Core.ExecutionEngine.UnitTesting
 				{
 					FileInfo fileInfo = GetResourceFileInfo(resource);
 					if (!fileInfo.Extension.Equals(TestFileExtension, StringComparison.OrdinalIgnoreCase)) continue;
-					if (!fileInfo.DirectoryName.EndsWith("\\" + TestDirectoryName, StringComparison.OrdinalIgnoreCase)) continue;
+					if (!fileInfo.DirectoryName.EndsWith(Path.DirectorySeparatorChar + TestDirectoryName, StringComparison.OrdinalIgnoreCase)) continue;
 
 					try
 					{

@@ -227,11 +227,11 @@ namespace JalteZa.Core.ExecutionEngine.UnitTesting
         case TestVariableAssertType.DoesNotExist:
           if (data.Exists(variableName))
             throw new TestFailedException(string.Format(Translate.This("Variable [{0}] must not exist"), variableName), message);
-          break;
+          return;
         case TestVariableAssertType.Exists:
           if (!data.Exists(variableName))
             throw new TestFailedException(string.Format(Translate.This("Variable [{0}] must exist"), variableName), message);
-          break;
+          return;
       }
       
       // For arrays the comparison is on Length, matching the int count kept as the expected value.
@@ -240,11 +240,11 @@ namespace JalteZa.Core.ExecutionEngine.UnitTesting
         value = ((Array)value).Length;
 
       // Converts the actual value to the expected value's type so that, e.g., a stored long
-      // compares equal to an expected int-free type; conversion failures are ignored and the raw
+      // compares equal to an expected int; conversion failures are ignored and the raw
       // value is compared.
       try
       {
-        if (expectedValue != null && expectedValue.GetType() != typeof(int))
+        if (expectedValue != null)
           value = Convert.ChangeType(value, expectedValue.GetType());
       }
       catch

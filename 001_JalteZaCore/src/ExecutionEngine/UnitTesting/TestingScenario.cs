@@ -149,7 +149,7 @@ namespace JalteZa.Core.ExecutionEngine.UnitTesting
 			if (component == null) throw new ArgumentNullException("component");
 			// Only components that belong to a model can be matched; lookup is by reference, not
 			// by equality.
-			if (component.Model == null) throw new ArgumentException(Translation.Translate.This("The component must belong to a model"), "component");
+			if (component.Model == null) throw new ArgumentException(JalteZa.Framework.Translation.Translate.This("The component must belong to a model"), "component");
 
 			foreach (TestComponentData current in this.componentDataList)
 			{
@@ -618,12 +618,12 @@ namespace JalteZa.Core.ExecutionEngine.UnitTesting
 			Model model = startModel == null ? null : project.GetModelFromComponentModel(startModel);
 			if (model != null && !model.IsPrimary && !model.IsInvocationTarget)
 			{
-				invalidReasons.Add(new InvalidReason(this, Translation.Translate.This("The start model must be a primary or invocation target model"), BreakLevel.General));
+				invalidReasons.Add(new InvalidReason(this, JalteZa.Framework.Translation.Translate.This("The start model must be a primary or invocation target model"), BreakLevel.General));
 			}
 
 			if (startModel == null)
 			{
-				invalidReasons.Add(new InvalidReason(this, Translation.Translate.This("The start model does not exist"), BreakLevel.General));
+				invalidReasons.Add(new InvalidReason(this, JalteZa.Framework.Translation.Translate.This("The start model does not exist"), BreakLevel.General));
 			}
 			else if (startModel.InputData != null)
 			{
@@ -634,7 +634,7 @@ namespace JalteZa.Core.ExecutionEngine.UnitTesting
 					// are skipped.
 					if (!this.startData.Exists(definition.Name) || this.startData[definition.Name] == null)
 					{
-						invalidReasons.Add(new InvalidReason(this, string.Format(Translation.Translate.This("The start value for input parameter '{0}' cannot be NULL"), definition.Name), BreakLevel.General, " StartData"));
+						invalidReasons.Add(new InvalidReason(this, string.Format(JalteZa.Framework.Translation.Translate.This("The start value for input parameter '{0}' cannot be NULL"), definition.Name), BreakLevel.General, " StartData"));
 					}
 				}
 			}
@@ -646,7 +646,7 @@ namespace JalteZa.Core.ExecutionEngine.UnitTesting
 			// A test with no instructions, no end comparison and no custom end test is flagged
 			// with BreakLevel.None, as a notice rather than a blocking error.
 			if (instructionCount == 0 && !this.doEndDataComparision && !this.runCustomEndTest)
-				invalidReasons.Add(new InvalidReason(this, string.Format(Translation.Translate.This("Test '{0}' is empty"), Name), BreakLevel.None));
+				invalidReasons.Add(new InvalidReason(this, string.Format(JalteZa.Framework.Translation.Translate.This("Test '{0}' is empty"), Name), BreakLevel.None));
 
 			if ( runCustomEndTest )
 			{
@@ -654,14 +654,14 @@ namespace JalteZa.Core.ExecutionEngine.UnitTesting
 				{
 					invalidReasons.Add(new InvalidReason(
 						this,
-						Translation.Translate.This("Custom End Test is empty"),
+						JalteZa.Framework.Translation.Translate.This("Custom End Test is empty"),
 						BreakLevel.General, "CustomEndTest"));
 				}
 				else if ( !customEndTest.IsValid(true) )
 				{
 					invalidReasons.Add(new InvalidReason(
 						this,
-						Translation.Translate.This("Custom End Test is not valid"),
+						JalteZa.Framework.Translation.Translate.This("Custom End Test is not valid"),
 						BreakLevel.General, "CustomEndTest"));
 				}
 			}
@@ -728,7 +728,7 @@ namespace JalteZa.Core.ExecutionEngine.UnitTesting
 
 			// The result, even the empty one, is always posted to the test feedback queue keyed by
 			// the run ID, so whoever waits on that run gets an answer.
-			Core.Messaging.MessageExchangeFactory.GetExchangeTarget("lme://127.0.0.1/" + Utilities.Constants.Q_TEST_FEEDBACK).Put(new Core.Messaging.Message(e.Context.TestRunId, result));
+			Core.Messaging.MessageExchangeFactory.GetExchangeTarget("lme://127.0.0.1/" + Utilities.Constants.Q_TEST_FEEDBACK).Put(new Core.Messaging.Message(e.Context.TestRunId, result, null));
 		}
 
 		#endregion

@@ -10,7 +10,7 @@ namespace JalteZa.Core.Generators.Properties
     /// This is the base class for all properties
     /// </summary>
     [Serializable]
-    public abstract class AbstractProperty : AbstractValidationObject, IStorable
+    public abstract class AbstractProperty : AbstractValidationObject, IStorable, IComponentProperty
     {
 
         #region fields (and accessors)

@@ -10,14 +10,8 @@ using System.Drawing.Design;
 using JalteZa.Framework;
 using JalteZa.Framework.Translation;
 
-using JalteZa.Core.Data.Collections;
 using JalteZa.Core.Data.DataTypes;
-using JalteZa.Core.Data.Attributes;
 using JalteZa.Core.Data.TypeEditors;
-using JalteZa.Core.ConfigurationManagement;
-using JalteZa.Core.Context;
-using JalteZa.Core.Context.DatabaseAccess;
-using JalteZa.Core.Context.SearchStrategy;
 
 namespace JalteZa.Core.Generators.Properties
 {

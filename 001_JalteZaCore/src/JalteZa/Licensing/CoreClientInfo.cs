@@ -40,14 +40,15 @@ namespace JalteZa.Licensing
 			}
 		}
 		/// <summary>
-		/// LicenseDate is never read or written here, so after a round trip it keeps its default
-		/// value.
+		/// Older data may lack "licenseDate"; then LicenseDate keeps its default value.
 		/// </summary>
 		public void ReadFromStream(JalteZa.Framework.ObjectReadStream info)
 		{
 			this.CompanyName    = info.GetString("companyName");
 			this.HasSiteLicense = info.GetBoolean("hasSiteLicense");
 			this.Machines       = (CoreMachineInfo[])info.GetValue("machines", typeof(CoreMachineInfo[]));
+			if(info.ContainsValue("licenseDate"))
+				this.LicenseDate    = info.GetDateTime("licenseDate");
 			// Older data may lack "password"; in that case the current value is left as it is.
 			if(info.ContainsValue("password"))
 				adminPassword       = info.GetString("password");
@@ -57,6 +58,7 @@ namespace JalteZa.Licensing
 			info.AddValue("companyName",    this.CompanyName);
 			info.AddValue("hasSiteLicense", this.HasSiteLicense);
 			info.AddValue("machines",       this.Machines);
+			info.AddValue("licenseDate",    this.LicenseDate);
 			info.AddValue("password",       adminPassword);
 		}
 		/// <summary>

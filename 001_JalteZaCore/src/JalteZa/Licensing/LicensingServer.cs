@@ -3,9 +3,9 @@ using System.Collections;
 using System.IO;
 using System.IO.IsolatedStorage;
 using System.Management;
+using System.Net.NetworkInformation;
 using System.Runtime.Remoting;
 
-using JalteZa.Core.Execution;
 using JalteZa.Core.Utilities;
 using JalteZa.Core.ExecutionEngine.Licensing;
 using JalteZa.Framework;
@@ -87,7 +87,7 @@ namespace JalteZa.Licensing
 			try 
 			{
 				MachInfo currentMachineInfo = new MachInfo(MachineInfoFactory.GetMachineInfo());
-				ASHXLibrary.CoreMachineInfo currentMachine = new ASHXLibrary.CoreMachineInfo(currentMachineInfo.MachineName,
+				CoreMachineInfo currentMachine = new CoreMachineInfo(currentMachineInfo.MachineName,
 												currentMachineInfo.MachineID, 
 												currentMachineInfo.NumberOfProcessors,
 												null);
@@ -98,16 +98,16 @@ namespace JalteZa.Licensing
 					return;
 				}
 				string oldID = MachineInfoFactory.GetMachineInfo().OldMachineID;
-				ASHXLibrary.CoreMachineInfo target = _client.GetMachineByID(oldID);
+				CoreMachineInfo target = _client.GetMachineByID(oldID);
 				if (target == null)
 				{
-					ASHXLibrary.CoreMachineInfo oldInfo = new ASHXLibrary.CoreMachineInfo(currentMachineInfo.MachineName,
+					CoreMachineInfo oldInfo = new CoreMachineInfo(currentMachineInfo.MachineName,
 						oldID,
 						currentMachineInfo.NumberOfProcessors,
 						null);
 					if (oldInfo.NICs != null && oldInfo.NICs.Length > 0)
 					{
-						foreach (ASHXLibrary.NetworkCard card in oldInfo.NICs)
+						foreach (NetworkCard card in oldInfo.NICs)
 						{
 							if (card == null)
 							{
@@ -127,7 +127,7 @@ namespace JalteZa.Licensing
 					if (target.Licenses != null)
 					{
 						log.LogInfo(this, "Updating licenses to new version storage.");
-						foreach(ASHXLibrary.CoreClientMachineLicense license in target.Licenses)
+						foreach(CoreClientMachineLicense license in target.Licenses)
 						{
 							if (license == null)
 							{
@@ -138,8 +138,8 @@ namespace JalteZa.Licensing
 						}
 					}
 					currentMachine.Licenses = target.Licenses;
-					_client.Machines = new ASHXLibrary.CoreMachineInfo[] {currentMachine};
-					SaveLicenses(ASHXLibrary.CoreClientInfo.SerializeToString(_client));
+					_client.Machines = new CoreMachineInfo[] {currentMachine};
+					SaveLicenses(CoreClientInfo.SerializeToString(_client));
 				}
 				else
 				{
@@ -211,7 +211,7 @@ namespace JalteZa.Licensing
 			try
 			{
 				MachInfo currentMachineInfo = new MachInfo(MachineInfoFactory.GetMachineInfo());
-				ASHXLibrary.CoreMachineInfo currentMachine = new ASHXLibrary.CoreMachineInfo(currentMachineInfo.MachineName,
+				CoreMachineInfo currentMachine = new CoreMachineInfo(currentMachineInfo.MachineName,
 					currentMachineInfo.MachineID,
 					currentMachineInfo.NumberOfProcessors,
 					null);
@@ -224,23 +224,23 @@ namespace JalteZa.Licensing
 
 				log.LogInfo(this, "Current machineID not found.");
 
-				string stringToSearch = ASHXLibrary.CoreMachineInfo.GetMachineID(currentMachineInfo.MachineID);
+				string stringToSearch = CoreMachineInfo.GetMachineID(currentMachineInfo.MachineID);
 				stringToSearch = stringToSearch.Substring(0, stringToSearch.LastIndexOf("|") - 1);
-				ASHXLibrary.CoreMachineInfo target = _client.GetMachineByProcID(stringToSearch);
+				CoreMachineInfo target = _client.GetMachineByProcID(stringToSearch);
 				if (target != null)
 				{
 					log.LogInfo(this, "Machine name has been changed.");
 					_client.UpdateMachineByID(target.MachineID, currentMachineInfo);
 					log.LogInfo(this, "Saving updates to current config.");
-					this.SaveLicenses(ASHXLibrary.CoreClientInfo.SerializeToString(_client));
+					this.SaveLicenses(CoreClientInfo.SerializeToString(_client));
 					log.LogInfo(this, "MachineId updated.");
 				}
 				else
 				{
 					log.LogInfo(this, "MachineID was changed because of other CPU or something other.");
-					_client.Machines = new ASHXLibrary.CoreMachineInfo[] { currentMachine };
+					_client.Machines = new CoreMachineInfo[] { currentMachine };
 					log.LogInfo(this, "Saving updates to current config.");
-					this.SaveLicenses(ASHXLibrary.CoreClientInfo.SerializeToString(_client));
+					this.SaveLicenses(CoreClientInfo.SerializeToString(_client));
 					log.LogInfo(this, "MachineId updated.");
 				}
 
@@ -277,7 +277,7 @@ namespace JalteZa.Licensing
 		public void ResetPassword()
 		{
 			_client.AdminPassword = null;
-			this.InstallLicenses(ASHXLibrary.CoreClientInfo.SerializeToString(_client));
+			this.InstallLicenses(CoreClientInfo.SerializeToString(_client));
 		}
 
 		public bool HasAdminPassword
@@ -312,7 +312,7 @@ namespace JalteZa.Licensing
 
 			_client.AdminPassword = newPass;
 
-			this.InstallLicenses(ASHXLibrary.CoreClientInfo.SerializeToString(_client));
+			this.InstallLicenses(CoreClientInfo.SerializeToString(_client));
 		}
 
 		public bool CheckPassword(string pass)
@@ -511,11 +511,11 @@ namespace JalteZa.Licensing
 						s.Close();
 					}
 					log.LogInfo(this, String.Format("Licenses length {0}",blicenses.Length));
-					_client = ASHXLibrary.CoreClientInfo.DeserealizeFromString(blicenses);
+					_client = CoreClientInfo.DeserealizeFromString(blicenses);
 					// Write licenses into our log file
 					if (_client.Machines != null)
 					{
-						foreach(ASHXLibrary.CoreMachineInfo machine in _client.Machines)
+						foreach(CoreMachineInfo machine in _client.Machines)
 						{
 							log.LogInfo(this, machine.MachineName);
 						}
@@ -537,11 +537,11 @@ namespace JalteZa.Licensing
 						log.LogInfo(this, String.Format("Licenses length {0}",licenses.Length));
 
 						JalteZa.Framework.ObjectStorage storage = new ObjectStorage();
-						_client = (ASHXLibrary.CoreClientInfo)storage.DeserializeFromString(System.Text.Encoding.Default.GetString(licenses));
+						_client = (CoreClientInfo)storage.DeserializeFromString(System.Text.Encoding.Default.GetString(licenses));
 						// Write licenses into our log file
 						if (_client.Machines != null)
 						{
-							foreach(ASHXLibrary.CoreMachineInfo machine in _client.Machines)
+							foreach(CoreMachineInfo machine in _client.Machines)
 							{
 								log.LogInfo(this, machine.MachineName);
 							}
@@ -571,7 +571,7 @@ namespace JalteZa.Licensing
 
 
 
-		ASHXLibrary.CoreClientInfo _client = null;
+		CoreClientInfo _client = null;
 		
 		internal void LoadClient()
 		{
@@ -642,10 +642,10 @@ namespace JalteZa.Licensing
 
 			if (_client != null)
 			{
-				ASHXLibrary.CoreMachineInfo machine = _client.GetMachineByID(machineID);
+				CoreMachineInfo machine = _client.GetMachineByID(machineID);
 				if (machine != null)
 				{
-					ASHXLibrary.CoreClientMachineLicense ml = machine.GetMachineLicenseByName(licenseName);
+					CoreClientMachineLicense ml = machine.GetMachineLicenseByName(licenseName);
 					if (ml != null)
 					{
 						if (!ml.Expires)
@@ -817,10 +817,81 @@ namespace JalteZa.Licensing
 	#region LicensingServer Network Logic
 
 	/// <summary>
-	/// MachineInfo details
+	/// MachineInfo details. On Windows they come from WMI; elsewhere (Mono on Linux), where WMI is
+	/// not there, from System.Net.NetworkInformation and /proc/cpuinfo.
 	/// </summary>
 	internal sealed class MachineInfo : IMachineInfo
 	{
+		static bool HasWmi
+		{
+			get { return Environment.OSVersion.Platform != PlatformID.Unix && Environment.OSVersion.Platform != PlatformID.MacOSX; }
+		}
+
+		/// <summary>
+		/// The network cards with a hardware address, MAC written as WMI does ("00:1A:2B:3C:4D:5E"),
+		/// ordered by MAC so that the identity does not depend on the order the system lists them.
+		/// </summary>
+		static NetworkCard[] ReadNetworkInterfaces()
+		{
+			ArrayList br = new ArrayList();
+			foreach (NetworkInterface ni in NetworkInterface.GetAllNetworkInterfaces())
+			{
+				if (ni.NetworkInterfaceType == NetworkInterfaceType.Loopback)
+					continue;
+				byte[] mac = ni.GetPhysicalAddress().GetAddressBytes();
+				if (mac.Length != 6 || Array.TrueForAll(mac, delegate(byte b) { return b == 0; }))
+					continue;
+				NetworkCard it = new NetworkCard();
+				it.MACAddress = BitConverter.ToString(mac).Replace('-', ':');
+				ArrayList turn = new ArrayList();
+				try
+				{
+					foreach (UnicastIPAddressInformation addr in ni.GetIPProperties().UnicastAddresses)
+						turn.Add(addr.Address.ToString());
+				}
+				catch (Exception)
+				{
+					// a card whose addresses can't be read still counts with its MAC
+				}
+				it.IPAddresses = (string[])turn.ToArray(typeof(string));
+				br.Add(it);
+			}
+			br.Sort(new NetworkCardComparer());
+			return (NetworkCard[])br.ToArray(typeof(NetworkCard));
+		}
+
+		class NetworkCardComparer : IComparer
+		{
+			public int Compare(object x, object y)
+			{
+				return String.CompareOrdinal(((NetworkCard)x).MACAddress, ((NetworkCard)y).MACAddress);
+			}
+		}
+
+		/// <summary>
+		/// Adds the processors of /proc/cpuinfo (one entry per different processor, as the WMI query
+		/// gives): its model name, else its vendor, else its implementer and part numbers.
+		/// </summary>
+		static void ReadProcessors(ArrayList trv)
+		{
+			if (!File.Exists("/proc/cpuinfo"))
+				return;
+			foreach (string block in File.ReadAllText("/proc/cpuinfo").Split(new string[] { "\n\n" }, StringSplitOptions.RemoveEmptyEntries))
+			{
+				System.Collections.Specialized.NameValueCollection fields = new System.Collections.Specialized.NameValueCollection();
+				foreach (string line in block.Split('\n'))
+				{
+					int colon = line.IndexOf(':');
+					if (colon > 0)
+						fields[line.Substring(0, colon).Trim()] = line.Substring(colon + 1).Trim();
+				}
+				string udn = fields["model name"];
+				if (String.IsNullOrEmpty(udn)) udn = fields["vendor_id"];
+				if (String.IsNullOrEmpty(udn) && fields["CPU implementer"] != null) udn = fields["CPU implementer"] + " " + fields["CPU part"];
+				if (!String.IsNullOrEmpty(udn) && !trv.Contains(udn))
+					trv.Add(udn);
+			}
+		}
 
 
 		string oldMachineID = string.Empty;
@@ -829,6 +900,10 @@ namespace JalteZa.Licensing
 		{
 			get 
 			{
+				if (nics == null && !HasWmi)
+				{
+					nics = ReadNetworkInterfaces();
+				}
 				if (nics == null)
 				{
 					using (ManagementObjectSearcher enetinfo = new ManagementObjectSearcher("select * from Win32_NetworkAdapterSetting")) 
@@ -911,6 +986,24 @@ namespace JalteZa.Licensing
 			try 
 			{
 				ArrayList trv = new ArrayList();
+				if (!HasWmi)
+				{
+					// Whatever can't be read here leaves less in the ID, never no ID: the machine
+					// name is always part of it.
+					try
+					{
+						ReadProcessors(trv);
+						// no processor to read: the network cards' MACs stand for the hardware
+						if (trv.Count == 0)
+							foreach (NetworkCard card in NICs)
+								trv.Add(card.MACAddress);
+					}
+					catch (Exception)
+					{
+						// the ID is built from what was read before the failure
+					}
+				}
+				else
 				using (ManagementObjectSearcher trvc = new ManagementObjectSearcher("select * from Win32_Processor")) 
 				{
 					foreach (ManagementObject ud in trvc.Get()) 

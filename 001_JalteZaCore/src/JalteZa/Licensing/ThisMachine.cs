@@ -4,11 +4,8 @@ using System.Management;
 using System.Net.NetworkInformation;
 using JalteZa.Core.Data;
 using JalteZa.Framework;
-using JalteZa.Framework.Diagnostics;
-using JalteZa.SecLibrary;
 using System.Collections;
 using JalteZa.Licensing.LicenseWebService;
-using JalteZa.Core.JalteZa;
 using System.Globalization;
 using JalteZa.Framework.Translation;
 
@@ -221,7 +218,7 @@ namespace JalteZa.Licensing
                     nLic.LicenseName = lic.Name;
                     nLic.ClientLicenseID = lic.ClientLicenseID;
                     nLic.MachineID = lic.MachineID;
-                    nLic.MachineName = lic.Name;
+                    nLic.MachineName = mInfo.MachineName;
                     nLic.Expires = lic.Expires;
                     nLic.ExpirationDate = lic.ExpiringDateTime;
 
@@ -441,7 +438,7 @@ namespace JalteZa.Licensing
                     }
 
                     int execCount = LicensingServer.GetExecutionCount();
-                    if (lbs == LicenseValidationResult.ExpiredLicense && execCount >= 0 && (5 - execCount) > 0)
+                    if (lbs == LicenseValidationResult.LicenseExpired && execCount >= 0 && (5 - execCount) > 0)
                     {
                         if (log.IsDebugEnabled)
                             log.LogDebug(null, "was eval executions");

@@ -630,14 +630,9 @@ namespace JalteZa.Core.Licensing.New
         log.LogDebug(this,"Attempting to authorize request to use component [ " + componentTypeName + "]");
         var flag = NewLicensePlugin.AuthorizeLicensedItem(LicensedItemType.Component, componentTypeName, licenseLevel);
         if (flag) log.LogInfo(this,"License plugin has AUTHORIZED use of specific component [" + componentTypeName + "]"); else log.LogWarn(this,"License plugin has DENIED use of specific component [" + componentTypeName + "]");
-        // The cache is keyed by licenseLevel here, but the check above is keyed by
-        // componentTypeName. So two components that declare the same level share one cached
-        // answer.
-        licenseCache.CacheItemLicenseStatus(licenseLevel, flag);
+        licenseCache.CacheItemLicenseStatus(componentTypeName, flag);
       }
-      // This reads the entry that was just stored under licenseLevel. A null or missing level
-      // depends on how LicensingCache treats that key.
-      var value = licenseCache.GetItemLicenseStatusFromCache(licenseLevel).Value;
+      var value = licenseCache.GetItemLicenseStatusFromCache(componentTypeName).Value;
       log.LogDebug(this,"License status for component [" + componentTypeName + "] is [" + value + "]");
       return value;
     }

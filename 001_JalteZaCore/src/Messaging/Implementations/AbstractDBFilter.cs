@@ -1,9 +1,7 @@
 using System;
 using System.ComponentModel;
 using JalteZa.Core.Data;
-using JalteZa.Core.Metadata;
 using JalteZa.Framework;
-using JalteZa.Framework.Logging;
 using JalteZa.Framework.Translation ;
 
 namespace JalteZa.Core.Messaging.Implementations {
@@ -27,6 +25,8 @@ namespace JalteZa.Core.Messaging.Implementations {
     #region IDBFilterElement interface
     public interface IDBFilterElement:IStorable, IValid {
 		bool EditableInRuntime{get; set;}
+		DataDefinition[] Fields { get; }
+		void ModifySqlStatement ( JoinSelectStatement statement);
 	}
     #endregion
 
@@ -133,7 +133,7 @@ namespace JalteZa.Core.Messaging.Implementations {
 				table.GetField(fieldName).IsRequired = isRequired;
 				return false;
 			}
-			JalteZa.Core.Data.JoinSelectStatement.FieldDefinition fieldDef = new JoinSelectStatement.FieldDefinition(fieldName,aliasName);
+			JoinSelectStatement.FieldDefinition fieldDef = new JoinSelectStatement.FieldDefinition(fieldName,aliasName);
 			fieldDef.IsExpression = isExpression;
 			fieldDef.IsRequired = isRequired;
 

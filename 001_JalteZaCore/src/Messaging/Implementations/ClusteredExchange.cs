@@ -72,7 +72,7 @@ namespace JalteZa.Core.Messaging.Implementations
 
 			deliveredTo.Value += thisMachine + ",";
 
-			message.SetAttribute("clusteredServersDeliveredTo", deliveredTo);
+			message.SetAttribute("clusteredServersDeliveredTo", deliveredTo.Value);
 
 			//now if we have not delivered to all of the machines, do so
 			string[] deliveredToNames = ((string)deliveredTo.Value).TrimEnd(',').Split(',');

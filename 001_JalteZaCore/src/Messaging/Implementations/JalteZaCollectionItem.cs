@@ -1,6 +1,7 @@
 namespace JalteZa.Core.Messaging.Implementations
 {
     using JalteZa.Framework;
+    using JalteZa.Core.Data;
     /// <summary>
     /// One row per item in a named collection, giving its item ID, type name and table name.
     /// </summary>

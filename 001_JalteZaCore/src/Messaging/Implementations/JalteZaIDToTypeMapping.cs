@@ -1,6 +1,7 @@
 namespace JalteZa.Core.Messaging.Implementations
 {
     using JalteZa.Framework;
+    using JalteZa.Core.Data;
     [RelationalMappingTable("ObjectTypeMappingStorage")]
     public class JalteZaIDToTypeMapping : AbstractRelationalMappingObject
     {

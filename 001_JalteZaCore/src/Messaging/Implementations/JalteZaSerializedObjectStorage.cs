@@ -1,6 +1,7 @@
 namespace JalteZa.Core.Messaging.Implementations
 {
     using JalteZa.Framework;
+    using JalteZa.Core.Data;
     /// <summary>
     /// Holds a serialized object as raw bytes in one mapped column.
     /// </summary>

@@ -3,6 +3,7 @@ using System.Text;
 using JalteZa.Framework;
 using JalteZa.Core.PropertySheets;
 using JalteZa.Core.Messaging.Implementations;
+using JalteZa.Core.Data;
 
 namespace JalteZa.Core.Messaging.Implementations
 {

@@ -4,6 +4,7 @@ using System.Text;
 using JalteZa.Framework;
 using System.CodeDom;
 using JalteZa.Core.Messaging.Implementations;
+using JalteZa.Core.Data;
 
 namespace JalteZa.Core.Messaging.Implementations
 {

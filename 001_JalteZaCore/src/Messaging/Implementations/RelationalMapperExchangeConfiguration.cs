@@ -2,12 +2,9 @@ using System;
 using System.ComponentModel;
 using System.Text;
 using JalteZa.Framework;
-using JalteZa.Framework.Factories;
 using JalteZa.Framework.Loader;
 using JalteZa.Framework.Translation;
 using Jalteza.Framework.DatabaseDrivers.Sql;
-using JalteZa.Framework.ObjectProperties;
-using JalteZa.Core.Applications;
 using JalteZa.Core.Data;
 
 namespace JalteZa.Core.Messaging.Implementations

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using JalteZa.Framework;
-using JalteZa.Framework.Interfaces;
 using System.Data.SqlClient;
 using System.Data;
 using System.Reflection;

@@ -4,6 +4,7 @@ using System.Text;
 using System.ComponentModel;
 using JalteZa.Core.PropertySheets;
 using JalteZa.Framework;
+using JalteZa.Core.Data;
 
 namespace JalteZa.Core.Messaging.Implementations
 {

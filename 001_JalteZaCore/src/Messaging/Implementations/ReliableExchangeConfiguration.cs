@@ -3,7 +3,6 @@ using System.ComponentModel;
 using JalteZa.Core.PropertySheets;
 using JalteZa.Framework;
 using JalteZa.Framework.Translation;
-using JalteZa.Framework.Security;
 using JalteZa.Core.Security;
 using System.Diagnostics.CodeAnalysis;
 

@@ -11,7 +11,7 @@ namespace JalteZa.Core.Messaging.Implementations
 	/// and if it can't it stores the messages in a local exchange and periodically
 	/// attempts to deliver them to the original target.
 	/// </summary>
-	public class ReliableExchangeImpl : AbstractExchange
+	public class ReliableExchangeImpl : AbstractExchange, IMessageExchange
 	{
 		private readonly IMessageDeliveryTarget deliverTo;
 		private readonly IMessageExchange localStorage;
@@ -106,19 +106,26 @@ namespace JalteZa.Core.Messaging.Implementations
 				string[] messageIDs = this.localStorage.List;
 				foreach (string id in messageIDs)
 				{
-					// A successful retry does not remove the message from local storage here.
-					DeliverMessage (localStorage.Get (id));
+					// A message that was delivered, or handed to the error queue, leaves local
+					// storage; one removed meanwhile is skipped.
+					Message m = localStorage.Get (id);
+					if (m != null && DeliverMessage (m))
+						localStorage.Remove (id);
 				}
 
 				Thread.Sleep (1000);
 			}
 		}
 
-		private void DeliverMessage (Message m)
+		/// <summary>
+		/// True when the message is done with: delivered, or put on the error queue.
+		/// </summary>
+		private bool DeliverMessage (Message m)
 		{
 			try
 			{
 				this.deliverTo.Put (m);
+				return true;
 			}
 			catch (Exception)
 			{
@@ -134,16 +141,14 @@ namespace JalteZa.Core.Messaging.Implementations
 					// the count reaches 101.
 					if (count > this.numberOfRetries)
 					{
-						// The message is put on the error queue here but is not removed from local
-						// storage.
 						this.errorQueue.Put (m);
+						return true;
 					}
 					else
 					{
 						count++;
-						// The updated count is set only on the message object; it is not put back
-						// into local storage here.
 						m.SetAttribute ("failureCount", count);
+						this.localStorage.Put (m);
 					}
 				}
 				else
@@ -151,6 +156,7 @@ namespace JalteZa.Core.Messaging.Implementations
 					m.SetAttribute ("failureCount", 1);
 					this.localStorage.Put (m);
 				}
+				return false;
 			}
 		}
 

@@ -1,11 +1,8 @@
 using System;
 using System.Linq;
-using JalteZa.Core.Application;
 using JalteZa.Core.Data;
 using JalteZa.Core.Data.DataTypes;
-using JalteZa.Core.Server;
 using JalteZa.Framework;
-using JalteZa.Framework.HardCollections;
 using JalteZa.Core.Messaging;
 using System.Xml.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;

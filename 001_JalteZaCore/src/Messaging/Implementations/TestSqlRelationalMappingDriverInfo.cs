@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using Jalteza.Framework.DatabaseDrivers.Sql;
 using NUnit.Framework;
 using System.Runtime.Serialization.Formatters.Soap;
+using JalteZa.Core.Data;
 
 namespace JalteZa.Core.Messaging.Implementations
 {
@@ -11,6 +12,7 @@ namespace JalteZa.Core.Messaging.Implementations
     /// checks a relationship between two tables.
     /// </summary>
     [TestFixture]
+    [Category("SqlServer")]
     public class TestSqlRelationalMappingDriverInfo
     {
         private delegate void CheckTableDelegate(string connectionString, TableStructure t, bool fix);

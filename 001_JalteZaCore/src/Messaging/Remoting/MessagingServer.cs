@@ -16,17 +16,10 @@ namespace JalteZa.Core.Messaging.Remoting
     using JalteZa.Core;
     using JalteZa.Core.Messaging.Remoting;
     using JalteZa.Core.Messaging;
-    using JalteZa.Framework.Messaging;
     using JalteZa.Core.Ensemble.UserMan;
-    using Commons.Collections;
     using JalteZa.Framework.Translation;
-    using log4net;
     using System.Web.Script.Serialization;
-    using JalteZa.Framework.Text;
     using JalteZa.Framework.Utilities;
-    using JalteZa.Framework.Errors;
-    using JalteZa.Framework.Proxy.Process;
-    using JalteZa.Framework.Utilities.RemoteCache;
     using JalteZa.Core.Ensemble;
 
     /// <remarks/>

@@ -61,7 +61,7 @@ namespace JalteZa.Core.Messaging.Remoting
             config.ConfigurationName = "LB MQ Config Core";
 
             var serverName = "LBQ_Server_Core";
-            var filepath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"..\Data\MQConfig");
+            var filepath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "Data", "MQConfig");
 
             FileExchangeConfiguration fileconfig = new FileExchangeConfiguration(MessagingServer.Q_ConfigurationQueueName,
                 false, true, KeyGenerationStrategy.Guid, filepath);
@@ -84,7 +84,7 @@ namespace JalteZa.Core.Messaging.Remoting
 
             if (serverConfig.GetConfiguration("LocalFileStorage-") == null) serverConfig.AddExchangeConfiguration(
             new FileExchangeConfiguration("LocalFileStorage-", true, false, KeyGenerationStrategy.Guid,
-            System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"..\Data\MQFileStorage")));
+            System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "Data", "MQFileStorage")));
 
             //used for persisting the workflow object graph.
             if (serverConfig.GetConfiguration("WorkflowPolicyCache-") == null) serverConfig.AddExchangeConfiguration(
@@ -95,7 +95,7 @@ namespace JalteZa.Core.Messaging.Remoting
             if (serverConfig.GetConfiguration("LocalWorkflowFileStorage-") == null)
             {
                 FileExchangeConfiguration fec = new FileExchangeConfiguration("LocalWorkflowFileStorage-", true, false, KeyGenerationStrategy.Guid,
-                System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"..\Data\MQWorkflowFileStorage"), null, "MemoryStorage-");
+                System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "Data", "MQWorkflowFileStorage"), null, "MemoryStorage-");
 
                 fec.SafeWriting = false;
                 serverConfig.AddExchangeConfiguration(fec);
@@ -124,7 +124,7 @@ namespace JalteZa.Core.Messaging.Remoting
 
 
             if (serverConfig.GetConfiguration("LogFileWriter-") == null) serverConfig.AddExchangeConfiguration(new FileWriterConfiguration("LogFileWriter-", true, false, KeyGenerationStrategy.Guid,
-             System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"..\Logs"), true, 100, 10));
+             System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "Logs"), true, 100, 10));
 
             if (serverConfig.GetConfiguration("MemoryStorage-") == null) serverConfig.AddExchangeConfiguration(new InMemoryExchangeConfiguration
             ("MemoryStorage-", true, false, KeyGenerationStrategy.Guid));
@@ -304,7 +304,7 @@ namespace JalteZa.Core.Messaging.Remoting
             //Commit the serverConfig to the MQConfig store...
             MessageExchangeFactory.AddConfiguration(serverConfig);
 
-            d.Put(new Message(serverConfig.ConfigurationName, serverConfig, new ExchangeAttribute("server", true)));
+            d.Put(new Message(serverConfig.ConfigurationName, serverConfig, new ExchangeAttribute[] { new ExchangeAttribute("server", true) }));
 
             //set up client defaults.
 
@@ -421,7 +421,7 @@ namespace JalteZa.Core.Messaging.Remoting
             }
 
 
-            d.Put(new Message(localDefaults.ConfigurationName, localDefaults));
+            d.Put(new Message(localDefaults.ConfigurationName, localDefaults, null));
 
 
             /* APPLICATION SERVER CONFIGURATION AND OVERRIDES */

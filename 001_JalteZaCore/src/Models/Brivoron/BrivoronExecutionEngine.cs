@@ -5,7 +5,6 @@ using JalteZa.Core.Data;
 using JalteZa.Core.ExecutionEngine;
 using JalteZa.Core.ExecutionEngine.UnitTesting;
 using JalteZa.Core.Utilities;
-using JalteZa.Framework.Logging;
 using JalteZa.Framework.Translation;
 
 namespace JalteZa.Core.Models.Brivoron

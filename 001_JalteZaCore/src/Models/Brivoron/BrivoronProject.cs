@@ -7,12 +7,9 @@ using System.IO;
 using JalteZa.Core.Data;
 using JalteZa.Core.Utilities;
 using JalteZa.Framework;
-using JalteZa.Framework.Logging;
-using JalteZa.Framework.PropertyGridControls;
 using JalteZa.Framework.Translation;
 using JalteZa.Core.ExecutionEngine;
 using JalteZa.Core;
-using JalteZa.Core.Workflow.Editor;
 
 namespace JalteZa.Core.Models.Brivoron
 {
@@ -173,7 +170,7 @@ namespace JalteZa.Core.Models.Brivoron
 			ExecutionMethod testMethod = new ExecutionMethod();
 			testMethod.ModelId = primaryModel.Id;
 			testMethod.IsTestMethod = true;
-			SetupMethod(testMethod, docInfo.MethodName + "_TEST", new DataDefinitionCollection(), new DataDefinitionCollection(new DataDefinition("testName", typeof(string)),new DataDefinition("testRunId", typeof(string))));
+			SetupMethod(testMethod, docInfo.MethodName + "_TEST", new DataDefinitionCollection(), new DataDefinitionCollection(new DataDefinition[] { new DataDefinition("testName", typeof(string)),new DataDefinition("testRunId", typeof(string)) }));
 			methods.Add(testMethod);
 
 			foreach(Model model in this.ProjectSetupData.Models)
@@ -197,7 +194,7 @@ namespace JalteZa.Core.Models.Brivoron
 					testMethod = new ExecutionMethod();
 					testMethod.ModelId = mod.Id;
 					testMethod.IsTestMethod = true;
-					SetupMethod(testMethod, model.ExecutionMethodName + "_TEST", new DataDefinitionCollection(), new DataDefinitionCollection(new DataDefinition("testName", typeof(string)),new DataDefinition("testRunId", typeof(string))));
+					SetupMethod(testMethod, model.ExecutionMethodName + "_TEST", new DataDefinitionCollection(), new DataDefinitionCollection(new DataDefinition[] { new DataDefinition("testName", typeof(string)),new DataDefinition("testRunId", typeof(string)) }));
 					methods.Add(testMethod);
 				}
 			}

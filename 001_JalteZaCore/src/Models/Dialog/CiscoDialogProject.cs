@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using JalteZa.Core.Data;
-using JalteZa.Framework.GenericObjectPersister;
 using JalteZa.Framework.Loader;
 using System.Reflection;
 using JalteZa.Framework.Translation;

@@ -7,7 +7,6 @@ namespace JalteZa.Core.Models.Dialog
     using JalteZa.Core.Models.Workflow;
     using JalteZa.Core.Utilities;
     using JalteZa.Framework;
-    using JalteZa.Framework.Integration;
 
     /// <summary>
     /// Represents a component model that provides a single entry point and a series of destinations or exit points.

@@ -8,6 +8,7 @@ using System.Xml.XPath;
 using System.Collections.Generic;
 
 using JalteZa.Core.Utilities;
+using JalteZa.Core.Data;
 using JalteZa.Framework;
 using JalteZa.Framework.Loader;
 using JalteZa.Framework.Translation;

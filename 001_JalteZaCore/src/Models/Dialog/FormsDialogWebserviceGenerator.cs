@@ -5,16 +5,12 @@ using System.Reflection;
 using System.Collections;
 using System.IO;
 using NVelocity.App;
-using Commons.Collections;
 using System.Web.Services;
 using System.Web.UI;
-using Commons.Configuration;
 using JalteZa.Core.Models.NVelocityGenerate;
 using Microsoft.CSharp;
 using JalteZa.Framework;
 using JalteZa.Framework.Loader;
-using JalteZa.Framework.GenericObjectPersister;
-using JalteZa.Core.Models.Form;
 
 namespace JalteZa.Core.Models.Dialog
 {

@@ -1,6 +1,5 @@
 using System.IO;
 using JalteZa.Core.Data;
-using JalteZa.Framework.GenericObjectPersister;
 using JalteZa.Framework.Loader;
 using JalteZa.Framework.Translation;
 

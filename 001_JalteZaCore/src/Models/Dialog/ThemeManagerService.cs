@@ -147,7 +147,7 @@ namespace JalteZa.Core.Models.Dialog{
                 if (!File.Exists(themeFile))
                     return null; // Theme file doesn't exist, should never happen
 
-                ObjectStorage os = new ObjectStorage(ObjectStorageUsage.Configuration);
+                ObjectStorage os = new ObjectStorage(ObjectStorageUsage.File);
                 result = os.Deserialize(new FileInfo(themeFile)); // Read (deserialize) it into an object
                 cachedThemes[themeName] = result; // Cache it
             }
@@ -243,7 +243,7 @@ namespace JalteZa.Core.Models.Dialog{
                 if (!File.Exists(templateFile))
                     return null; // Template file doesn't exist, should never happen
 
-                ObjectStorage os = new ObjectStorage(ObjectStorageUsage.Configuration);
+                ObjectStorage os = new ObjectStorage(ObjectStorageUsage.File);
                 result = os.Deserialize(new FileInfo(templateFile)); // Read (deserialize) it into an object
                 cachedTemplates[templateName] = result; // Cache it
             }

@@ -20,7 +20,7 @@ namespace JalteZa.Core.Models.Monitoring
 			IMonitoringComponent monitoring = (IMonitoringComponent) comp;
 
 			MonitoringHealthResult results = monitoring.RunHealthMonitor(data);
-			if(results == null) throw new Exception(Translation.Translate.This("monitoring result cannot be null"));
+			if(results == null) throw new Exception(JalteZa.Framework.Translation.Translate.This("monitoring result cannot be null"));
 
 			outputPath = results.Health;
 			context.ExecutedComponent(data,monitoring.Model,monitoring);
@@ -69,12 +69,12 @@ namespace JalteZa.Core.Models.Monitoring
 						// only when the result is one of the monitor's healthy paths; any other
 						// result throws.
 						if(monitoring.GetHealthyPaths() == null || Array.IndexOf(monitoring.GetHealthyPaths(),resultsAsString) == -1)
-							throw new Exception(Translation.Translate.This("this model abnormally terminated, it should have links to an end component or a hanging path trigger"));
+							throw new Exception(JalteZa.Framework.Translation.Translate.This("this model abnormally terminated, it should have links to an end component or a hanging path trigger"));
 					}
 				}
 				else
 				{
-					throw new Exception(Translation.Translate.This("you cannot execute components that are not part of a component model"));
+					throw new Exception(JalteZa.Framework.Translation.Translate.This("you cannot execute components that are not part of a component model"));
 				}
 			}
 			else

@@ -77,7 +77,7 @@ namespace JalteZa.Core.Models.Monitoring
             {
                 // Empty or null names are rejected. Non-empty values are stripped of characters
                 // the language does not allow, then stored.
-                if        (value == null || value.Length == 0) throw new Exception(Translation.Translate.This("Service name cannot be null"));
+                if        (value == null || value.Length == 0) throw new Exception(JalteZa.Framework.Translation.Translate.This("Service name cannot be null"));
                 value = StringStripper.StripInvalidCharactersFromLanguageName(value);
                 _serviceName = value;
             }
@@ -92,7 +92,7 @@ namespace JalteZa.Core.Models.Monitoring
             }
             set
             {
-                if (value == null || value.Length == 0) throw new Exception(Translation.Translate.This("Method name cannot be null"));
+                if (value == null || value.Length == 0) throw new Exception(JalteZa.Framework.Translation.Translate.This("Method name cannot be null"));
                 value = StringStripper.StripInvalidCharactersFromLanguageName(value);
                 _methodName = value;
             }
@@ -107,7 +107,7 @@ namespace JalteZa.Core.Models.Monitoring
             }
             set
             {
-                if (value == null || value.Length == 0) throw new Exception(Translation.Translate.This("Name space cannot be null"));
+                if (value == null || value.Length == 0) throw new Exception(JalteZa.Framework.Translation.Translate.This("Name space cannot be null"));
                 value = StringStripper.StripInvalidCharactersFromLanguageName(value);
                 _namespace = value;
             }
@@ -122,10 +122,10 @@ namespace JalteZa.Core.Models.Monitoring
             }
             set
             {
-                if (value == null || value.Length == 0) throw new Exception(Translation.Translate.This("URI cannot be null"));
+                if (value == null || value.Length == 0) throw new Exception(JalteZa.Framework.Translation.Translate.This("URI cannot be null"));
                 // The URI is used as an XML namespace. It must not be empty and must not contain
                 // spaces.
-                if (value.IndexOf(" ") != -1) throw new Exception(Translation.Translate.This("URI cannot have a space in it"));
+                if (value.IndexOf(" ") != -1) throw new Exception(JalteZa.Framework.Translation.Translate.This("URI cannot have a space in it"));
                 _uri = value;
 
             }

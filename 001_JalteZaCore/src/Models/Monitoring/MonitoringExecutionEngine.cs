@@ -101,7 +101,7 @@ namespace JalteZa.Core.Models.Monitoring {
 
                 try {
 
-                    DoDataCheck(data, (TLModel)this.model);
+                    DoDataCheck(data, this.model);
                     IOrchestrationComponent[] initalComps = model.InitialComponents;
 
                     if (initalComps == null || initalComps.Length==0)

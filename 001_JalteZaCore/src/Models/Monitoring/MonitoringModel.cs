@@ -5,7 +5,6 @@ using JalteZa.Framework;
 using System.Drawing;
 using JalteZa.Core.Licensing;
 using JalteZa.Core.Utilities;
-using JalteZa.Framework.CompilerDrivers;
 
 namespace JalteZa.Core.Models.Monitoring
 {
@@ -91,13 +90,13 @@ namespace JalteZa.Core.Models.Monitoring
 			if(primaryModel)
 			{
 				if(InitialComponents.Length == 0)
-					reasons.Add(this,Translation.Translate.This("There must be at least one start component or monitoring component (with no input links) in this model"));
+					reasons.Add(new InvalidReason(this,JalteZa.Framework.Translation.Translate.This("There must be at least one start component or monitoring component (with no input links) in this model")));
 			}
 			else
 			{
 				IOrchestrationComponent[] startComps = FindComponentsByType(typeof(IStartComponent));
 				if(startComps == null || startComps.Length != 1)
-					reasons.Add(this,Translation.Translate.This("There must be one and only one start component in this model."));
+					reasons.Add(new InvalidReason(this,JalteZa.Framework.Translation.Translate.This("There must be one and only one start component in this model.")));
 				IOrchestrationComponent[] monitors = FindComponentsByType(typeof(IMonitoringComponent));
 				if(monitors != null)
 				{
@@ -105,7 +104,7 @@ namespace JalteZa.Core.Models.Monitoring
 					{
 						IComponentLink[] links = m.GetIncomingComponentLinks();
 						if(links == null || links.Length == 0)
-							reasons.Add(this,Translation.Translate.This("Monitoring components must have incoming links in this model."));
+							reasons.Add(new InvalidReason(this,JalteZa.Framework.Translation.Translate.This("Monitoring components must have incoming links in this model.")));
 					}
 				}
 

@@ -18,12 +18,8 @@ using JalteZa.Core.Data;
 using JalteZa.Core.PropertySheets;
 using JalteZa.Core.Utilities;
 using JalteZa.Core.Utilities.PropertySheets;
-using JalteZa.Core.Config;
-using JalteZa.Core.Debugging;
 using JalteZa.Core.ExecutionEngine.Debugging;
 using JalteZa.Core.ExecutionEngine;
-using JalteZa.Core.Track;
-using JalteZa.Core.Naming;
 using JalteZa.Framework.Loader;
 using JalteZa.Framework.Utilities;
 
@@ -74,7 +70,7 @@ namespace JalteZa.Core.Models.Monitoring
 					Assembly monitoringDLL = AssemblyHandling.TryLoad("JalteZa.Components.Monitoring");
 					if(monitoringDLL == null)
 					{
-						throw new Exception(Translation.Translate.This("Could not find monitoring DLL.  Installation is corrupt"));
+						throw new Exception(JalteZa.Framework.Translation.Translate.This("Could not find monitoring DLL.  Installation is corrupt"));
 					}
 					this.AddResource(monitoringDLL.Location,true,false);
 				}
@@ -245,7 +241,7 @@ namespace JalteZa.Core.Models.Monitoring
 			{
 				//check to make sure that there is no input data
 				if(this.GetPrimaryComponentModel().InputData.Count != 0)
-					throw new BusinessRuleException(Translation.Translate.This("You cannot deploy as either a task tray service or windows service if your component model takes input data.  You must change the deployment type to a web service and supply your own method of triggering the monitoring model"));
+					throw new BusinessRuleException(JalteZa.Framework.Translation.Translate.This("You cannot deploy as either a task tray service or windows service if your component model takes input data.  You must change the deployment type to a web service and supply your own method of triggering the monitoring model"));
 
 				ScheduleMonitorAgent agent = new ScheduleMonitorAgent();
                 // The project path is relative to the deployment folder, one level above the
@@ -262,7 +258,7 @@ namespace JalteZa.Core.Models.Monitoring
 					FileInfo fileToBeCopied = new FileInfo(Path.Combine(AppDomain.CurrentDomain.BaseDirectory,@"InstallUtil.exe"));
 					if(!fileToBeCopied.Exists)
 					{
-						throw new Exception(Translation.Translate.This("Base directory does not contain InstallUtil.exe"));
+						throw new Exception(JalteZa.Framework.Translation.Translate.This("Base directory does not contain InstallUtil.exe"));
 					}
 					fileToBeCopied.CopyTo(Path.Combine(Path.Combine(location.FullName,"bin"),@"InstallUtil.exe"),true);
 
@@ -275,17 +271,17 @@ namespace JalteZa.Core.Models.Monitoring
 					{
 						sw1 = File.CreateText(batchFilePath);
 						sw1.WriteLine("@echo off");
-						sw1.Write("echo." + "\n" + "echo " + Translation.Translate.This("Installing Monitoring Service..") + "\n");
+						sw1.Write("echo." + "\n" + "echo " + JalteZa.Framework.Translation.Translate.This("Installing Monitoring Service..") + "\n");
 						sw1.WriteLine(@"InstallUtil.exe -i MonitoringAgentService.exe"); 
-						sw1.WriteLine("echo " + Translation.Translate.This("done."));
-						sw1.Write("echo." + "\n" + "echo " + Translation.Translate.This("Adding dependence to Server Extensions..") + "\n");
+						sw1.WriteLine("echo " + JalteZa.Framework.Translation.Translate.This("done."));
+						sw1.Write("echo." + "\n" + "echo " + JalteZa.Framework.Translation.Translate.This("Adding dependence to Server Extensions..") + "\n");
 						// The service is set to depend on the server process so it starts after
 						// the server.
 						sw1.WriteLine("sc config \"" + SanitizeForBatch(mon.WindowsServiceName) + "\" depend= \"" + JalteZaServerProcess.ServerName + "\"");
-						sw1.WriteLine("echo " + Translation.Translate.This("done."));
-						sw1.Write("echo." + "\n" + "echo " + Translation.Translate.This("Starting Monitoring Service..") + "\n");
+						sw1.WriteLine("echo " + JalteZa.Framework.Translation.Translate.This("done."));
+						sw1.Write("echo." + "\n" + "echo " + JalteZa.Framework.Translation.Translate.This("Starting Monitoring Service..") + "\n");
 						sw1.WriteLine("net start \"" + SanitizeForBatch(mon.WindowsServiceName) + "\"");
-						sw1.WriteLine("echo " + Translation.Translate.This("done."));
+						sw1.WriteLine("echo " + JalteZa.Framework.Translation.Translate.This("done."));
 						sw1.Close();
 					}
 
@@ -294,14 +290,14 @@ namespace JalteZa.Core.Models.Monitoring
 					if(!File.Exists(readmeFilePath))
 					{
 						sw1 = File.CreateText(readmeFilePath);
-						sw1.WriteLine(Translation.Translate.This("To install and start the Metronome Windows Service, run the 'install.bat' in the 'bin' sub directory below this directory."));
+						sw1.WriteLine(JalteZa.Framework.Translation.Translate.This("To install and start the Metronome Windows Service, run the 'install.bat' in the 'bin' sub directory below this directory."));
 						sw1.Close();
 					}
 
 					fileToBeCopied = new FileInfo(Path.Combine(AppDomain.CurrentDomain.BaseDirectory,@"MonitoringAgentService.exe"));
 					if(!fileToBeCopied.Exists)
 					{
-						throw new Exception(Translation.Translate.This("Source info does not exist for monitoring agent service"));
+						throw new Exception(JalteZa.Framework.Translation.Translate.This("Source info does not exist for monitoring agent service"));
 					}
 					fileToBeCopied.CopyTo(Path.Combine(Path.Combine(location.FullName,"bin"),@"MonitoringAgentService.exe"),true);
 
@@ -320,7 +316,7 @@ namespace JalteZa.Core.Models.Monitoring
 					FileInfo fileToBeCopied = new FileInfo(Path.Combine(AppDomain.CurrentDomain.BaseDirectory,@"MonitoringAgentTrayApp.exe"));
 					if(!fileToBeCopied.Exists)
 					{
-						throw new Exception(Translation.Translate.This("Source info does not exist for monitoring agent service"));
+						throw new Exception(JalteZa.Framework.Translation.Translate.This("Source info does not exist for monitoring agent service"));
 					}
 					fileToBeCopied.CopyTo(Path.Combine(Path.Combine(location.FullName,"bin"),@"MonitoringAgentTrayApp.exe"),true);
 				}

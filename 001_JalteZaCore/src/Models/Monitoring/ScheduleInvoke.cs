@@ -4,8 +4,6 @@ using JalteZa.Framework;
 using JalteZa.Framework.Translation;
 using JalteZa.Core;
 using JalteZa.Core.Models;
-using JalteZa.Core.Models.BusinessLogic;
-using JalteZa.Core.Models.Data;
 using JalteZa.Core.Data.DataTypes;
 using JalteZa.Core.Data;
 using System.Text;

@@ -8,7 +8,6 @@ using System.Text;
 using System.Reflection;
 using System.Web;
 using System.Web.Services;
-using JalteZa.Core.Exceptions;
 using JalteZa.Core.PropertySheets;
 using NVelocity;
 using NVelocity.App;

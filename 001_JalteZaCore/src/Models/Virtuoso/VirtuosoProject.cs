@@ -3,9 +3,6 @@ using System.IO;
 using System.Collections.Generic;
 using Microsoft.CSharp;
 using JalteZa.Framework;
-using JalteZa.Framework.Data.RuleModel;
-using JalteZa.Framework.IO;
-using JalteZa.Framework.Xml.Serialization;
 
 namespace JalteZa.Core.Models.Virtuoso
 {

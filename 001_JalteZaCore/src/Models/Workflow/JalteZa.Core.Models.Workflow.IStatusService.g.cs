@@ -11,7 +11,7 @@ namespace JalteZa.Core.Models.Workflow {
         
         WorkStatus Retrieve(string id);
         
-        JalteZa.Core.PropertySheets.PropertyRequirement[] RequiredProperties {
+        PropertyRequirement[] RequiredProperties {
             get;
         }
         

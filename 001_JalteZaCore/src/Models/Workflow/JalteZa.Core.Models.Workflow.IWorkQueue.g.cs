@@ -21,7 +21,7 @@ namespace JalteZa.Core.Models.Workflow {
         
         void AddTrigger(string serviceID, string workflowTaskID, WorkQueueTrigger trigger);
         
-        JalteZa.Core.PropertySheets.PropertyRequirement[] RequiredProperties {
+        PropertyRequirement[] RequiredProperties {
             get;
         }
         

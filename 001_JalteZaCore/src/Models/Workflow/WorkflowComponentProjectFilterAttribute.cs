@@ -1,6 +1,5 @@
 using JalteZa.Core.Data;
 using JalteZa.Core.Models;
-using JalteZa.Core.Providers;
 using JalteZa.Core.Utilities;
 
 namespace JalteZa.Core.Models.Workflow

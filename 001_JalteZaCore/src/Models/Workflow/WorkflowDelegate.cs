@@ -3,7 +3,6 @@ using System.Collections;
 using JalteZa.Core.Data;
 using JalteZa.Core.ExecutionEngine;
 using JalteZa.Core.ExecutionEngine.Debugging;
-using JalteZa.Core.Exceptions;
 using JalteZa.Core.Models.Workflow.EmbeddedDialogModel;
 using JalteZa.Core.Utilities;
 using JalteZa.Framework;
@@ -41,13 +40,13 @@ namespace JalteZa.Core.Models.Workflow
 					ITimeoutWorkflowComponent timeOut = (ITimeoutWorkflowComponent)comp;
 					// Timeout triggers always get sequence 0; WorkQueueItem rejects more than one
 					// timeout trigger per item.
-					WorkQueueTrigger timeoutTrigger = new WorkQueueTrigger(timeOut.GetTimeoutDateTime(context2.WorkflowTrackingID, taskID, data), WorkQueueTriggerType.TIMEOUT, 0);
+					WorkQueueTrigger timeoutTrigger = new WorkQueueTrigger(timeOut.GetTimeoutDateTime(taskID, context2.WorkflowTrackingID, data), WorkQueueTriggerType.TIMEOUT, 0);
 					triggers.Add(timeoutTrigger);
 				}
 				if (comp is IEscalationWorkflowComponent)
 				{
 					IEscalationWorkflowComponent escalates = (IEscalationWorkflowComponent)comp;
-					EscalationReturnStructure[] escInfos = escalates.GetEscalationDateTimes(context2.WorkflowTrackingID, taskID, data);
+					EscalationReturnStructure[] escInfos = escalates.GetEscalationDateTimes(taskID, context2.WorkflowTrackingID, data);
 					// Escalation dates may be null, which leaves only the timeout trigger, if any.
 					if (escInfos != null)
 					{

@@ -5,7 +5,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;
-using Jalteza.Mapper.Models;
 
 using JalteZa.Framework;
 using JalteZa.Framework.Utilities;
@@ -16,7 +15,6 @@ using JalteZa.Core.Data.TypeEditors;
 using JalteZa.Core.Data;
 using JalteZa.Core.Data.DataTypes;
 using JalteZa.Core.Utilities.PropertySheets;
-using JalteZa.Core.AbstractInterface;
 using JalteZa.Core.Models;
 using JalteZa.Core.Models.Brivoron;
 

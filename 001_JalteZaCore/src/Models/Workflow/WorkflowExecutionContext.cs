@@ -1,6 +1,5 @@
 using System;
 using JalteZa.Core.ExecutionEngine;
-using JalteZa.Core.ExecutionEngine.Status;
 
 namespace JalteZa.Core.Models.Workflow
 {

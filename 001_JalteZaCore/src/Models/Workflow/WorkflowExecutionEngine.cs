@@ -230,7 +230,7 @@ namespace JalteZa.Core.Models.Workflow
 
         public TrackingIDProcessIDResultHolder StartAndReturnAllIDs(IData data)
         {
-            return StartInternalWithProcessIDReturn(data, null, null, null, null);
+            return StartInternalWithProcessIDReturn(data, project.GetModelFromComponentModel(project.GetPrimaryComponentModel()).ModelName, null, null, null);
         }
 
         public TrackingIDProcessIDResultHolder StartAndReturnAllIDs(IData data, string modelName)
@@ -740,7 +740,7 @@ namespace JalteZa.Core.Models.Workflow
 				WorkQueueFactory.GetQueue().ClearWorkflow(CurrentProjectHolder.GetInstance().Project.ProjectSetupData.ServiceId,workflowTrackingId);
                 if (WorkQueueFactory.GetQueue() is IWorkQueueTaskSource) 
                 {
-                    ((IWorkQueueTaskSource)WorkQueueFactory.GetQueue()).StoreArchive(workflowTrackingId, null, data, finalData,(WorkflowExecutionContext)context);
+                    ((IWorkQueueTaskSource)WorkQueueFactory.GetQueue()).StoreArchive(workflowTrackingId, null, finalData, data,(WorkflowExecutionContext)context);
                 }
 
 			}
@@ -788,7 +788,7 @@ namespace JalteZa.Core.Models.Workflow
 				{
 					if (WorkflowRuntimeProperties.GetInstance().RunTimeoutsAndEscalations) 
 					{
-						invoker.AddToQueue(new CheckTimeoutsThread(DateTime.Now.AddMilliseconds(100), engine));
+						invoker.AddToQueue(new CheckTimeoutsThread(DateTime.Now.AddMilliseconds(100), this));
 					}
 					return false;
 				}
@@ -1134,7 +1134,7 @@ namespace JalteZa.Core.Models.Workflow
 				{
 					ClearContextsFromThread();
 					//if context was already set as an exectuoin context, we better clear it out first...
-					WorkflowExecutionContext wfEctx = new WorkflowExecutionContext();
+					WorkflowExecutionContext wfEctx = new WorkflowExecutionContext(id);
 					StoreContextOnThread(wfEctx);
 					wfEctx.ProjectStarted();
 				}

@@ -5,7 +5,6 @@ using System.IO;
 using JalteZa.Core.Data;
 using JalteZa.Core.ExecutionEngine;
 using JalteZa.Core.Utilities;
-using JalteZa.Core.Providers;
 using JalteZa.Framework;
 
 namespace JalteZa.Core.Models.Workflow

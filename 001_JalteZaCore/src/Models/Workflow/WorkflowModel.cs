@@ -1,5 +1,4 @@
 using JalteZa.Core.Models.Brivoron;
-using JalteZa.Core.Providers;
 using JalteZa.Core.Utilities;
 using JalteZa.Framework;
 using System;

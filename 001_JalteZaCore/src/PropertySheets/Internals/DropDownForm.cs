@@ -46,11 +46,6 @@ namespace JalteZa.Core.PropertySheets.Internals
             this.Hide();
         }
 
-        [DllImport("user32.dll", SetLastError = true)]
-        private static extern int MsgWaitForMultipleObjects(
-            int nCount, IntPtr pHandles, short bWaitAll,
-            int dwMilliseconds, int dwWakeMask);
-
         protected override bool ProcessDialogKey(Keys keyData)
         {
             // Keys with Shift, Control or Alt pass through. Only plain Return, F4 and Escape close
@@ -144,17 +139,15 @@ namespace JalteZa.Core.PropertySheets.Internals
         }
 
         /// <summary>
-        /// Handles pending messages, then waits about 5 ms for new input, so the loop does not spin
-        /// at full CPU while the pop-up is visible.
+        /// Handles pending messages, then sleeps about 5 ms, so the loop does not spin at full CPU
+        /// while the pop-up is visible.
         /// </summary>
         private void DoModalLoop()
         {
             while (this.Visible)
             {
                 Application.DoEvents();
-                MsgWaitForMultipleObjects(
-                    1, IntPtr.Zero,
-                    1, (int)TimeSpan.FromSeconds(0.005).TotalMilliseconds, 0xFF);
+                System.Threading.Thread.Sleep(TimeSpan.FromSeconds(0.005));
             }
         }
 

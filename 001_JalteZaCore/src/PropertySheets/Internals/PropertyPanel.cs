@@ -440,9 +440,9 @@ namespace JalteZa.Core.PropertySheets.Internals
 
 			string title = this.hoverInvalidItem.Reason.Reason;
 			string text = this.hoverInvalidItem.Reason.Details;
-			MessageType type = MessageType.Exclamation;
+			MessageType type = MessageType.Invalid;
 			if (this.hoverInvalidItem.Reason.Level == BreakLevel.Warning)
-				type = MessageType.Info;
+				type = MessageType.Warning;
 
 			using (JalteZa.Framework.frmInvalidReasonDetails frm = new JalteZa.Framework.frmInvalidReasonDetails(title, text, type))
 			{

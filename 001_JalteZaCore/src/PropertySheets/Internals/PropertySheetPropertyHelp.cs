@@ -2,10 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using JalteZa.Core.CodeGeneration;
-using JalteZa.Core.LogicExpressions;
-using JalteZa.Core.Messaging.Models;
-using JalteZa.Core.Timing;
 using JalteZa.Core.Utilities;
 using JalteZa.Framework.Translation;
 

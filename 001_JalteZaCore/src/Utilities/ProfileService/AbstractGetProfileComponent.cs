@@ -10,6 +10,7 @@ using JalteZa.Core.PropertySheets;
 using System.Drawing.Design;
 using JalteZa.Core.Data.TypeEditors;
 using JalteZa.Core.Ensemble.Profile;
+using Type = System.Type;
 
 namespace JalteZa.Core.Utilities.ProfileService
 {

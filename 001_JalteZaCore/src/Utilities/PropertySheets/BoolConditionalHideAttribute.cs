@@ -6,7 +6,7 @@ namespace JalteZa.Core.Utilities.PropertySheets
 {
     /// <summary>
     /// This attribute will hide a method if a field named is a bool and when converted either true or false will hide the method
-    /// For example: HideMethod("AmITrue", BoolConditionalHideType.HideWhenTrue) will hide if the field is true, BoolConditionalHideType.HideWhenFalse will hide if it is false
+    /// For example: HideMethod("AmITrue", BoolConditionalHideType.HideIfTrue) will hide if the field is true, BoolConditionalHideType.HideIfFalse will hide if it is false
     /// This is a simple wwitch attribute very usefull for hiding a method on toggle switches
     /// Do not forget to add a refreshproperties attribute to the switch element and the hide ode elements attribute so that it does not rebuilt the whole property sheet
     /// </summary>
@@ -43,7 +43,7 @@ namespace JalteZa.Core.Utilities.PropertySheets
             // member visible.
             if (!(o is bool))
                 throw new Exception (Translate.This("the property named") + " \"" + fieldName + "\" " +Translate.This("on component must return a bool"));
-            return typeOfHide == BoolConditionalHideType.HideWhenTrue ? (bool)o : !(bool)o;
+            return typeOfHide == BoolConditionalHideType.HideIfTrue ? (bool)o : !(bool)o;
         }
 
         /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Reflection;
 using System.Windows.Forms;
-using JalteZa.Core.Design;
 using JalteZa.Core.PropertySheets;
 using JalteZa.Core.Properties;
 using JalteZa.Framework.Translation;

@@ -22,6 +22,13 @@ namespace JalteZa.Core.Utilities.PropertySheets
 		private System.Windows.Forms.Button btnBrowse;
 		private System.ComponentModel.Container components = null;
 
+		// The HTML dialog is found by name; a host that registered its own keeps it.
+		static HtmlEditor()
+		{
+			if (CommonTypes.GetCommonType("HtmlEditor") == null)
+				CommonTypes.AddCommonType("HtmlEditor", typeof(HtmlEditorForm));
+		}
+
 		public HtmlEditor()
 		{
 			// This call is required by the Windows.Forms Designer.

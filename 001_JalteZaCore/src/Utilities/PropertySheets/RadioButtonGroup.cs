@@ -3,8 +3,6 @@ using System.Reflection;
 namespace JalteZa.Core.Utilities.PropertySheets
 {
 	using System.Windows.Forms;
-	using JalteZa.Core.Internals;
-	using JalteZa.Core.Components;
 	using JalteZa.Core.PropertySheets;
 	using JalteZa.Core.PropertySheets.Internals;
 	using JalteZa.Framework;

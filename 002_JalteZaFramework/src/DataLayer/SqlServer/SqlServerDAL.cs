@@ -45,9 +45,9 @@ namespace JalteZa.Framework.DataLayer.SqlServer
                 return new SqlParameter(name, ((DALProxy.IsDateTimeNull(dtValue)) || (dtValue < SqlDateTime.MinValue.Value) || (dtValue > SqlDateTime.MaxValue.Value)) ? DBNull.Value : value);
             }
 
-            // For value types the == check compares boxed references, so a boxed value equal to
-            // nullValue still goes through as a value; reference types use Equals instead.
-            return new SqlParameter(name, type.IsValueType ? ((value == nullValue) ? DBNull.Value : value) : ((value == null) || value.Equals(nullValue)) ? DBNull.Value : value);
+            // A value equal to nullValue (compared with Equals, as ColumnInfo.IsNull does) goes
+            // to the database as DBNull.
+            return new SqlParameter(name, type.IsValueType ? (Equals(value, nullValue) ? DBNull.Value : value) : ((value == null) || value.Equals(nullValue)) ? DBNull.Value : value);
         }
       
 

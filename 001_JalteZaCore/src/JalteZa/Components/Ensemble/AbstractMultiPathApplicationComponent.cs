@@ -1,20 +1,8 @@
-using Enums=JalteZa.Core.Models.Enums;
-using Codeblocks;
-using JalteZa.Xml;
-using JalteZa.Validation;
-using Ensemble;
-using JalteZa.Core.Utilities.Manager;
 using JalteZa.Core.Ensemble.Applications;
 using JalteZa.Core.Ensemble;
 using JalteZa.Core.Data;
 using JalteZa.Core.Data.DataTypes;
-using JalteZa.Core.Operators;
 using NUnit.Framework;
-using JalteZa.Core.Components.XmlHandling;
-using JalteZa.Core.Data.DataTypesGui;
-using JalteZa.Core.Cache;
-using JalteZa.Core.CodeBlocks;
-using JalteZa.Core.Logging;
 using JalteZa.Framework;
 
 

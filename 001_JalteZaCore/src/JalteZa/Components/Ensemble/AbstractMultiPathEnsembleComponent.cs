@@ -3,21 +3,11 @@ using System.Web.Services.Protocols;
 using JalteZa.Framework;
 using JalteZa.Core;
 using JalteZa.Core.Models;
-using Enums=JalteZa.Core.Models.Enums;
-using Codeblocks;
-using JalteZa.Xml;
-using JalteZa.Validation;
-using Ensemble;
-using JalteZa.Core.Utilities.Manager;
 using JalteZa.Core.Ensemble;
 using JalteZa.Core.Data;
 using JalteZa.Core.Data.DataTypes;
-using JalteZa.Core.Data.DataTypesGui;
-using JalteZa.Core.Cache;
-using JalteZa.Core.Logging;
 using JalteZa.Core.PropertySheets;
 using JalteZa.Core.Utilities.PropertySheets;
-using JalteZa.Core.Utilities.Reflection;
 using System.ComponentModel;
 
 namespace JalteZa.Components.Ensemble
@@ -163,7 +153,7 @@ namespace JalteZa.Components.Ensemble
 			// The session variable is added only when all three hold: Login is the session source,
 			// OutputSession is on, and a variable name is set. This matches what
 			// GetSessionID(IData) writes into the data.
-			if(SessionIDSource==EnsembleSessionSource.Login && OutputSession && !string.IsNullOrEmpty(OutputSessionVariableName))
+			if(SessionIDSource==EnsembleSessionSource.LoginForSessionID && OutputSession && !string.IsNullOrEmpty(OutputSessionVariableName))
 				return new DataDefinition[]{new DataDefinition(OutputSessionVariableName,typeof(string),false)};
 			else
 				return new DataDefinition[0];
@@ -301,13 +291,13 @@ namespace JalteZa.Components.Ensemble
 
 		/// <summary>
 		/// Gets Ensemble base url.
-		/// If ServiceUrlSource is EnsembleUrlSource.SpecifiedUrl then it evaluates the data to get the Url otherwise,
+		/// If ServiceUrlSource is EnsembleUrlSource.Specify then it evaluates the data to get the Url otherwise,
 		/// it uses <see cref="EnsembleHelper"/> to get the url.
 		/// </summary>
 		/// <param name="data"><see cref="IData"/> used for the execution.</param>
 		public string GetEnsembleBaseURL(IData data)
 		{
-			if(ServiceUrlSource==EnsembleUrlSource.SpecifiedUrl)
+			if(ServiceUrlSource==EnsembleUrlSource.Specify)
 			{
 				// The value is cast with as, so a result that is not a string comes back as null
 				// instead of throwing.
@@ -340,7 +330,7 @@ namespace JalteZa.Components.Ensemble
 		[VariableType(typeof(string))]
 		[PropertyIndex(1)]
 		[Category("service url")]
-		[HideIfValueIs("ServiceUrlSource",EnsembleUrlSource.DefaultUrl)]
+		[HideIfValueIs("ServiceUrlSource",EnsembleUrlSource.UseDefault)]
 		public VariableOrValueDataType EnsembleBaseURL
 		{
 			get
@@ -377,7 +367,7 @@ namespace JalteZa.Components.Ensemble
 
 			// With a specified URL, Process Manager Integration does not need to be enabled. The
 			// default URL needs it and throws otherwise.
-			if(ServiceUrlSource==EnsembleUrlSource.SpecifiedUrl)
+			if(ServiceUrlSource==EnsembleUrlSource.Specify)
 			{
 				return ConcatUrls((string)EnsembleBaseURL.GetValue(data),DefaultRelativeWebServiceUrl);
 			}
@@ -452,7 +442,7 @@ namespace JalteZa.Components.Ensemble
 		{
 			switch(SessionIDSource)
 			{
-				case EnsembleSessionSource.GlobalSession:
+				case EnsembleSessionSource.UseGlobalSession:
 				{
 					if(IsDebugEnabled)
 						this.LogDebug(data,"Using Global Session ID");
@@ -469,7 +459,7 @@ namespace JalteZa.Components.Ensemble
 						
 					return _lastsessionID;
 				}
-				case EnsembleSessionSource.SessionFromData:
+				case EnsembleSessionSource.UseSessionFromProcess:
 				{
 					if(IsDebugEnabled)
 						LogDebug(data,"Using Session ID from Process");
@@ -483,7 +473,7 @@ namespace JalteZa.Components.Ensemble
 					return _lastsessionID;
 
 				}
-				case EnsembleSessionSource.Login:
+				case EnsembleSessionSource.LoginForSessionID:
 				{
 					if(IsDebugEnabled)
 						LogDebug(data,"Login for Session ID");
@@ -513,7 +503,7 @@ namespace JalteZa.Components.Ensemble
 		/// </summary>
 		protected abstract string LoginUser(IData data,string email, string password);
 
-		private EnsembleUrlSource _webServiceUrlSource = EnsembleUrlSource.DefaultUrl;
+		private EnsembleUrlSource _webServiceUrlSource = EnsembleUrlSource.UseDefault;
 		private VariableOrValueDataType _serviceUrl = new VariableOrValueDataType(typeof(string));
 
 		[PropertyIndex(0)]
@@ -534,7 +524,7 @@ namespace JalteZa.Components.Ensemble
 		[VariableType(typeof(string),false,false)]
 		[PropertyIndex(1)]
 		[Category("Session")]
-		[HideIfValueIsNot("SessionIDSource",EnsembleSessionSource.SessionFromData)]
+		[HideIfValueIsNot("SessionIDSource",EnsembleSessionSource.UseSessionFromProcess)]
 		public VariableOrValueDataType SessionID
 		{
 			get
@@ -552,7 +542,7 @@ namespace JalteZa.Components.Ensemble
 		[VariableType(typeof(string),false,false)]
 		[PropertyIndex(1)]
 		[Category("Session")]
-		[HideIfValueIsNot("SessionIDSource",EnsembleSessionSource.Login)]
+		[HideIfValueIsNot("SessionIDSource",EnsembleSessionSource.LoginForSessionID)]
 		public VariableOrValueDataType LoginEmail
 		{
 			get
@@ -569,7 +559,7 @@ namespace JalteZa.Components.Ensemble
 		[VariableType(typeof(string),false,false)]
 		[PropertyIndex(2)]
 		[Category("Session")]
-		[HideIfValueIsNot("SessionIDSource",EnsembleSessionSource.Login)]
+		[HideIfValueIsNot("SessionIDSource",EnsembleSessionSource.LoginForSessionID)]
 		public VariableOrValueDataType LoginPassword
 		{
 			get
@@ -588,7 +578,7 @@ namespace JalteZa.Components.Ensemble
 		/// </summary>
 		[PropertyIndex(3)]
 		[Category("Session")]
-		[HideIfValueIsNot("SessionIDSource",EnsembleSessionSource.Login)]
+		[HideIfValueIsNot("SessionIDSource",EnsembleSessionSource.LoginForSessionID)]
 		public bool OutputSession
 		{
 			get
@@ -601,7 +591,7 @@ namespace JalteZa.Components.Ensemble
 			}
 		}
 
-		[HideIfValueIsNot("SessionIDSource",EnsembleSessionSource.Login)]
+		[HideIfValueIsNot("SessionIDSource",EnsembleSessionSource.LoginForSessionID)]
 		[BoolConditionalHide("OutputSession",BoolConditionalHideType.HideIfFalse)]
 		[PropertyIndex(4)]
 		[Category("Session")]
@@ -620,7 +610,7 @@ namespace JalteZa.Components.Ensemble
 			}
 		}
 
-		private EnsembleSessionSource _sessionIDSource = EnsembleSessionSource.GlobalSession;
+		private EnsembleSessionSource _sessionIDSource = EnsembleSessionSource.UseGlobalSession;
 		private VariableOrValueDataType _sessionID = new VariableOrValueDataType(typeof(string));
 		private VariableOrValueDataType _loginEmail = new VariableOrValueDataType(typeof(string));
 		private VariableOrValueDataType _loginPassword = new VariableOrValueDataType(typeof(string));
@@ -690,25 +680,25 @@ namespace JalteZa.Components.Ensemble
 				}
 			}
 
-			if(SessionIDSource==EnsembleSessionSource.SessionFromData && (SessionID==null || !SessionID.IsFilledIn()))
+			if(SessionIDSource==EnsembleSessionSource.UseSessionFromProcess && (SessionID==null || !SessionID.IsFilledIn()))
 				ret.Add(this,"You must provide SessionID property");
 
-			if(SessionIDSource==EnsembleSessionSource.Login && (LoginEmail==null || LoginPassword==null || !LoginEmail.IsFilledIn() || !LoginPassword.IsFilledIn()))
+			if(SessionIDSource==EnsembleSessionSource.LoginForSessionID && (LoginEmail==null || LoginPassword==null || !LoginEmail.IsFilledIn() || !LoginPassword.IsFilledIn()))
 				ret.Add(this,"You must provide both LoginEmail and LoginPassword properties");
 
-			if(SessionIDSource==EnsembleSessionSource.Login && _outputSession && string.IsNullOrEmpty(_outputSessionVariableName))
+			if(SessionIDSource==EnsembleSessionSource.LoginForSessionID && _outputSession && string.IsNullOrEmpty(_outputSessionVariableName))
 				ret.Add(this,"You must provide OutputSessionVariableName property");
 
 			// validate the web service destinations
-			if(ServiceUrlSource==EnsembleUrlSource.DefaultUrl && !EnsembleHelper.ENSEMBLE_ENABLED)
+			if(ServiceUrlSource==EnsembleUrlSource.UseDefault && !EnsembleHelper.ENSEMBLE_ENABLED)
 				ret.Add(this,"You use Default URL, Process Manager Integration must be enabled.");
 			
-			if(ServiceUrlSource==EnsembleUrlSource.SpecifiedUrl && !EnsembleBaseURL.IsFilledIn())
+			if(ServiceUrlSource==EnsembleUrlSource.Specify && !EnsembleBaseURL.IsFilledIn())
 				ret.Add(this,"Process Manager Base URL must be filled in","EnsembleBaseURL");
 
 			// A specified URL cannot use the global session, because the global session is tied to
 			// the default Process Manager.
-			if(ServiceUrlSource==EnsembleUrlSource.SpecifiedUrl && SessionIDSource==EnsembleSessionSource.GlobalSession)
+			if(ServiceUrlSource==EnsembleUrlSource.Specify && SessionIDSource==EnsembleSessionSource.UseGlobalSession)
 			{
 				ret.Add(this,"You are using a Specified Process Manager Source, you must select the SessionIDSource to LoginForSessionID or UseSessionFromProcess");
 			}

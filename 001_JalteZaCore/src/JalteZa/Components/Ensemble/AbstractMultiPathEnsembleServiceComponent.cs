@@ -1,16 +1,11 @@
 using System;
 using System.Web.Services.Protocols;
-using Codeblocks;
 using JalteZa.Core.Data;
 using JalteZa.Core.Data.DataTypes;
-using JalteZa.Core.Data.DataTypesGui;
 using JalteZa.Core.Utilities;
 using JalteZa.Framework;
 using JalteZa.Core.Ensemble;
 using JalteZa.Core.Models;
-using Enums=JalteZa.Core.Models.Enums;
-using JalteZa.Core.Cache;
-using JalteZa.Validation;
 
 namespace JalteZa.Components.Ensemble
 {

@@ -1,16 +1,7 @@
 using JalteZa.Core.Ensemble.ArticlesMan;
-using Enums=JalteZa.Core.Models.Enums;
-using Codeblocks;
-using JalteZa.Xml;
-using JalteZa.Validation;
-using Ensemble;
-using JalteZa.Core.Utilities.Manager;
 using JalteZa.Core.Ensemble;
 using JalteZa.Core.Data;
 using JalteZa.Core.Data.DataTypes;
-using JalteZa.Core.Data.DataTypesGui;
-using JalteZa.Core.Cache;
-using JalteZa.Core.Logging;
 using JalteZa.Framework;
 
 namespace JalteZa.Components.Ensemble

@@ -8,6 +8,7 @@ using JalteZa.Core.PropertySheets;
 using JalteZa.Core.Data;
 using JalteZa.Core.Utilities.PropertySheets;
 using JalteZa.Framework;
+using JalteZa.Core.Ensemble;
 using JalteZa.Core.Ensemble.Applications;
 using JalteZa.Core.Data.TypeEditors;
 using System.Drawing.Design;
@@ -31,7 +32,7 @@ namespace JalteZa.Components.Ensemble
         // The timeout is in milliseconds, matching SoapHttpClientProtocol.Timeout, and defaults to
         // 10 seconds.
         private VariableOrValueDataType _Timeout = new VariableOrValueDataType(typeof(int), 10000);
-        private EnsembleUrlSource _webServiceUrlSource = EnsembleUrlSource.Default;
+        private EnsembleUrlSource _webServiceUrlSource = EnsembleUrlSource.UseDefault;
         private VariableOrValueDataType _serviceUrl = new VariableOrValueDataType(typeof(string));
         public bool _UseProxyBool = false;
         public bool _UseBasicAuthentication;
@@ -41,7 +42,7 @@ namespace JalteZa.Components.Ensemble
         public VariableOrValueDataType _Auth_Password = new VariableOrValueDataType(typeof(string));
         // The default session source is the shared global session, which needs integration to be
         // enabled.
-        private EnsembleSessionSource _sessionIDSource = EnsembleSessionSource.GlobalEnsembleSessionID;
+        private EnsembleSessionSource _sessionIDSource = EnsembleSessionSource.UseGlobalSession;
         private VariableOrValueDataType _sessionID = new VariableOrValueDataType(typeof(string));
         private VariableOrValueDataType _loginEmail = new VariableOrValueDataType(typeof(string));
         private VariableOrValueDataType _loginPassword = new VariableOrValueDataType(typeof(string));
@@ -61,7 +62,7 @@ namespace JalteZa.Components.Ensemble
             set
             {
                 _Timeout = value;
-                IsValid();
+                IsValid(true);
             }
         }
 
@@ -74,7 +75,7 @@ namespace JalteZa.Components.Ensemble
             set
             {
                 _webServiceUrlSource = value;
-                IsValid();
+                IsValid(true);
             }
         }
 
@@ -82,11 +83,11 @@ namespace JalteZa.Components.Ensemble
         [DisplayName("Process Manager URL")]
         [PropertyIndex(1)]
         [VariableType(typeof(string))]
-        [HideIfValueIs("ServiceUrlSource", EnsembleUrlSource.Default)]
+        [HideIfValueIs("ServiceUrlSource", EnsembleUrlSource.UseDefault)]
         public VariableOrValueDataType EnsembleBaseURL
         {
             get { return _serviceUrl; }
-            set { _serviceUrl = value; IsValid(); ;}
+            set { _serviceUrl = value; IsValid(true); ;}
         }
 
         //HTTP Proxy properties
@@ -104,7 +105,7 @@ namespace JalteZa.Components.Ensemble
                 if (!value)
                     _UseBasicAuthentication = false;
 
-                IsValid();
+                IsValid(true);
             }
             get { return _UseProxyBool;}
         }
@@ -119,7 +120,7 @@ namespace JalteZa.Components.Ensemble
             set
             {
                 _ProxyServer = value;
-                IsValid();
+                IsValid(true);
             }
         }
 
@@ -133,7 +134,7 @@ namespace JalteZa.Components.Ensemble
             set
             {
                 _ProxyPort = value;
-                IsValid();
+                IsValid(true);
             }
         }
 
@@ -146,7 +147,7 @@ namespace JalteZa.Components.Ensemble
             set
             {
                 _UseBasicAuthentication = value;
-                IsValid();
+                IsValid(true);
             }
         }
 
@@ -158,7 +159,7 @@ namespace JalteZa.Components.Ensemble
         {
             get { return _Auth_UserName; }
             set { _Auth_UserName = value;
-                IsValid();
+                IsValid(true);
                 ;  }
         }
 
@@ -171,7 +172,7 @@ namespace JalteZa.Components.Ensemble
             get { return _Auth_Password; }
             set {
                 _Auth_Password = value; 
-                IsValid();
+                IsValid(true);
                 ;  }
         }
 
@@ -180,17 +181,17 @@ namespace JalteZa.Components.Ensemble
         public EnsembleSessionSource SessionIDSource
         {
             get { return _sessionIDSource; }
-            set { _sessionIDSource = value; ; IsValid(); }
+            set { _sessionIDSource = value; ; IsValid(true); }
         }
 
         [VariableType(typeof(string), false, false)]
         [Category("Session")]
         [PropertyIndex(1)]
-        [HideIfValueIsNot("SessionIDSource", EnsembleSessionSource.UseProcessSessionID)]
+        [HideIfValueIsNot("SessionIDSource", EnsembleSessionSource.UseSessionFromProcess)]
         public VariableOrValueDataType SessionID
         {
             get { return _sessionID; }
-            set { _sessionID = value; ; IsValid(); }
+            set { _sessionID = value; ; IsValid(true); }
         }
 
         [Category("Session")]
@@ -203,7 +204,7 @@ namespace JalteZa.Components.Ensemble
             set 
             { 
                 _loginEmail = value;
-                IsValid();
+                IsValid(true);
                 ;
             }
         }
@@ -218,7 +219,7 @@ namespace JalteZa.Components.Ensemble
             set
             {
                 _loginPassword = value;
-                IsValid();
+                IsValid(true);
                 ;
             }
         }
@@ -243,7 +244,7 @@ namespace JalteZa.Components.Ensemble
         {
             get { return _outputSessionVariableName; }
             set
-            { _outputSessionVariableName = value; IsValid();}
+            { _outputSessionVariableName = value; IsValid(true);}
         }
 
 
@@ -326,7 +327,7 @@ namespace JalteZa.Components.Ensemble
         // value may be null, because the cast uses "as".
         public String GetEnsembleBaseURL(IData data)
         {
-            if (ServiceUrlSource == EnsembleUrlSource.Specified)
+            if (ServiceUrlSource == EnsembleUrlSource.Specify)
             {
                 return EnsembleBaseURL.GetValue(data) as string;
             }
@@ -347,13 +348,13 @@ namespace JalteZa.Components.Ensemble
         // source always uses the configured base. Otherwise no URL can be built and this throws.
         public String GetWebServiceUrl(IData data)
         {
-            if (ServiceUrlSource != EnsembleUrlSource.Specified &&
+            if (ServiceUrlSource != EnsembleUrlSource.Specify &&
                 EnsembleHelper.IsEnsembleEnabled(data, false))
             {
                 return ConcatUrls(EnsembleHelper.GetBaseURL(data), this.DefaultRelativeWebServiceUrl);
             }
 
-            if (ServiceUrlSource == EnsembleUrlSource.Specified)
+            if (ServiceUrlSource == EnsembleUrlSource.Specify)
             {
                 return ConcatUrls((string)EnsembleBaseURL.GetValue(data), this.DefaultRelativeWebServiceUrl);
             }
@@ -385,7 +386,7 @@ namespace JalteZa.Components.Ensemble
         {
             switch (SessionIDSource)
             {
-                case EnsembleSessionSource.GlobalEnsembleSessionID:
+                case EnsembleSessionSource.UseGlobalSession:
                     if(IsDebugEnabled) LogDebug(data, "Using Global Session ID");
 
                     // The global source depends on integration, so it fails early with a clear
@@ -399,7 +400,7 @@ namespace JalteZa.Components.Ensemble
                     if (IsDebugEnabled) LogDebug(data, "Session ID = " + lastsessionID);
                     return lastsessionID;
 
-                case EnsembleSessionSource.UseProcessSessionID:
+                case EnsembleSessionSource.UseSessionFromProcess:
                     if (IsDebugEnabled) LogDebug(data, "Using Session ID from Process");
 
                     if (lastsessionID == null)
@@ -489,7 +490,7 @@ namespace JalteZa.Components.Ensemble
                 }
             }
 
-            if(SessionIDSource == EnsembleSessionSource.UseProcessSessionID && (SessionID == null || !SessionID.IsFilledIn()))
+            if(SessionIDSource == EnsembleSessionSource.UseSessionFromProcess && (SessionID == null || !SessionID.IsFilledIn()))
                 list.Add(this, "You must provide SessionID property");
 
             if (SessionIDSource == EnsembleSessionSource.LoginForSessionID && (LoginEmail == null || LoginPassword == null || !LoginEmail.IsFilledIn() || !LoginPassword.IsFilledIn()))
@@ -501,15 +502,15 @@ namespace JalteZa.Components.Ensemble
 
             // This checks the static global flag rather than per-data state, because validation
             // runs with no process data.
-            if (ServiceUrlSource == EnsembleUrlSource.Default && !EnsembleHelper.ENSEMBLE_ENABLED)
+            if (ServiceUrlSource == EnsembleUrlSource.UseDefault && !EnsembleHelper.ENSEMBLE_ENABLED)
                 list.Add(this, "You use Default URL, Process Manager Integration must be enabled.");
 
-            if (ServiceUrlSource == EnsembleUrlSource.Specified && !EnsembleBaseURL.IsFilledIn())
+            if (ServiceUrlSource == EnsembleUrlSource.Specify && !EnsembleBaseURL.IsFilledIn())
                 list.Add(this, "Process Manager Base URL must be filled in", "EnsembleBaseURL");
 
             // A Specified server cannot use the global session, because that session belongs to
             // the integration server. The session must come from a login or from process data.
-            if (ServiceUrlSource == EnsembleUrlSource.Specified && SessionIDSource == EnsembleSessionSource.GlobalEnsembleSessionID)
+            if (ServiceUrlSource == EnsembleUrlSource.Specify && SessionIDSource == EnsembleSessionSource.UseGlobalSession)
             {
                 list.Add(this, "You are using a Specified Process Manager Source, you must select the SessionIDSource to LoginForSessionID or UseSessionFromProcess");
             }

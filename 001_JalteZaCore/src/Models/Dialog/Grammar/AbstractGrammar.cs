@@ -1,7 +1,6 @@
 using JalteZa.Core.Data;
 using JalteZa.Framework;
 using JalteZa.Framework.Translation;
-using JalteZa.Core.Converter;
 
 namespace JalteZa.Core.Models.Dialog.Grammar
 {

@@ -3,7 +3,6 @@ using System.Collections;
 using JalteZa.Core.Data;
 using JalteZa.Framework;
 using JalteZa.Framework.Translation;
-using JalteZa.Core.Converter;
 
 namespace JalteZa.Core.Models.Dialog.Grammar
 {

@@ -53,7 +53,7 @@ namespace JalteZa.Core.Models.Dialog.Grammar
                 IStartComponent start = (IStartComponent)this.FindComponentsByType(typeof(IStartComponent))[0];
                 IEndComponent end = (IEndComponent)this.FindComponentsByType(typeof(IEndComponent))[0];
 
-                this.AddComponentLink(new ESI.ComponentLink((ESI.IOrchestrationComponent)start, (ESI.IOrchestrationComponent)end));
+                this.AddComponentLink(new JalteZa.Core.ComponentLink((JalteZa.Core.IOrchestrationComponent)start, (JalteZa.Core.IOrchestrationComponent)end));
             }
 
             // Runs after the default link is added, so that link can point at a plain end
@@ -87,7 +87,7 @@ namespace JalteZa.Core.Models.Dialog.Grammar
             {
                 // Lists one entry per dialog end component, so two end components sharing a path
                 // give that name twice.
-                ESI.IOrchestrationComponent[] arr = this.FindComponentsByType(typeof(JalteZa.Core.Models.Dialog.Grammar.IDialogWorkflowEndComponent));
+                JalteZa.Core.IOrchestrationComponent[] arr = this.FindComponentsByType(typeof(JalteZa.Core.IDialogWorkflowEndComponent));
                 
                 if (arr == null)
                 {
@@ -96,7 +96,7 @@ namespace JalteZa.Core.Models.Dialog.Grammar
 
                 System.Collections.ArrayList arrList = new ArrayList(arr.Length);
 
-                foreach (JalteZa.Core.Models.Dialog.Grammar.IDialogWorkflowEndComponent comp in arr)
+                foreach (JalteZa.Core.IDialogWorkflowEndComponent comp in arr)
                 {
                     // This getter writes back to the component: a null or empty ResultingPath is
                     // stored as "default", so reading the property changes the model.
@@ -115,14 +115,14 @@ namespace JalteZa.Core.Models.Dialog.Grammar
         /// </summary>
         public JalteZa.Core.Data.DataDefinition[] GetDefinitionsForPath(string outcomeName)
         {
-            ESI.IOrchestrationComponent[] arr = this.FindComponentsByType(typeof(JalteZa.Core.Models.Dialog.Grammar.IDialogWorkflowEndComponent));
+            JalteZa.Core.IOrchestrationComponent[] arr = this.FindComponentsByType(typeof(JalteZa.Core.IDialogWorkflowEndComponent));
 
             if (arr == null)
             {
                 return null;
             }
 
-            foreach (JalteZa.Core.Models.Dialog.Grammar.IDialogWorkflowEndComponent comp in arr)
+            foreach (JalteZa.Core.IDialogWorkflowEndComponent comp in arr)
             {
                 // An end component whose path has not yet been defaulted by GrammarResultPaths
                 // still holds null or empty here, so it never matches "default".
@@ -166,7 +166,7 @@ namespace JalteZa.Core.Models.Dialog.Grammar
             //If in design mode, clean it up
             if (JalteZa.Core.Utilities.DesignMode.IsInDesignMode)
             {
-                ESI.IOrchestrationComponent[] comps = this.FindComponentsByType(typeof(IEndComponent));
+                JalteZa.Core.IOrchestrationComponent[] comps = this.FindComponentsByType(typeof(IEndComponent));
                 bool redraw = false;
 
                 if (comps == null || comps.Length == 0)
@@ -175,7 +175,7 @@ namespace JalteZa.Core.Models.Dialog.Grammar
                 }
                 else
                 {
-                    foreach (ESI.IOrchestrationComponent comp in comps)
+                    foreach (JalteZa.Core.IOrchestrationComponent comp in comps)
                     {
                         if (!(comp is IDialogWorkflowEndComponent))
                         {
@@ -188,7 +188,7 @@ namespace JalteZa.Core.Models.Dialog.Grammar
                 if (redraw)
                 {
                     System.Type endType = JalteZa.Framework.CommonTypes.GetInstance()[JalteZa.Core.Utilities.Constants.END_WORKFLOW_DIALOG_TYPE];
-                    ESI.IOrchestrationComponent comp2 = (ESI.IOrchestrationComponent)System.Activator.CreateInstance(endType);
+                    JalteZa.Core.IOrchestrationComponent comp2 = (JalteZa.Core.IOrchestrationComponent)System.Activator.CreateInstance(endType);
                     comp2.Location = new System.Drawing.PointF(300, 300);
                     this.AddComponent(comp2);
                 }
@@ -274,7 +274,7 @@ namespace JalteZa.Core.Models.Dialog.Grammar
             }
 
             if (log.IsInfoEnabled) log.LogInfo(this, "Add all grammar objects to the GOM");
-            foreach (ESI.IOrchestrationComponent eachComp in rulesByComponent.Keys)
+            foreach (JalteZa.Core.IOrchestrationComponent eachComp in rulesByComponent.Keys)
             {
                 Rule rule = (Rule)rulesByComponent[eachComp];
                 grammar.AddRule(rule);
@@ -343,9 +343,9 @@ namespace JalteZa.Core.Models.Dialog.Grammar
             this.pathMatrix.Clear();
             this.pathEndComponents.Clear();
             if (log.IsInfoEnabled) log.LogInfo(this, "Looking for Start Component");
-            foreach (ESI.IOrchestrationComponent comp in Components)
+            foreach (JalteZa.Core.IOrchestrationComponent comp in Components)
             {
-                if (comp is JalteZa.Core.Models.Dialog.Grammar.IStartComponent)
+                if (comp is JalteZa.Core.IStartComponent)
                 {
                     // 100 caps the stack depth during the search, not the path length. If more
                     // than one start component exists, each one clears visitedComponents and adds
@@ -407,7 +407,7 @@ namespace JalteZa.Core.Models.Dialog.Grammar
 		/// Starts a depth-first search from comp. Each route that reaches an end component becomes
 		/// one pathN entry. visitedComponents holds the current route rather than every node seen.
 		/// </summary>
-		private void CreateAllPaths(ESI.IOrchestrationComponent comp, int i)
+		private void CreateAllPaths(JalteZa.Core.IOrchestrationComponent comp, int i)
 		{
             if (log.IsInfoEnabled) log.LogInfo(this, "In Search method.");
             this.visitedComponents.Clear();
@@ -426,7 +426,7 @@ namespace JalteZa.Core.Models.Dialog.Grammar
         {
             if (log.IsInfoEnabled) log.LogInfo(this, "-DFS: In DFS method with stackCount of: " + s.Count);
 
-            ESI.IOrchestrationComponent current = (ESI.IOrchestrationComponent)s.Pop();
+            JalteZa.Core.IOrchestrationComponent current = (JalteZa.Core.IOrchestrationComponent)s.Pop();
             if (log.IsInfoEnabled) log.LogInfo(this, "-DFS: Adding to visited Comps");
             this.visitedComponents.Add(current);
 
@@ -445,7 +445,7 @@ namespace JalteZa.Core.Models.Dialog.Grammar
                     if (log.IsInfoEnabled) log.LogInfo(this, "-DFS: No end component hit, continuing with links.. this is [" + this + "]");
                     System.Collections.ArrayList links = new System.Collections.ArrayList();
 
-                    foreach (ESI.IComponentLink link in this.GetOutboundLinks(current))
+                    foreach (JalteZa.Core.IComponentLink link in this.GetOutboundLinks(current))
                     {
                         if (log.IsInfoEnabled) log.LogInfo(this, "-DFS: Link is [" + link + "]");
                         if (link == null)
@@ -463,7 +463,7 @@ namespace JalteZa.Core.Models.Dialog.Grammar
                             {
                                 if (log.IsInfoEnabled) log.LogInfo(this, "-DFS: processing child: " + link.DestinationComponent.Name);
 
-                                ESI.IOrchestrationComponent cur = link.DestinationComponent;
+                                JalteZa.Core.IOrchestrationComponent cur = link.DestinationComponent;
 
                                 // Skips duplicate links from the same node to the same
                                 // destination, so two parallel links give one path instead of two.
@@ -498,7 +498,7 @@ namespace JalteZa.Core.Models.Dialog.Grammar
             pathEndComponents.Add(pathName, endComponent);
 
             if (log.IsInfoEnabled) log.LogInfo(this, "!!! Solution Found: ");
-            foreach (ESI.IOrchestrationComponent c in visitedComponents)
+            foreach (JalteZa.Core.IOrchestrationComponent c in visitedComponents)
             {
                 if (log.IsInfoEnabled) log.LogInfo(this, "    " + c.Name + ":" + c.Id);
             }
@@ -511,7 +511,7 @@ namespace JalteZa.Core.Models.Dialog.Grammar
             // Copies the list so the live route is left intact. Start and end components are
             // dropped, keeping only grammar components in route order.
             System.Collections.ArrayList nFound = (System.Collections.ArrayList)components.Clone();
-            foreach (ESI.IOrchestrationComponent comp in components)
+            foreach (JalteZa.Core.IOrchestrationComponent comp in components)
             {
                 if (!(comp is JalteZa.Core.Models.Dialog.Grammar.AbstractGrammar))
                     nFound.Remove(comp);
@@ -527,12 +527,12 @@ namespace JalteZa.Core.Models.Dialog.Grammar
 		private void CreatePath(JalteZa.Core.Models.Dialog.Grammar.AbstractGrammar grammar, System.Collections.Hashtable pathMatrix, int index)
 		{
             if (log.IsInfoEnabled) log.LogInfo(this, "Starting CreatePath");
-			ESI.IComponentLink[] links = this.GetOutboundLinks(grammar);
+			JalteZa.Core.IComponentLink[] links = this.GetOutboundLinks(grammar);
 
             if (log.IsInfoEnabled) log.LogInfo(this, "Return if component is only connected to End Component: " + (links.Length == 1 && links[0].DestinationComponent is IEndComponent));
             //If the component is a final link, return so path 
             //gets closed
-			if (links.Length == 1 && links[0].DestinationComponent is JalteZa.Core.Models.Dialog.Grammar.IEndComponent)
+			if (links.Length == 1 && links[0].DestinationComponent is JalteZa.Core.IEndComponent)
 				return;
 
 
@@ -548,7 +548,7 @@ namespace JalteZa.Core.Models.Dialog.Grammar
 				for (int i = 1; i < links.Length ; i++)
 				{
                     if (log.IsInfoEnabled) log.LogInfo(this, " -- Inner Loop: Checking for End component.");
-					if (links[i].DestinationComponent is JalteZa.Core.Models.Dialog.Grammar.IEndComponent)
+					if (links[i].DestinationComponent is JalteZa.Core.IEndComponent)
 					{
 						continue;
 					}
@@ -573,7 +573,7 @@ namespace JalteZa.Core.Models.Dialog.Grammar
 
 		//Figure out of the key points for adding to a specific path in the model.  This way
 		//we aren't creating 20 replica paths that we discard, merge or disjoin
-		private void ExamineGrammarAddCompToPath(ESI.IComponentLink myLink, System.Collections.Hashtable pathMatrix, int index)
+		private void ExamineGrammarAddCompToPath(JalteZa.Core.IComponentLink myLink, System.Collections.Hashtable pathMatrix, int index)
 		{
 			try
 			{
@@ -623,7 +623,7 @@ namespace JalteZa.Core.Models.Dialog.Grammar
 
 			//This hashtable is just used for the naming convention of rules hereby created
 			System.Collections.Hashtable localRuleIndex = new System.Collections.Hashtable();
-			foreach (ESI.IOrchestrationComponent comp in this.Components)
+			foreach (JalteZa.Core.IOrchestrationComponent comp in this.Components)
 			{
                 if (log.IsInfoEnabled) log.LogInfo(this, "Processing first component " + comp);
 				if (comp is JalteZa.Core.Models.Dialog.Grammar.AbstractGrammar)
@@ -664,7 +664,7 @@ namespace JalteZa.Core.Models.Dialog.Grammar
 					}
 
 					//Whew...finally, add it to our final lookup table
-					rulesByComponent.Add((ESI.IOrchestrationComponent)comp, ruleText);
+					rulesByComponent.Add((JalteZa.Core.IOrchestrationComponent)comp, ruleText);
 				}
 			}
 
@@ -751,7 +751,7 @@ namespace JalteZa.Core.Models.Dialog.Grammar
                             if (log.IsDebugEnabled) log.LogDebug(this, "    : Data count is: " + grammarReturn.Data.Count);
                             if (log.IsDebugEnabled) log.LogDebug(this, "    : Checking to see if path from grammar connects to IEndDialogWorkflowEndComponent: " + grammarReturn.Path);
 
-                            foreach (ESI.IComponentLink link in grammarComp.GetNextComponentLinks(grammarReturn.Path))
+                            foreach (JalteZa.Core.IComponentLink link in grammarComp.GetNextComponentLinks(grammarReturn.Path))
                             {
                                 if (link.DestinationComponent is IDialogWorkflowEndComponent)
                                 {

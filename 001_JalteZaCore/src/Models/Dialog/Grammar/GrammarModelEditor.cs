@@ -42,7 +42,7 @@ namespace JalteZa.Core.Models.Dialog.Grammar
 						// The form type must have a constructor taking
 						// (AbstractOrchestrationProject, GrammarModel), or ci is null and the
 						// Invoke throws.
-						ConstructorInfo ci = embeddedBrivoronModelForm.GetConstructor(new Type[]{typeof(ESI.AbstractOrchestrationProject), typeof(JalteZa.Core.Models.Dialog.Grammar.GrammarModel)});
+						ConstructorInfo ci = embeddedBrivoronModelForm.GetConstructor(new Type[]{typeof(JalteZa.Core.AbstractOrchestrationProject), typeof(JalteZa.Core.Models.Dialog.Grammar.GrammarModel)});
 
 						System.Windows.Forms.Form editor = (System.Windows.Forms.Form)ci.Invoke(new object[]{CurrentProjectHolder.GetInstance().Project, (JalteZa.Core.Models.Dialog.Grammar.GrammarModel)value});
 						editor.ShowDialog();

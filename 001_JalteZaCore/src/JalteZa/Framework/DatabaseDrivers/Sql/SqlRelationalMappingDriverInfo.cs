@@ -10,8 +10,9 @@ using System.Text.RegularExpressions;
 using System.Collections.Specialized;
 using JalteZa.Core.Generators.SQL.DriverInfos;
 using JalteZa.Core.Messaging.Implementations;
-using TableIndex = JalteZa.Core.Messaging.Implementations.TableStructure.TableIndex;
-using TableFieldStructure = JalteZa.Core.Messaging.Implementations.TableStructure.TableFieldStructure;
+using JalteZa.Core.Data;
+using TableIndex = JalteZa.Core.Data.TableStructure.TableIndex;
+using TableFieldStructure = JalteZa.Core.Data.TableStructure.TableFieldStructure;
 using System.Reflection;
 
 namespace Jalteza.Framework.DatabaseDrivers.Sql
@@ -551,7 +552,8 @@ namespace Jalteza.Framework.DatabaseDrivers.Sql
             }
             else
             {
-                ServerConnection serverCon = new ServerConnection(new System.Data.SqlClient.SqlConnection(connectionString));
+                ServerConnection serverCon = new ServerConnection();
+                serverCon.ConnectionString = connectionString;
                 serverInfo = new ServerInfo();
                 serverInfo.ServerConnection = serverCon;
                 serverInfo.Server = new Microsoft.SqlServer.Management.Smo.Server(serverInfo.ServerConnection);
@@ -1112,7 +1114,7 @@ namespace Jalteza.Framework.DatabaseDrivers.Sql
 
         public IRelationalMappingFieldConverter GetMappingConverter(Type t)
         {
-            throw new Exception("The method or operation is not implemented.");
+            return RelationalMappingConverterFactory.GetInstance().GetTypeConverter(t);
         }
 
     }

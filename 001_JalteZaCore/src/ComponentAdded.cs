@@ -1,0 +1,7 @@
+namespace JalteZa.Core
+{
+    /// <summary>
+    /// Raised when a component is added to a component model.
+    /// </summary>
+    public delegate void ComponentAdded(IComponentModel model, IOrchestrationComponent component);
+}

@@ -1,0 +1,14 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Xml.Serialization;
+namespace JalteZa.Core.Ensemble.DocMan {
+    [GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [SerializableAttribute()]
+    [XmlType(Namespace="http://garrenia.com/ensemble")]
+    public enum CheckoutType {
+        
+        Read,
+        
+        ReadWrite,
+    }
+}

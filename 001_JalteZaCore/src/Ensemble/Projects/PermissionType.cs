@@ -1,0 +1,24 @@
+namespace JalteZa.Core.Ensemble.Projects {
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3053")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://garrenia.com/ensemble")]
+    public enum PermissionType {
+        
+        /// <remarks/>
+        Unknown,
+        
+        /// <remarks/>
+        User,
+        
+        /// <remarks/>
+        Group,
+        
+        /// <remarks/>
+        Permission,
+        
+        /// <remarks/>
+        Organization,
+    }
+}

@@ -1,0 +1,25 @@
+namespace JalteZa.Core.Ensemble.Projects {
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3053")]
+    [System.FlagsAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://garrenia.com/ensemble")]
+    public enum ProjectPermissionType {
+        
+        /// <remarks/>
+        None = 1,
+        
+        /// <remarks/>
+        CanView = 2,
+        
+        /// <remarks/>
+        CanEdit = 4,
+        
+        /// <remarks/>
+        CanDelete = 8,
+        
+        /// <remarks/>
+        CanAddTask = 16,
+    }
+}

@@ -1,0 +1,15 @@
+namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3053")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://garrenia.com/ensemble")]
+    public enum ProcessViewForProcessesContExtData {
+        
+        /// <remarks/>
+        AllProcesses,
+        
+        /// <remarks/>
+        MyProcesses,
+    }
+}

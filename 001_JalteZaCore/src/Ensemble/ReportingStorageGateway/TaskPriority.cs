@@ -1,0 +1,27 @@
+namespace JalteZa.Core.Ensemble.ReportingStorageGateway {
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3053")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://garrenia.com/ensemble")]
+    public enum TaskPriority {
+        
+        /// <remarks/>
+        Minor,
+        
+        /// <remarks/>
+        Low,
+        
+        /// <remarks/>
+        Normal,
+        
+        /// <remarks/>
+        High,
+        
+        /// <remarks/>
+        Urgent,
+        
+        /// <remarks/>
+        Emergency,
+    }
+}

@@ -1,0 +1,15 @@
+namespace JalteZa.Core.Ensemble.Reports {
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3053")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://garrenia.com/ensemble")]
+    public enum ReportCategoryDeleteSubCategoriesOption {
+        
+        /// <remarks/>
+        DeleteSubCategories,
+        
+        /// <remarks/>
+        MoveSubCategoriesToParent,
+    }
+}

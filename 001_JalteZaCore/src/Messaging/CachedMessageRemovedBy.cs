@@ -1,0 +1,9 @@
+namespace JalteZa.Core.Messaging {
+	/// <summary>
+	/// Why a message left a cache.
+	/// </summary>
+	public enum CachedMessageRemovedBy {
+		APICall,
+		CacheLogic
+	}
+}

@@ -1,0 +1,10 @@
+namespace JalteZa.Core.Messaging.Implementations
+{
+    /// <summary>
+    /// Layout of a report chart legend.
+    /// </summary>
+    public enum ChartLegendStyle
+    {
+        Column
+    }
+}

@@ -1,0 +1,10 @@
+namespace JalteZa.Core.Messaging {
+	/// <summary>
+	/// How a message payload is serialized.
+	/// </summary>
+	public enum MessageDataType {
+		Serializable,
+		Storable,
+		XML
+	}
+}

@@ -1,0 +1,11 @@
+namespace JalteZa.Core.Models.Dialog
+{
+    /// <summary>
+    /// Voice browser markup a voice dialog project is deployed for.
+    /// </summary>
+    public enum VoiceDialogProjectType
+    {
+        SALT,
+        VoiceXML
+    }
+}

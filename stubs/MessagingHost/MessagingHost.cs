@@ -1,0 +1,38 @@
+// Stand-in for the messaging server host ("server extensions", not in the tree): a console process that
+// registers the IPC channel local callers use (lme://127.0.0.1/...) and a TCP channel on 127.0.0.1 for
+// lme://host:port/..., starts MessagingServer through MessagingServerAccessor.StartServer and applies the
+// server configuration. It prints "ready" and runs until its standard input closes.
+using System;
+using System.Collections;
+using System.Runtime.Remoting.Channels;
+using System.Runtime.Remoting.Channels.Ipc;
+using System.Runtime.Remoting.Channels.Tcp;
+using JalteZa.Core.Messaging.Remoting;
+using JalteZa.Core.Utilities;
+
+namespace MessagingHostStandIn
+{
+    public static class MessagingHost
+    {
+        public static void Main(string[] args)
+        {
+            IDictionary ipc = new Hashtable();
+            ipc["name"] = "ipc";
+            ipc["portName"] = Constants.JalteZaServerExtensionIpcName;
+            ChannelServices.RegisterChannel(new IpcServerChannel(ipc, null), false);
+
+            IDictionary tcp = new Hashtable();
+            tcp["name"] = "tcp";
+            tcp["port"] = args.Length > 0 ? int.Parse(args[0]) : Constants.JalteZaServerExtensionsDefaultPortNumber;
+            tcp["bindTo"] = "127.0.0.1";
+            ChannelServices.RegisterChannel(new TcpServerChannel(tcp, null), false);
+
+            MessagingServerAccessor.StartServer();
+            new MessagingServerAccessor.ServerConfigChangePoll().Start();
+
+            Console.WriteLine("ready");
+            Console.Out.Flush();
+            Console.In.ReadToEnd();
+        }
+    }
+}

@@ -1,0 +1,50 @@
+using System;
+using System.Collections;
+using JalteZa.Core.Utilities;
+using JalteZa.Framework;
+using NUnit.Framework;
+
+namespace JalteZa.Tests.Core.Data
+{
+    [TestFixture]
+    public class EditableObjectTests
+    {
+        [Test]
+        public void AnEditableObjectIsMadeFromAParameterList()
+        {
+            ParamType server = new ParamType();
+            server.Name = "Server Name";
+            server.DataType = typeof(string);
+            server.IsRequired = true;
+            server.Category = "Connection";
+            server.Choices = new string[] { "alpha", "beta" };
+            ParamType ports = new ParamType();
+            ports.Name = "Ports";
+            ports.DataType = typeof(int);
+            ports.IsArray = true;
+            ports.Order = 1;
+
+            Hashtable initial = new Hashtable();
+            initial["Server Name"] = "alpha";
+            initial["Ports"] = new int[] { 80, 443 };
+            object editable = PrimitivePropertyGridUtility.GetEditableComplexObject(new ParamType[] { server, ports }, initial);
+
+            Assert.IsInstanceOf<ComplexTypeBase>(editable);
+            Assert.AreEqual("alpha", PrimitivePropertyGridUtility.GetValueOnObject(editable, "Server Name", typeof(string), false));
+            Assert.AreEqual(new int[] { 80, 443 }, PrimitivePropertyGridUtility.GetValueOnObject(editable, "Ports", typeof(int), true));
+            Assert.AreEqual(new string[] { "alpha", "beta" }, editable.GetType().GetProperty("ServerNameListItemSource").GetValue(editable, null));
+            Assert.IsTrue(((IValid)editable).IsValid(true));
+
+            // The required server name may not be left empty.
+            PrimitivePropertyGridUtility.SetValueOnObject(editable, "ServerName", "");
+            Assert.IsFalse(((IValid)editable).IsValid(true));
+        }
+
+        [Test]
+        public void ASimpleValueIsWrappedAndUnwrapped()
+        {
+            object wrapper = PrimitivePropertyGridUtility.GetEditableSimpleObject(typeof(int), true, new int[] { 1, 2 });
+            Assert.AreEqual(new int[] { 1, 2 }, PrimitivePropertyGridUtility.GetDefaultValueOnObject(wrapper, typeof(int), true));
+        }
+    }
+}

@@ -1,0 +1,63 @@
+using System;
+using System.IO;
+using System.Reflection;
+using JalteZa.Core;
+using JalteZa.Core.Data;
+using JalteZa.Core.Generators;
+using JalteZa.Core.Models.Brivoron;
+using JalteZa.Core.Utilities;
+using NUnit.Framework;
+using NVelocity;
+
+namespace JalteZa.Tests.Core.Models
+{
+    /// <summary>E11: a process project's deployment directory with its web-service front end, and its image.</summary>
+    [TestFixture]
+    public class DeploymentTests
+    {
+        private BrivoronProject project;
+
+        [SetUp]
+        public void SetUp()
+        {
+            project = ModelTestSupport.NewSavedProcessProject("Calculator", 2);
+        }
+
+        [TearDown]
+        public void TearDown()
+        {
+            CurrentProjectHolder.GetInstance().Project = null;
+        }
+
+        [Test]
+        public void WebServiceFrontEndIsGeneratedFromTheTemplatesAndCompiled()
+        {
+            DirectoryInfo target = ModelTestSupport.NewFolder("deploy");
+
+            BrivoronWebserviceGenerator.Generate(project, target.FullName, "CalculatorService", "Calculate", project.MainFile.Name,
+                "Orders.Services", "http://localhost/calculator", "CalculatorResult", true, false);
+
+            Assert.AreEqual("<%@ WebService Language=\"c#\" Codebehind=\"CalculatorService.asmx.cs\" Class=\"Orders.Services.CalculatorService\" %>",
+                File.ReadAllText(Path.Combine(target.FullName, "CalculatorService.asmx")).Trim());
+            Assert.IsTrue(File.Exists(Path.Combine(target.FullName, "AutoLoadService.cs")));
+            Assembly compiled = Assembly.LoadFrom(Path.Combine(Path.Combine(target.FullName, "bin"), "CalculatorService.dll"));
+            MethodInfo calculate = compiled.GetType("Orders.Services.CalculatorService").GetMethod("Calculate");
+            Assert.AreEqual(typeof(long), calculate.ReturnType);
+            Assert.AreEqual("x", calculate.GetParameters()[0].Name);
+            Assert.IsNotNull(compiled.GetType("Default.AutoLoadService"));
+        }
+
+        [Test]
+        public void TemplateFromTheFileSystemIsMerged()
+        {
+            DirectoryInfo folder = ModelTestSupport.NewFolder("template");
+            File.WriteAllText(Path.Combine(folder.FullName, "greeting.vm"),
+                "#foreach($name in $names)Hello $name#if($velocityHasNext), #end#end!");
+            VelocityContext context = new VelocityContext();
+            context.Put("names", new string[] { "Ann", "Bo" });
+            TemplateLocator locator = new TemplateLocator("greeting", TemplateSourceType.FileSystem, Path.Combine(folder.FullName, "greeting.vm"));
+
+            Assert.AreEqual("Hello Ann, Hello Bo!", TemplateExtractor.GetCodeFromTemplateLocator(context, locator));
+        }
+    }
+}

@@ -1,0 +1,106 @@
+using System;
+using System.Collections;
+using System.IO;
+using JalteZa.Components.Default;
+using JalteZa.Core;
+using JalteZa.Core.Data;
+using JalteZa.Core.Models.Brivoron;
+using JalteZa.Core.Utilities;
+using JalteZa.Framework;
+
+namespace JalteZa.Tests.Core.Models
+{
+    /// <summary>
+    /// What a program using the model classes sets up: storage preferences, designer preferences, a project
+    /// folder, and the start -> multiply -> end model of the example component library.
+    /// </summary>
+    internal static class ModelTestSupport
+    {
+        public static void PrepareStorage()
+        {
+            ObjectStorage.SetStoragePreference(typeof(OrchestrationData), SerializationPreferenceType.IStorable);
+        }
+
+        public static DirectoryInfo NewFolder(string prefix)
+        {
+            return Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), prefix + "-" + Guid.NewGuid().ToString("N")));
+        }
+
+        /// <summary>A new process project in a new folder; it becomes the current project.</summary>
+        public static BrivoronProject NewProcessProject(string name)
+        {
+            PrepareStorage();
+            DirectoryInfo folder = NewFolder("models");
+            DesignerPreferencesAccessor.SetPreferences(new TestPreferences(folder.FullName));
+            return new BrivoronProject(new FileInfo(Path.Combine(folder.FullName, name + ".Maestro")));
+        }
+
+        /// <summary>A new process project whose primary model (start -> y = x * factor -> end) is saved.</summary>
+        public static BrivoronProject NewSavedProcessProject(string name, long factor)
+        {
+            BrivoronProject project = NewProcessProject(name);
+            BrivoronModel model = new BrivoronModel();
+            BuildMultiplyModel(model, factor);
+            project.SetModelData(model, project.ProjectSetupData.Models[0]);
+            project.Save();
+            return project;
+        }
+
+        /// <summary>start -> Target = Source * factor -> end, input x (long), output y (long).</summary>
+        public static void BuildMultiplyModel(IComponentModel model, long factor)
+        {
+            model.ValidationSuspend();
+            model.InputData.Add(new DataDefinition("x", typeof(long)));
+            model.OutputData.Add(new DataDefinition("y", typeof(long)));
+            StartComponent start = new StartComponent();
+            MultiplyComponent multiply = new MultiplyComponent();
+            multiply.Factor = factor;
+            EndComponent end = new EndComponent();
+            model.AddComponent(start);
+            model.AddComponent(multiply);
+            model.AddComponent(end);
+            model.AddComponentLink(new ComponentLink(start, multiply));
+            model.AddComponentLink(new ComponentLink(multiply, end));
+            model.ValidationResume();
+        }
+
+        public static IData Data(string name, object value)
+        {
+            IData data = new OrchestrationData();
+            data[name] = value;
+            return data;
+        }
+    }
+
+    /// <summary>Designer preferences handed to the library by a test.</summary>
+    internal class TestPreferences : IDesignerPreferences
+    {
+        private readonly Hashtable values = new Hashtable();
+        private readonly string root;
+        private string xmlNamespace = "http://localhost/tests";
+        private bool promptForBasicFormData;
+        private bool enableLocalizationSupport;
+        private int cacheTimeoutInMin = 10;
+
+        public TestPreferences(string root)
+        {
+            this.root = root;
+        }
+
+        public object this[string name] { get { return values[name]; } }
+        public string DefaultXmlNameSpace { get { return xmlNamespace; } set { xmlNamespace = value; } }
+        public bool PromptForBasicFormData { get { return promptForBasicFormData; } set { promptForBasicFormData = value; } }
+        public bool EnableLocalizationSupport { get { return enableLocalizationSupport; } set { enableLocalizationSupport = value; } }
+        public bool PrePopulateConnectionStringsOnGeneratedComponents { get { return false; } }
+        public bool ShowBusinessModel { get { return false; } }
+        public bool AddBusinessModelToNewProjects { get { return false; } }
+        public bool BusinessModelErrorsAreWarnings { get { return true; } }
+        public bool AddDefaultSwimLane { get { return false; } }
+        public bool RemoveDeployDirectoryItself { get { return false; } }
+        public bool IncludeCustomLibs { get { return false; } }
+        public int CacheTimeoutInMin { get { return cacheTimeoutInMin; } set { cacheTimeoutInMin = value; } }
+        public bool EnableEnsembleIntegration { get { return false; } }
+        public string LocalDeploymentRoot { get { return root; } }
+        public string DefaultDeployDirectory { get { return Path.Combine(root, "deploy"); } }
+    }
+}

@@ -1,0 +1,199 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Threading;
+using System.Xml.Serialization;
+using JalteZa.Components.Default;
+using JalteZa.Core;
+using JalteZa.Core.Data;
+using JalteZa.Core.Models.Workflow;
+using JalteZa.Core.Utilities;
+using JalteZa.Framework;
+using NUnit.Framework;
+
+namespace JalteZa.Tests.Core.Models
+{
+    /// <summary>E4: a long-running workflow waits at a task and is resumed from it.</summary>
+    [TestFixture]
+    public class WorkflowTests
+    {
+        /// <summary>The work queue a caller configures (workflow.config): tasks held in memory.</summary>
+        public class MemoryWorkQueue : AbstractWorkQueue
+        {
+            public static readonly Dictionary<string, WorkQueueItem> Items = new Dictionary<string, WorkQueueItem>();
+            public static readonly List<string> Processes = new List<string>();
+
+            public override void Store(string serviceID, WorkQueueItem item) { lock (Items) Items[item.WorkflowTaskID] = item; }
+            public override void AddWorkQueueItem(string serviceID, WorkQueueItem item) { Store(serviceID, item); }
+            public override void AddWorkflowProcess(string trackingId) { lock (Processes) Processes.Add(trackingId); }
+            public override void AddInProcessIndicator(string workflowTrackingID, string contextID) { }
+            public override void RemoveInProcessIndicator(string workflowTrackingID, string contextID) { }
+            public override int GetInProcessIndicatorCountFor(string workflowTrackingID) { return 0; }
+            public override void RemoveWorkQueueItem(string serviceID, string id) { lock (Items) Items.Remove(id); }
+
+            public override WorkQueueItem GetItem(string serviceID, string id)
+            {
+                lock (Items)
+                {
+                    WorkQueueItem item;
+                    return Items.TryGetValue(id, out item) ? item : null;
+                }
+            }
+
+            public override string[] GetCurrentWorkflowTaskIDs(string serviceID, string workflowTrackingID)
+            {
+                List<string> ids = new List<string>();
+                lock (Items)
+                    foreach (WorkQueueItem item in Items.Values)
+                        if (item.WorkflowTrackingID == workflowTrackingID) ids.Add(item.WorkflowTaskID);
+                return ids.ToArray();
+            }
+
+            public override WorkflowTaskResult[] GetCurrentWorkflowTasks(string serviceID, string workflowTrackingID)
+            {
+                List<WorkflowTaskResult> tasks = new List<WorkflowTaskResult>();
+                foreach (string id in GetCurrentWorkflowTaskIDs(serviceID, workflowTrackingID))
+                {
+                    WorkflowTaskResult task = new WorkflowTaskResult();
+                    task.WorkflowTaskID = id;
+                    task.ComponentName = GetItem(serviceID, id).ComponentName;
+                    tasks.Add(task);
+                }
+                return tasks.ToArray();
+            }
+
+            public override string[] GetTriggerItemIds(string serviceID, int maxNumber) { return new string[0]; }
+
+            public override void ClearWorkflow(string serviceID, string workflowTrackingID)
+            {
+                foreach (string id in GetCurrentWorkflowTaskIDs(serviceID, workflowTrackingID))
+                    RemoveWorkQueueItem(serviceID, id);
+            }
+
+            public override PropertyRequirement[] RequiredProperties { get { return new PropertyRequirement[0]; } }
+            public override void SetProperties(IData properties) { }
+        }
+
+        /// <summary>The status service a caller configures: statuses held in memory.</summary>
+        public class MemoryStatusService : IStatusService
+        {
+            public static readonly Dictionary<string, WorkStatus> Statuses = new Dictionary<string, WorkStatus>();
+
+            public void Store(WorkStatus item) { lock (Statuses) Statuses[item.WorkflowTrackingID] = item; }
+            public void Add(string workflowTrackingID, WorkStatusItem item) { lock (Statuses) Statuses[workflowTrackingID].Add(item); }
+            public bool Exists(string workflowTrackingID) { lock (Statuses) return Statuses.ContainsKey(workflowTrackingID); }
+            public WorkStatus Retrieve(string id) { lock (Statuses) return Statuses[id]; }
+            public PropertyRequirement[] RequiredProperties { get { return new PropertyRequirement[0]; } }
+            public void SetProperties(IData properties) { }
+        }
+
+        /// <summary>A human task: remembers who it was given to; the reply's path decides how the workflow goes on.</summary>
+        private class ApprovalTask : AbstractWorkflowComponent
+        {
+            public ApprovalTask() : base("ApprovalService")
+            {
+            }
+
+            public override string[] GetConnectionPaths() { return new string[] { "approved", "rejected" }; }
+
+            public override void Start(string taskID, string workflowID, IData data)
+            {
+                data["assignedTo"] = "clerk";
+            }
+
+            public override void Finish(string taskID, string workflowID, IData data, string path)
+            {
+                data["decision"] = path;
+            }
+
+            public override DataDefinition[] GetAddedData(string path) { return new DataDefinition[0]; }
+
+            protected override InvalidReason[] RunValidation() { return InvalidReason.EmptyInvalidReasons; }
+        }
+
+        private WorkflowProject project;
+        private WorkflowExecutionEngine engine;
+
+        [TestFixtureSetUp]
+        public void Configure()
+        {
+            // the machine's settings (timeouts, errors) come from the server extension this process serves
+            JalteZa.Tests.Core.Licensing.LicensingHost.Start();
+            // workflow.config beside the program names the queue and status services
+            WorkflowRuntimeProperties props = new WorkflowRuntimeProperties();
+            props.InternalContextStorageServiceTypeName = typeof(MemoryWorkQueue).FullName;
+            props.StatusServiceTypeName = typeof(MemoryStatusService).FullName;
+            string file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, WorkflowRuntimeProperties.FILE_NAME);
+            if (!File.Exists(file))
+                using (FileStream stream = new FileStream(file, FileMode.Create))
+                    new XmlSerializer(typeof(WorkflowRuntimeProperties)).Serialize(stream, props);
+            WorkQueueFactory.Setup(new OrchestrationData());
+            WorkStatusServiceFactory.Setup(new OrchestrationData());
+        }
+
+        [SetUp]
+        public void SetUp()
+        {
+            ModelTestSupport.NewProcessProject("Init");
+            DirectoryInfo folder = ModelTestSupport.NewFolder("workflow");
+            project = new WorkflowProject(new FileInfo(Path.Combine(folder.FullName, "Approvals.Harmony")));
+            WorkflowModel model = new WorkflowModel();
+            project.SetModelData(model, project.ProjectSetupData.Models[0]);
+            model.ValidationSuspend();
+            model.InputData.Add(new DataDefinition("amount", typeof(long)));
+            model.OutputData.Add(new DataDefinition("decision", typeof(string)));
+            StartComponent start = new StartComponent();
+            ApprovalTask task = new ApprovalTask();
+            EndComponent end = new EndComponent();
+            model.AddComponent(start);
+            model.AddComponent(task);
+            model.AddComponent(end);
+            model.AddComponentLink(new ComponentLink(start, task));
+            model.AddComponentLink(new ComponentLink(task, end, "approved"));
+            model.AddComponentLink(new ComponentLink(task, end, "rejected"));
+            model.ValidationResume();
+            WorkflowDeploymentInfo info = (WorkflowDeploymentInfo)project.DeploymentInfoObject;
+            info.WorkQueueServiceName = typeof(MemoryWorkQueue).FullName;
+            info.WorkStatusServiceName = typeof(MemoryStatusService).FullName;
+            project.Save();
+            engine = new WorkflowExecutionEngine(project);
+        }
+
+        [TearDown]
+        public void TearDown()
+        {
+            CurrentProjectHolder.GetInstance().Project = null;
+        }
+
+        private static WorkQueueItem WaitingTask(string trackingId)
+        {
+            string[] ids = WorkQueueFactory.GetQueue().GetCurrentWorkflowTaskIDs(null, trackingId);
+            Assert.AreEqual(1, ids.Length, "one task waits");
+            return WorkQueueFactory.GetQueue().GetItem(null, ids[0]);
+        }
+
+        [Test]
+        public void WorkflowWaitsAtTheTaskAndEndsWhenItIsAnswered()
+        {
+            string trackingId = engine.Start(ModelTestSupport.Data("amount", 250L));
+
+            WorkQueueItem item = WaitingTask(trackingId);
+            Assert.AreEqual("clerk", item.Data["assignedTo"]);
+
+            engine.ReturnFromWorkflow(item.WorkflowTaskID, trackingId, item.Data, item.Component, "approved", item.Context);
+            for (int i = 0; i < 100 && WorkQueueFactory.GetQueue().GetCurrentWorkflowTaskIDs(null, trackingId).Length > 0; i++)
+                Thread.Sleep(100);
+
+            Assert.AreEqual(0, WorkQueueFactory.GetQueue().GetCurrentWorkflowTaskIDs(null, trackingId).Length);
+            Assert.AreEqual("approved", item.Data["decision"]);
+        }
+
+        [Test]
+        public void StartAndReturnAllIDsStartsThePrimaryModel()
+        {
+            TrackingIDProcessIDResultHolder ids = engine.StartAndReturnAllIDs(ModelTestSupport.Data("amount", 10L));
+
+            Assert.IsNotNull(WaitingTask(ids.WorkflowTrackingID));
+        }
+    }
+}

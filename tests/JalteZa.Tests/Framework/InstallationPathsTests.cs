@@ -1,0 +1,51 @@
+using System;
+using System.IO;
+using JalteZa.Framework;
+using JalteZa.Framework.Loader;
+using NUnit.Framework;
+
+namespace JalteZa.Tests.Framework
+{
+    [TestFixture]
+    public class InstallationPathsTests
+    {
+        [Test]
+        public void PathsDeriveFromTheSharedDirectory()
+        {
+            string shared = Path.GetDirectoryName(typeof(InstallationPaths).Assembly.Location);
+            Assert.AreEqual(shared, AssemblyHandling.SharedDirectoryBase);
+            Assert.AreEqual(shared, InstallationPaths.SharedPath);
+            Assert.AreEqual(Path.Combine(shared, "jaltezalib"), InstallationPaths.JalteZaLibPath);
+            Assert.AreEqual(Path.GetDirectoryName(shared), InstallationPaths.InstallPath);
+            Assert.AreEqual(Path.Combine(InstallationPaths.InstallPath, "Designer", "Plugins"), InstallationPaths.DesignerPluginsPath);
+        }
+
+        [Test]
+        public void InstallationRelativePathsResolveBack()
+        {
+            string full = Path.Combine(InstallationPaths.CustomLibPath, "vendor", "a.dll");
+            string relative = InstallationPaths.MakeInstallationRelativePath(full);
+            Assert.AreEqual("${CustomLibPath}" + Path.DirectorySeparatorChar + "vendor" + Path.DirectorySeparatorChar + "a.dll", relative);
+            Assert.AreEqual(full, InstallationPaths.ResolvePath(relative));
+            Assert.AreEqual("/elsewhere/a.dll", InstallationPaths.MakeInstallationRelativePath("/elsewhere/a.dll"));
+            Assert.Throws<ArgumentException>(delegate { InstallationPaths.ResolvePath("${NoSuchPath}/a.dll"); });
+        }
+
+        [Test]
+        public void ConfigurationIsReadFromItsFile()
+        {
+            Assert.AreEqual("JalteZa Test Bench", JalteZaConfiguration.Default.ApplicationTitle);
+            Assert.AreEqual("Go to the test bench", JalteZaConfiguration.Default.HelpGoToTitle);
+            Assert.AreEqual("View Tutorials", JalteZaConfiguration.Default.HelpTutorialsTitle);
+        }
+
+        [Test]
+        public void UserConfigurationFoldersAreCreated()
+        {
+            string path = UserConfigurationPaths.Local.GetConfigurationPath("Layout");
+            Assert.IsTrue(Directory.Exists(path));
+            Assert.AreEqual(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData),
+                JalteZaConfiguration.Default.UserConfigurationPath, "Layout"), path);
+        }
+    }
+}
