@@ -169,6 +169,7 @@ namespace EnsemblePortalStandIn
             };
             actions["AddGroup"] = r => { UserOf(r); return AddGroup(V(r, "groupName")); };
             actions["GetAllGroups"] = r => { UserOf(r); return groups.Select(g => Copy(g, "Group")); };
+            actions["GetAllGroupsWithContextWithContext"] = actions["GetAllGroups"];
             actions["GetUserGroupObjects"] = r =>
             {
                 UserOf(r);
@@ -179,6 +180,7 @@ namespace EnsemblePortalStandIn
             actions["GetUserOrganizationUnitObjects"] = r => { UserOf(r); return new XElement[0]; };
             actions["AddPermission"] = r => { UserOf(r); return AddPermission(V(r, "permissionName"), V(r, "permissionDescription")); };
             actions["GetAllPermissions"] = r => { UserOf(r); return permissions.Select(p => Copy(p, "Permission")); };
+            actions["GetAllPermissionsWithContext"] = actions["GetAllPermissions"];
             actions["AddPermissionToGroup"] = r =>
             {
                 UserOf(r);

@@ -47,6 +47,7 @@ namespace JalteZa.Tests.Core.Models
             lock (received) received.Clear();
             DebugInformationRepository debugger = DebugInformationRepository.GetInstance();
             Assert.IsTrue(debugger.SetExecutionHistorySink("ipc://" + Constants.JalteZaServerExtensionIpcName + "/" + typeof(LocalExecutionHistorySink).FullName));
+            debugger.TurnOnOption(DebuggingOption.ComponentExecution);
             debugger.TurnOnDebugger();
             try
             {
@@ -55,6 +56,7 @@ namespace JalteZa.Tests.Core.Models
             finally
             {
                 debugger.TurnOffDebugger(true);
+                debugger.TurnOffOption(DebuggingOption.ComponentExecution);
             }
             lock (received) return received.Count;
         }

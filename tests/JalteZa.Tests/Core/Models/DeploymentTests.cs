@@ -1,5 +1,8 @@
 using System;
 using System.IO;
+using System.Net;
+using AspNetHostStandIn;
+using JalteZa.Framework;
 using System.Reflection;
 using JalteZa.Core;
 using JalteZa.Core.Data;
@@ -45,6 +48,33 @@ namespace JalteZa.Tests.Core.Models
             Assert.AreEqual(typeof(long), calculate.ReturnType);
             Assert.AreEqual("x", calculate.GetParameters()[0].Name);
             Assert.IsNotNull(compiled.GetType("Default.AutoLoadService"));
+        }
+
+        [Test]
+        public void GeneratedServiceIsServedAndRunsTheModel()
+        {
+            // a deployment folder: the project with its model, the libraries, the generated service and web.config
+            DirectoryInfo site = ModelTestSupport.NewFolder("site");
+            foreach (FileInfo file in project.MainFile.Directory.GetFiles())
+                file.CopyTo(Path.Combine(site.FullName, file.Name));
+            DirectoryInfo bin = site.CreateSubdirectory("bin");
+            foreach (string library in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "*.dll"))
+                File.Copy(library, Path.Combine(bin.FullName, Path.GetFileName(library)));
+            BrivoronWebserviceGenerator.Generate(project, site.FullName, "CalculatorService", "Calculate", project.MainFile.Name,
+                "Orders.Services", "http://localhost/calculator", "CalculatorResult", false, false);
+            ResourceUtilities.CopyResourceToDirectory(site, typeof(BrivoronProject), "web.config", "web.config");
+
+            AspNetHost web = new AspNetHost(site.FullName);
+            web.Start();
+            try
+            {
+                string reply = new WebClient().DownloadString(web.BaseUrl + "/CalculatorService.asmx/Calculate?x=5");
+                StringAssert.Contains(">10</long>", reply);
+            }
+            finally
+            {
+                web.Stop();
+            }
         }
 
         [Test]

@@ -117,8 +117,6 @@ namespace JalteZa.Tests.Core.Models
         [TestFixtureSetUp]
         public void Configure()
         {
-            // the machine's settings (timeouts, errors) come from the server extension this process serves
-            JalteZa.Tests.Core.Licensing.LicensingHost.Start();
             // workflow.config beside the program names the queue and status services
             WorkflowRuntimeProperties props = new WorkflowRuntimeProperties();
             props.InternalContextStorageServiceTypeName = typeof(MemoryWorkQueue).FullName;

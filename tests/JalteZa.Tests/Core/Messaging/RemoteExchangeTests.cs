@@ -1,0 +1,129 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Threading;
+using JalteZa.Core.Messaging;
+using JalteZa.Core.Messaging.Remoting;
+using JalteZa.Core.Utilities;
+using JalteZa.Framework;
+using NUnit.Framework;
+
+namespace JalteZa.Tests.Core.Messaging
+{
+    /// <summary>
+    /// M8: exchanges of another process, reached over .NET Remoting through lme:// names; M12: the
+    /// process bootstrap, which takes its settings from that server. The other process is the
+    /// MessagingHost stand-in, which serves MessagingServer on 127.0.0.1.
+    /// </summary>
+    [TestFixture]
+    public class RemoteExchangeTests
+    {
+        private Process host;
+
+        [TestFixtureSetUp]
+        public void StartServerProcess()
+        {
+            ProcessStartInfo start = new ProcessStartInfo("mono", "MessagingHost.exe");
+            start.WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory;
+            start.UseShellExecute = false;
+            start.RedirectStandardInput = true;
+            start.RedirectStandardOutput = true;
+            host = Process.Start(start);
+            Assert.AreEqual("ready", host.StandardOutput.ReadLine(), "the messaging server process started");
+        }
+
+        [TestFixtureTearDown]
+        public void StopServerProcess()
+        {
+            host.StandardInput.Close();
+            if (!host.WaitForExit(10000)) host.Kill();
+            string data = Path.Combine(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ".."), "Data");
+            foreach (string dir in new string[] { "MQConfig", "MQFileStorage", "MQWorkflowFileStorage" })
+                if (Directory.Exists(Path.Combine(data, dir))) Directory.Delete(Path.Combine(data, dir), true);
+        }
+
+        /// <summary>
+        /// Runs the calls on a thread that does not carry the test runner's call context, which
+        /// would travel with each remoting call and holds objects the server cannot reach.
+        /// </summary>
+        private static void OutsideTestContext(ThreadStart calls)
+        {
+            Exception failure = null;
+            Thread thread;
+            using (ExecutionContext.SuppressFlow())
+            {
+                thread = new Thread(delegate()
+                {
+                    try { calls(); }
+                    catch (Exception e) { failure = e; }
+                });
+                thread.Start();
+            }
+            thread.Join();
+            if (failure != null) throw new Exception(failure.Message, failure);
+        }
+
+        [Test]
+        public void MessagesArePutAndTakenInAnotherProcess()
+        {
+            OutsideTestContext(PutAndTake);
+        }
+
+        private static void PutAndTake()
+        {
+            string name = "lme://127.0.0.1/LBME.NoExpireCache-m8" + Guid.NewGuid().ToString("N");
+            ITransactionalMessageExchange remote = MessageExchangeFactory.GetTransactionalExchange(name);
+
+            string first = remote.Put(new Message("over the wire", new ExchangeAttribute("kind", "order")));
+            string second = remote.Put(new Message("second"));
+            Assert.AreEqual(2, remote.Count);
+            Assert.AreEqual("over the wire", remote.Get(first).PayLoad);
+            Assert.AreEqual(first, remote.Get(new ExchangeAttributeQuery[] { new ExchangeAttributeQuery("kind", "order", MessageQueryAttributeQueryType.Equals) }, MessageQueryType.All)[0].ID);
+
+            Assert.AreEqual("second", remote.Pop(second).PayLoad);
+            Assert.IsFalse(remote.Contains(second));
+            remote.Remove(first);
+            Assert.AreEqual(0, remote.Count);
+        }
+
+        [Test]
+        public void BootstrapPollsApplyConfigurationAndLogLevelPostedOnTheServer()
+        {
+            OutsideTestContext(PollServer);
+        }
+
+        private static void PollServer()
+        {
+            LogSeverity before = Log.LoggingLevel;
+            try
+            {
+                string name = "m12" + Guid.NewGuid().ToString("N");
+                ExchangeConfiguration posted = new ExchangeConfiguration();
+                posted.ConfigurationType = ConfigurationType.DefaultLocal;
+                posted.AddExchangeConfiguration(new InMemoryExchangeConfiguration(name, false, true, KeyGenerationStrategy.Guid));
+                MessageExchangeFactory.GetExchangeTarget("lme://127.0.0.1/" + MessagingServer.Q_ConfigurationQueueName).Put(new Message(posted));
+
+                LogAdjustment adjustment = new LogAdjustment();
+                adjustment.BaseDirectory = AppDomain.CurrentDomain.BaseDirectory;
+                adjustment.Level = before == LogSeverity.Debug ? LogSeverity.Fatal : LogSeverity.Debug;
+                MessageExchangeFactory.GetExchangeTarget("lme://127.0.0.1/" + MessagingServer.Q_LoggingInformationQueueName).Put(new Message(adjustment));
+
+                // The configuration poll reads the local configuration queue, an alias of the server's.
+                ExchangeConfiguration local = new ExchangeConfiguration();
+                local.AddExchangeConfiguration(new AliasConfiguration(Constants.Q_CONFIG, false, true, KeyGenerationStrategy.Guid, "lme://127.0.0.1/" + MessagingServer.Q_ConfigurationQueueName));
+                MessageExchangeFactory.AddConfiguration(local);
+                new LocalSetup.ConfigChangePoll().Start();
+                new LocalSetup.LogChangePoll().Start();
+
+                Assert.AreEqual(adjustment.Level, Log.LoggingLevel, "the log poll applied the adjustment posted for this process");
+                IMessageExchange configured = MessageExchangeFactory.GetExchange(name);
+                string id = configured.Put(new Message("configured remotely"));
+                Assert.AreEqual("configured remotely", configured.Get(id).PayLoad);
+            }
+            finally
+            {
+                Log.LoggingLevel = before;
+            }
+        }
+    }
+}
