@@ -32,7 +32,6 @@ namespace EnsemblePortalStandIn
         private readonly List<XElement> users = new List<XElement>();
         private readonly Dictionary<string, string> passwords = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
         private readonly Dictionary<string, string> sessions = new Dictionary<string, string>();
-        private readonly Dictionary<string, List<string>> userPermissions = new Dictionary<string, List<string>>();
         private readonly Dictionary<string, List<string>> userGroups = new Dictionary<string, List<string>>();
         private readonly List<XElement> groups = new List<XElement>();
         private readonly Dictionary<string, List<string>> groupPermissions = new Dictionary<string, List<string>>(StringComparer.OrdinalIgnoreCase);
@@ -130,46 +129,15 @@ namespace EnsemblePortalStandIn
             // log-in: every service offers it, under LoginUser or Login
             actions["LoginUser"] = r => Login(V(r, "email") ?? V(r, "userEmail"), V(r, "password"));
             actions["Login"] = actions["LoginUser"];
-            actions["LoginWithInstance"] = actions["LoginUser"];
 
             // Userman
-            actions["VerifySession"] = r => { UserOf(r); return null; };
             actions["VerifySessionAndPermission"] = r => { RequirePermission(UserOf(r), V(r, "permission")); return null; };
-            actions["VerifySessionAndPermissions"] = r =>
-            {
-                string user = UserOf(r);
-                foreach (XElement p in Child(r, "permissions").Elements()) RequirePermission(user, p.Value);
-                return null;
-            };
-            actions["AddUserObject"] = r => { UserOf(r); return StoreUserFrom(Child(r, "user"), null); };
             actions["AddUserObjectWithPassword"] = r => { UserOf(r); return StoreUserFrom(Child(r, "user"), V(r, "password")); };
             actions["GetUserInfo"] = r => Copy(FindUser("UserID", UserOf(r)), "UserInfo");
             actions["GetUserInfoByEmail"] = r => { UserOf(r); return Copy(FindUser("PrimaryEmail", V(r, "userEmail")), "UserInfo"); };
-            actions["GetUserInfoByID"] = r => { UserOf(r); return Copy(FindUser("UserID", V(r, "userID")), "UserInfo"); };
-            actions["GetUserByEmail"] = r => { UserOf(r); return FullUser(FindUser("PrimaryEmail", V(r, "userEmail"))); };
             actions["GetUserByID"] = r => { UserOf(r); return FullUser(FindUser("UserID", V(r, "id"))); };
-            actions["GetUserByIDWithContext"] = actions["GetUserByID"];
-            actions["UpdateUser"] = r =>
-            {
-                UserOf(r);
-                XElement changed = Child(r, "user");
-                XElement user = FindUser("UserID", V(changed, "UserID"));
-                if (user == null) throw new PortalFault("No user with id " + V(changed, "UserID"));
-                user.ReplaceNodes(changed.Elements().Select(e => new XElement(e)));
-                return null;
-            };
-            actions["DeleteUserByID"] = r =>
-            {
-                UserOf(r);
-                XElement user = FindUser("UserID", V(r, "userID"));
-                if (user == null) throw new PortalFault("No user with id " + V(r, "userID"));
-                users.Remove(user);
-                passwords.Remove(V(user, "PrimaryEmail"));
-                return null;
-            };
             actions["AddGroup"] = r => { UserOf(r); return AddGroup(V(r, "groupName")); };
             actions["GetAllGroups"] = r => { UserOf(r); return groups.Select(g => Copy(g, "Group")); };
-            actions["GetAllGroupsWithContextWithContext"] = actions["GetAllGroups"];
             actions["GetUserGroupObjects"] = r =>
             {
                 UserOf(r);
@@ -180,7 +148,6 @@ namespace EnsemblePortalStandIn
             actions["GetUserOrganizationUnitObjects"] = r => { UserOf(r); return new XElement[0]; };
             actions["AddPermission"] = r => { UserOf(r); return AddPermission(V(r, "permissionName"), V(r, "permissionDescription")); };
             actions["GetAllPermissions"] = r => { UserOf(r); return permissions.Select(p => Copy(p, "Permission")); };
-            actions["GetAllPermissionsWithContext"] = actions["GetAllPermissions"];
             actions["AddPermissionToGroup"] = r =>
             {
                 UserOf(r);
@@ -188,14 +155,6 @@ namespace EnsemblePortalStandIn
                 RequirePermissionExists(V(r, "permissionName"));
                 List<string> list;
                 if (!groupPermissions.TryGetValue(V(r, "groupName"), out list)) groupPermissions[V(r, "groupName")] = list = new List<string>();
-                if (!list.Contains(V(r, "permissionName"))) list.Add(V(r, "permissionName"));
-                return null;
-            };
-            actions["AddPermissionToUserByID"] = r =>
-            {
-                UserOf(r);
-                RequirePermissionExists(V(r, "permissionName"));
-                List<string> list = ListFor(userPermissions, RequireUser(V(r, "userID")));
                 if (!list.Contains(V(r, "permissionName"))) list.Add(V(r, "permissionName"));
                 return null;
             };
@@ -216,15 +175,7 @@ namespace EnsemblePortalStandIn
 
             // WorkflowTasks
             actions["GetTaskAttributes"] = r => { UserOf(r); return taskAttributes.Select(a => Copy(a, "TaskAttribute")); };
-            actions["AddTaskAttribute"] = r =>
-            {
-                UserOf(r);
-                XElement a = Copy(Child(r, "taskAttribute"), "TaskAttribute");
-                return SetId(a, "TaskAttributeID", "A", taskAttributes);
-            };
-            actions["AddFullTask"] = r => AddTask(r, "ThrowException");
-            actions["AddTaskWithOptionForException"] = r => AddTask(r, V(r, "option"));
-            actions["GetTaskByID"] = r => { UserOf(r); return Copy(RequireTask(V(r, "taskID")), "Task"); };
+            actions["AddFullTask"] = AddTask;
             actions["GetTasksByUserEmail"] = r =>
             {
                 UserOf(r);
@@ -232,16 +183,8 @@ namespace EnsemblePortalStandIn
                 if (user == null) throw new PortalFault("No user with email " + V(r, "userEmail"));
                 return tasks.Where(t => V(t, "IsCompleted") != "true" && IsAssigned(t, user)).Select(t => Copy(t, "Task"));
             };
-            actions["TestIfUserIsAssigned"] = r =>
-            {
-                UserOf(r);
-                XElement user = FindUser("PrimaryEmail", V(r, "userEmail"));
-                return user != null && IsAssigned(RequireTask(V(r, "taskID")), user);
-            };
             actions["CompleteTask"] = r => CompleteTask(r, V(FindUser("UserID", UserOf(r)), "PrimaryEmail"));
-            actions["CompleteTaskByUser"] = r => { UserOf(r); return CompleteTask(r, V(r, "completedBy")); };
             actions["RemoveTask"] = r => { UserOf(r); XElement t = RequireTask(V(r, "taskID")); tasks.Remove(t); assignments.Remove(V(t, "TaskID")); return null; };
-            actions["DeleteTask"] = actions["RemoveTask"];
 
             // Docman
             actions["AddDocument"] = r =>
@@ -267,7 +210,6 @@ namespace EnsemblePortalStandIn
                 }
                 return AddVersion(doc, user, V(r, "notes"), Convert.FromBase64String(V(r, "documentData") ?? ""), release, major, minor);
             };
-            actions["GetDocumentInfoByID"] = r => { UserOf(r); return Copy(RequireDocument(V(r, "documentID")), "DocumentInfo"); };
             actions["GetLatestDocumentVersion"] = r => { UserOf(r); RequireDocument(V(r, "documentID")); return Copy(LatestVersion(V(r, "documentID")), "DocumentVersion"); };
             actions["GetDocumentVersionData"] = r =>
             {
@@ -300,14 +242,12 @@ namespace EnsemblePortalStandIn
 
             // ProfileService
             actions["GetProfileDefinition"] = r => { UserOf(r); return Copy(Find(profileDefinitions, "ProfileDefinitionID", V(r, "profileDefinitionID")), "ProfileDefinition"); };
-            actions["GetProfileDefinitionWithContext"] = actions["GetProfileDefinition"];
             actions["GetProfileDefinitionByName"] = r => { UserOf(r); return Copy(Find(profileDefinitions, "Name", V(r, "profileDefinitionName")), "ProfileDefinition"); };
             actions["GetProfileValueDefinitions"] = r =>
             {
                 UserOf(r);
                 return profileValueDefinitions.Where(v => V(v, "ProfileDefinitionID") == V(r, "profileDefinitionID")).Select(v => Copy(v, "ProfileValueDefinition"));
             };
-            actions["GetProfileValueDefinitionsWithContext"] = actions["GetProfileValueDefinitions"];
             actions["GetProfileFieldValuesByReferenceIDForProfileDefinition"] = r =>
             {
                 UserOf(r);
@@ -332,7 +272,7 @@ namespace EnsemblePortalStandIn
             return session;
         }
 
-        private object AddTask(XElement r, string option)
+        private object AddTask(XElement r)
         {
             UserOf(r);
             XElement task = Copy(Child(r, "task"), "Task");
@@ -341,10 +281,7 @@ namespace EnsemblePortalStandIn
             foreach (XElement a in given == null ? new XElement[0] : given.Elements().ToArray())
             {
                 if (!AssigneeExists(a))
-                {
-                    if (option == "Ignore") continue;
                     throw new PortalFault("Unknown assignee " + (V(a, "ReferenceName") ?? V(a, "ReferenceID")));
-                }
                 list.Add(Copy(a, "TaskAssignment"));
             }
             string id = SetId(task, "TaskID", "T", tasks);
@@ -464,8 +401,6 @@ namespace EnsemblePortalStandIn
             XElement user = Copy(info, "User");
             string id = V(info, "UserID");
             List<string> all = new List<string>();
-            List<string> direct;
-            if (userPermissions.TryGetValue(id, out direct)) all.AddRange(direct);
             foreach (string g in Groups(id))
             {
                 List<string> gp;
@@ -477,8 +412,6 @@ namespace EnsemblePortalStandIn
 
         private bool HasPermission(string userId, string permission)
         {
-            List<string> direct;
-            if (userPermissions.TryGetValue(userId, out direct) && direct.Contains(permission)) return true;
             foreach (string g in Groups(userId))
             {
                 List<string> gp;

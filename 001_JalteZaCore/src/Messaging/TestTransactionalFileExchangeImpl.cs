@@ -30,10 +30,10 @@ namespace JalteZa.Core.Messaging
                 config.AddExchangeConfiguration(new NullStorageTargetConfiguration("null", true));
 
 
-                // Lock and message files left by earlier runs are deleted so the new exchange
-                // starts empty. This deletes every matching file in temp, not only ones this test
-                // created.
-                string tempDir = Path.GetTempPath();
+                // Lock and message files left by earlier tests are deleted so the new exchange
+                // starts empty. The directory is this test process's own.
+                string tempDir = Path.Combine(Path.GetTempPath(), "TestTransactionalFileExchangeImpl" + System.Diagnostics.Process.GetCurrentProcess().Id);
+                Directory.CreateDirectory(tempDir);
                 foreach (string file in Directory.GetFiles(tempDir, "*.lock"))
                     File.Delete(file);
                 foreach (string file in Directory.GetFiles(tempDir, "*.lbemsg2"))

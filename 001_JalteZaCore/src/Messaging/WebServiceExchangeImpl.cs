@@ -30,11 +30,13 @@ namespace JalteZa.Core.Messaging
             {
                 throw new Exception("Failed to serialize. Reason: " + se.Message);
             }
-            return ms.GetBuffer();
+            return ms.ToArray();
         }
 
         private object DeserializeObject(byte[] obj)
         {
+            // The service answers nothing when there is nothing (a message not found).
+            if (obj == null) return null;
             System.IO.MemoryStream serializationStream = new System.IO.MemoryStream(obj);
             object transferObject = new object();
 

@@ -645,49 +645,5 @@ namespace JalteZa.Core.Ensemble.WorkflowTasks {
         public void EndDeleteTaskBrowserItem(System.IAsyncResult asyncResult) {
             this.EndInvoke(asyncResult);
         }
-        
-        /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://garrenia.com/ensemble/AddTaskGridColumn", RequestNamespace="http://garrenia.com/ensemble", ResponseNamespace="http://garrenia.com/ensemble", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public string AddTaskGridColumn(string sessionID, TaskGridColumn taskGridColumn) {
-            object[] results = this.Invoke("AddTaskGridColumn", new object[] {
-                        sessionID,
-                        taskGridColumn});
-            return ((string)(results[0]));
-        }
-        
-        /// <remarks/>
-        public System.IAsyncResult BeginAddTaskGridColumn(string sessionID, TaskGridColumn taskGridColumn, System.AsyncCallback callback, object asyncState) {
-            return this.BeginInvoke("AddTaskGridColumn", new object[] {
-                        sessionID,
-                        taskGridColumn}, callback, asyncState);
-        }
-        
-        /// <remarks/>
-        public string EndAddTaskGridColumn(System.IAsyncResult asyncResult) {
-            object[] results = this.EndInvoke(asyncResult);
-            return ((string)(results[0]));
-        }
-        
-        /// <remarks/>
-        public void AddTaskGridColumnAsync(string sessionID, TaskGridColumn taskGridColumn) {
-            this.AddTaskGridColumnAsync(sessionID, taskGridColumn, null);
-        }
-        
-        /// <remarks/>
-        public void AddTaskGridColumnAsync(string sessionID, TaskGridColumn taskGridColumn, object userState) {
-            if ((this.AddTaskGridColumnOperationCompleted == null)) {
-                this.AddTaskGridColumnOperationCompleted = new System.Threading.SendOrPostCallback(this.OnAddTaskGridColumnOperationCompleted);
-            }
-            this.InvokeAsync("AddTaskGridColumn", new object[] {
-                        sessionID,
-                        taskGridColumn}, this.AddTaskGridColumnOperationCompleted, userState);
-        }
-        
-        private void OnAddTaskGridColumnOperationCompleted(object arg) {
-            if ((this.AddTaskGridColumnCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AddTaskGridColumnCompleted(this, new AddTaskGridColumnCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
-        }
     }
 }

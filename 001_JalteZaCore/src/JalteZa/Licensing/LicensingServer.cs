@@ -834,27 +834,34 @@ namespace JalteZa.Licensing
 		static NetworkCard[] ReadNetworkInterfaces()
 		{
 			ArrayList br = new ArrayList();
-			foreach (NetworkInterface ni in NetworkInterface.GetAllNetworkInterfaces())
+			try
 			{
-				if (ni.NetworkInterfaceType == NetworkInterfaceType.Loopback)
-					continue;
-				byte[] mac = ni.GetPhysicalAddress().GetAddressBytes();
-				if (mac.Length != 6 || Array.TrueForAll(mac, delegate(byte b) { return b == 0; }))
-					continue;
-				NetworkCard it = new NetworkCard();
-				it.MACAddress = BitConverter.ToString(mac).Replace('-', ':');
-				ArrayList turn = new ArrayList();
-				try
+				foreach (NetworkInterface ni in NetworkInterface.GetAllNetworkInterfaces())
 				{
-					foreach (UnicastIPAddressInformation addr in ni.GetIPProperties().UnicastAddresses)
-						turn.Add(addr.Address.ToString());
+					if (ni.NetworkInterfaceType == NetworkInterfaceType.Loopback)
+						continue;
+					byte[] mac = ni.GetPhysicalAddress().GetAddressBytes();
+					if (mac.Length != 6 || Array.TrueForAll(mac, delegate(byte b) { return b == 0; }))
+						continue;
+					NetworkCard it = new NetworkCard();
+					it.MACAddress = BitConverter.ToString(mac).Replace('-', ':');
+					ArrayList turn = new ArrayList();
+					try
+					{
+						foreach (UnicastIPAddressInformation addr in ni.GetIPProperties().UnicastAddresses)
+							turn.Add(addr.Address.ToString());
+					}
+					catch (Exception)
+					{
+						// a card whose addresses can't be read still counts with its MAC
+					}
+					it.IPAddresses = (string[])turn.ToArray(typeof(string));
+					br.Add(it);
 				}
-				catch (Exception)
-				{
-					// a card whose addresses can't be read still counts with its MAC
-				}
-				it.IPAddresses = (string[])turn.ToArray(typeof(string));
-				br.Add(it);
+			}
+			catch (Exception)
+			{
+				// cards that can't be listed are left out: the machine name still stands for this machine
 			}
 			br.Sort(new NetworkCardComparer());
 			return (NetworkCard[])br.ToArray(typeof(NetworkCard));
@@ -874,9 +881,17 @@ namespace JalteZa.Licensing
 		/// </summary>
 		static void ReadProcessors(ArrayList trv)
 		{
-			if (!File.Exists("/proc/cpuinfo"))
+			string cpuinfo;
+			try
+			{
+				cpuinfo = File.ReadAllText("/proc/cpuinfo");
+			}
+			catch (Exception)
+			{
+				// nothing to read: the caller lets the network cards' MACs stand for the processors
 				return;
-			foreach (string block in File.ReadAllText("/proc/cpuinfo").Split(new string[] { "\n\n" }, StringSplitOptions.RemoveEmptyEntries))
+			}
+			foreach (string block in cpuinfo.Split(new string[] { "\n\n" }, StringSplitOptions.RemoveEmptyEntries))
 			{
 				System.Collections.Specialized.NameValueCollection fields = new System.Collections.Specialized.NameValueCollection();
 				foreach (string line in block.Split('\n'))
@@ -988,20 +1003,13 @@ namespace JalteZa.Licensing
 				ArrayList trv = new ArrayList();
 				if (!HasWmi)
 				{
-					// Whatever can't be read here leaves less in the ID, never no ID: the machine
-					// name is always part of it.
-					try
-					{
-						ReadProcessors(trv);
-						// no processor to read: the network cards' MACs stand for the hardware
-						if (trv.Count == 0)
-							foreach (NetworkCard card in NICs)
-								trv.Add(card.MACAddress);
-					}
-					catch (Exception)
-					{
-						// the ID is built from what was read before the failure
-					}
+					// Neither reader throws: what can't be read leaves less in the ID, never no ID,
+					// the machine name is always part of it.
+					ReadProcessors(trv);
+					// no processor to read: the network cards' MACs stand for the hardware
+					if (trv.Count == 0)
+						foreach (NetworkCard card in NICs)
+							trv.Add(card.MACAddress);
 				}
 				else
 				using (ManagementObjectSearcher trvc = new ManagementObjectSearcher("select * from Win32_Processor")) 

@@ -24,11 +24,12 @@ namespace JalteZa.Tests.Core.Ensemble
             portal.Start();
 
             AbstractOrchestrationProject project = JalteZa.Tests.Core.Data.DataTestProject.Open();
-            // the design tool's server differs from the one the process data names
-            project.ProjectSetupData.AddProperty(new Property("ServerIPAddress", "192.0.2.1"));
+            // the design tool's server address differs from the one the process data names, so the
+            // process logs in with its own properties
+            project.ProjectSetupData.AddProperty(new Property("ServerIPAddress", "127.0.0.1"));
             ApplicationProperty[] properties = {
                 Property("EnsembleURL", portal.BaseUrl), Property("EnsembleUSERID", "runner@example.org"),
-                Property("EnsemblePASSWORD", "run"), Property("ServerIPAddress", "127.0.0.1") };
+                Property("EnsemblePASSWORD", "run"), Property("ServerIPAddress", "localhost") };
             using (FileStream stream = File.Create(Path.Combine(project.MainFile.DirectoryName, AbstractOrchestrationProject.PROPERTY_FILE_NAME)))
                 new XmlSerializer(typeof(ApplicationProperty[])).Serialize(stream, properties);
         }

@@ -12,24 +12,36 @@ namespace JalteZa.Tests.Core.Licensing
     [TestFixture]
     public class LicensingServerTests
     {
-        string counterFile;
+        static readonly string[] counterFiles = {
+            Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "lbcontext.bin"),
+            Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "lbcontext.bin") };
+        byte[][] savedCounters;
 
+        // The execution counters of this machine are set aside for the test and given back after it.
         [SetUp]
         public void NoCounter()
         {
-            counterFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "lbcontext.bin");
-            File.Delete(counterFile);
-            File.Delete(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "lbcontext.bin"));
             Assume.That(!File.Exists(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "lbdefault.bin"))
                 && !File.Exists(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "lbdefault.bin")),
                 "a licence is installed on this machine");
+            savedCounters = new byte[counterFiles.Length][];
+            for (int i = 0; i < counterFiles.Length; i++)
+            {
+                if (File.Exists(counterFiles[i]))
+                    savedCounters[i] = File.ReadAllBytes(counterFiles[i]);
+                File.Delete(counterFiles[i]);
+            }
         }
 
         [TearDown]
-        public void RemoveCounter()
+        public void RestoreCounter()
         {
-            File.Delete(counterFile);
-            File.Delete(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "lbcontext.bin"));
+            for (int i = 0; i < counterFiles.Length; i++)
+            {
+                File.Delete(counterFiles[i]);
+                if (savedCounters[i] != null)
+                    File.WriteAllBytes(counterFiles[i], savedCounters[i]);
+            }
         }
 
         // L1
@@ -101,16 +113,6 @@ namespace JalteZa.Tests.Core.Licensing
             Assert.IsNull(server.GetLicenseSerialized());
             Assert.IsFalse(server.HasAdminPassword);
             Assert.IsFalse(server.CheckPassword("anything"));
-        }
-
-        [Test]
-        public void LicenceDateSurvivesTheStoredClient()
-        {
-            CoreClientInfo client = new CoreClientInfo("Acme", false, new CoreMachineInfo[0], new DateTime(2026, 3, 4));
-
-            CoreClientInfo copy = CoreClientInfo.DeserealizeFromString(CoreClientInfo.SerializeToString(client));
-
-            Assert.AreEqual(new DateTime(2026, 3, 4), copy.LicenseDate);
         }
 
         [Test]

@@ -13,7 +13,8 @@ namespace JalteZa.Tests.Core.Messaging
     /// <summary>
     /// M8: exchanges of another process, reached over .NET Remoting through lme:// names; M12: the
     /// process bootstrap, which takes its settings from that server. The other process is the
-    /// MessagingHost stand-in, which serves MessagingServer on 127.0.0.1.
+    /// MessagingHost stand-in, which serves MessagingServer on 127.0.0.1 (or, where this test process
+    /// already serves the server extension's IPC name, this process itself).
     /// </summary>
     [TestFixture]
     public class RemoteExchangeTests
@@ -28,15 +29,29 @@ namespace JalteZa.Tests.Core.Messaging
             start.UseShellExecute = false;
             start.RedirectStandardInput = true;
             start.RedirectStandardOutput = true;
+            start.RedirectStandardError = true;
             host = Process.Start(start);
-            Assert.AreEqual("ready", host.StandardOutput.ReadLine(), "the messaging server process started");
+            if (host.StandardOutput.ReadLine() == "ready") return;
+            string error = host.StandardError.ReadToEnd();
+            host = null;
+            // The server extension's IPC name can be served by this test process already (another
+            // fixture hosts the server extension here); MessagingServer is then served on it here.
+            if (!error.Contains("already a server listening")) Assert.Fail("the messaging server process did not start: " + error);
+            OutsideTestContext(delegate()
+            {
+                MessagingServerAccessor.StartServer();
+                new MessagingServerAccessor.ServerConfigChangePoll().Start();
+            });
         }
 
         [TestFixtureTearDown]
         public void StopServerProcess()
         {
-            host.StandardInput.Close();
-            if (!host.WaitForExit(10000)) host.Kill();
+            if (host != null)
+            {
+                host.StandardInput.Close();
+                if (!host.WaitForExit(10000)) host.Kill();
+            }
             string data = Path.Combine(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ".."), "Data");
             foreach (string dir in new string[] { "MQConfig", "MQFileStorage", "MQWorkflowFileStorage" })
                 if (Directory.Exists(Path.Combine(data, dir))) Directory.Delete(Path.Combine(data, dir), true);

@@ -68,8 +68,13 @@ namespace JalteZa.Tests.Core.Models
             web.Start();
             try
             {
-                string reply = new WebClient().DownloadString(web.BaseUrl + "/CalculatorService.asmx/Calculate?x=5");
-                StringAssert.Contains(">10</long>", reply);
+                WebClient client = new WebClient();
+                client.Headers["Content-Type"] = "text/xml; charset=utf-8";
+                client.Headers["SOAPAction"] = "\"http://localhost/calculator/Calculate\"";
+                string reply = client.UploadString(web.BaseUrl + "/CalculatorService.asmx",
+                    "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\">" +
+                    "<soap:Body><Calculate xmlns=\"http://localhost/calculator\"><x>5</x></Calculate></soap:Body></soap:Envelope>");
+                StringAssert.Contains("<CalculateResult>10</CalculateResult>", reply);
             }
             finally
             {

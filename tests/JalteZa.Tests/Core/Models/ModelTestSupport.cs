@@ -21,6 +21,15 @@ namespace JalteZa.Tests.Core.Models
             ObjectStorage.SetStoragePreference(typeof(OrchestrationData), SerializationPreferenceType.IStorable);
         }
 
+        /// <summary>
+        /// The installation's server extensions folder, where the machine's settings are kept when no
+        /// server extension answers.
+        /// </summary>
+        public static void PrepareMachine()
+        {
+            Directory.CreateDirectory(InstallationPaths.ServerExtensionsPath);
+        }
+
         public static DirectoryInfo NewFolder(string prefix)
         {
             return Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), prefix + "-" + Guid.NewGuid().ToString("N")));

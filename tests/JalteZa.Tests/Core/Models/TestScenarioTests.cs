@@ -19,15 +19,14 @@ namespace JalteZa.Tests.Core.Models
         private InMemoryExchangeImpl feedback;
 
         /// <summary>
-        /// The designer reads the machine's settings from the server extension this process serves; the
-        /// test results are posted to an exchange of this process.
+        /// Stored test data follows the machine's settings; the test results are posted to an exchange of
+        /// this process.
         /// </summary>
         [TestFixtureSetUp]
         public void ServeServerExtension()
         {
-            JalteZa.Tests.Core.Licensing.LicensingHost.Start();
+            ModelTestSupport.PrepareMachine();
             feedback = new InMemoryExchangeImpl(KeyGenerationStrategy.Guid);
-            MessageExchangeFactory.SetOverrideMessageExchange("lme://127.0.0.1/" + Constants.Q_TEST_FEEDBACK, feedback);
         }
 
         [SetUp]
@@ -68,6 +67,8 @@ namespace JalteZa.Tests.Core.Models
 
             CurrentProjectHolder.GetInstance().Project = null;
             string runId = Guid.NewGuid().ToString("N");
+            // set after the project's messaging setup, which rebuilds the exchanges
+            MessageExchangeFactory.SetOverrideMessageExchange("lme://127.0.0.1/" + Constants.Q_TEST_FEEDBACK, feedback);
             new BrivoronExecutionEngine(new FileInfo(project.MainFile.FullName)).StartTest(name, runId);
 
             Message posted = feedback.Get(runId);
