@@ -78,7 +78,8 @@ namespace JalteZa.Core.Messaging
 
         /// <summary>
         /// Runs a check at once only if more than 10 seconds have passed since the last one.
-        /// Otherwise it queues a deferred check tagged with this cache's name.
+        /// Otherwise it hands the check, tagged with this cache's name, to InvokeLater, which runs
+        /// it at once as it is already due.
         /// </summary>
         public void DoCacheCheck()
         {

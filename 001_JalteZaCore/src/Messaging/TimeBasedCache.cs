@@ -168,8 +168,8 @@ namespace JalteZa.Core.Messaging
 
 		public void DoCacheCheck()
 		{
-			// The sweep runs later through InvokeLater and keys on the cache name; the caller
-			// never runs it inline.
+			// The sweep goes through InvokeLater, keyed on the cache name; as it is due at once,
+			// InvokeLater runs it on the caller's thread, and the sweep itself is throttled.
 			InvokeLater.AddToQueue(new CacheCheckInvoke(this,name));
 		}
 
