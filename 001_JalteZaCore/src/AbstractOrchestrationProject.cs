@@ -120,6 +120,7 @@ namespace JalteZa.Core {
             context.AddService(typeof(ComponentTrackingService), componentTrackingService);
             storage = new ObjectStorage(context);
 
+            file.Refresh();
             if (file.Exists) {
 
                 // this is an existing project, load data from disk
@@ -652,10 +653,9 @@ namespace JalteZa.Core {
 				binDir.Create();
 
 			// the JalteZa.Framework.Loader is not a top level reference, but this fixes some issues when updating schemastore users
-			Assembly oldLdr = AssemblyHandling.TryLoad("JalteZa.Framework.Loader");
-			// TryLoad's result is used without a null check, so the loader assembly must be
-			// loadable here.
-			File.Copy(oldLdr.Location, Path.Combine(binDir.FullName, "JalteZa.Framework.Loader.dll"), true);
+			// (where no separate loader assembly exists, the loader is the Framework assembly's)
+			Assembly oldLdr = AssemblyHandling.TryLoad("JalteZa.Framework.Loader") ?? typeof(AssemblyHandling).Assembly;
+			File.Copy(oldLdr.Location, Path.Combine(binDir.FullName, Path.GetFileName(oldLdr.Location)), true);
 
 			MainFile.CopyTo(Path.Combine(directory.FullName, MainFile.Name), true);
 			File.Copy(Path.Combine(MainFile.DirectoryName, Constants.DEPLOYMENT_INFO_FILE_NAME), Path.Combine(directory.FullName, Constants.DEPLOYMENT_INFO_FILE_NAME), true);

@@ -1,6 +1,8 @@
 using System;
 using System.IO;
 using JalteZa.Core.Data.DataTypes;
+using JalteZa.Core.Messaging.Remoting;
+using JalteZa.Tests.Core.Licensing;
 using NUnit.Framework;
 
 namespace JalteZa.Tests.Core.Data
@@ -44,6 +46,32 @@ namespace JalteZa.Tests.Core.Data
             Assert.AreEqual(new DateTime(2007, 2, 15, 11, 0, 0), span.ProcessDateTimeFrom(new DateTime(2007, 2, 13, 16, 0, 0)));
             // Within one business day nothing is skipped.
             Assert.AreEqual(new DateTime(2007, 2, 12, 13, 0, 0), span.ProcessDateTimeFrom(new DateTime(2007, 2, 12, 10, 0, 0)));
+        }
+
+        [Test]
+        public void BusinessTimeBetweenDatesFollowsTheGlobalCalendar()
+        {
+            // The global calendar lives on this machine's messaging server, served here as the
+            // server extensions host does.
+            LicensingHost.Start();
+            MessagingServerAccessor.StartServer();
+            BusinessTimeSpanConfig before = BusinessTimeSpanConfig.GetExchangeConfig();
+            BusinessTimeSpanConfig calendar = Calendar();
+            calendar.BeginBusinessHours = TimeSpan.FromHours(8);
+            calendar.EndBusinessHours = TimeSpan.FromHours(18);
+            BusinessTimeSpanConfig.StoreLocalConfig(calendar);
+            try
+            {
+                // Tuesday 15:00 to Thursday 10:00: three hours on Tuesday, the holiday, two hours on Thursday.
+                DateTime tuesday = new DateTime(2007, 2, 13, 15, 0, 0);
+                DateTime thursday = new DateTime(2007, 2, 15, 10, 0, 0);
+                Assert.AreEqual(5 * 3600, BusinessTimeSpan.CalculateDateRange(tuesday, thursday, true, true, true));
+                Assert.AreEqual(15 * 3600, BusinessTimeSpan.CalculateDateRange(tuesday, thursday, false, true, true));
+            }
+            finally
+            {
+                BusinessTimeSpanConfig.StoreLocalConfig(before);
+            }
         }
 
         [Test]

@@ -1,5 +1,8 @@
 using System;
+using System.IO;
+using System.Runtime.Serialization.Formatters.Binary;
 using JalteZa.Core.Data;
+using JalteZa.Tests.Core.Licensing;
 using NUnit.Framework;
 
 namespace JalteZa.Tests.Core.Data
@@ -50,6 +53,32 @@ namespace JalteZa.Tests.Core.Data
 
             Assert.IsTrue(data.Exists("order"));
             Assert.IsFalse(data.Exists("invoice"));
+        }
+
+        [Test]
+        public void VariablesSurviveStorage()
+        {
+            // Storing asks this machine's settings (served by the server extension) for the stored form.
+            LicensingHost.Start();
+            OrchestrationData data = new OrchestrationData();
+            Order order = new Order();
+            order.Customer = "Ada";
+            order.Lines = new OrderLine[] { new OrderLine(), new OrderLine() };
+            data["order"] = order;
+            data["order.Lines[last].Quantity"] = 4;
+            data["scores"] = new int[] { 3, 5 };
+
+            BinaryFormatter formatter = new BinaryFormatter();
+            MemoryStream stream = new MemoryStream();
+            formatter.Serialize(stream, data);
+            stream.Position = 0;
+            OrchestrationData stored = (OrchestrationData)formatter.Deserialize(stream);
+
+            Assert.AreEqual(data.Id, stored.Id);
+            Assert.AreEqual("Ada", stored["order.Customer"]);
+            Assert.AreEqual(4, stored["order.Lines[1].Quantity"]);
+            Assert.AreEqual(2, stored["order.Lines.Count"]);
+            Assert.AreEqual(5, stored["scores[last]"]);
         }
 
         [Test]

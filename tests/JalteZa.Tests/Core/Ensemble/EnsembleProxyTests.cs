@@ -5,14 +5,25 @@ using JalteZa.Core.Ensemble.DocMan;
 using JalteZa.Core.Ensemble.UserMan;
 using JalteZa.Core.Ensemble.WorkflowTasks;
 using EnsemblePortalStandIn;
+using ApplicationService = JalteZa.Core.Ensemble.Applications.ApplicationService;
+using Articles = JalteZa.Core.Ensemble.ArticlesMan.Articles;
+using CalendarsService = JalteZa.Core.Ensemble.Calendars.CalendarsService;
+using Discussions = JalteZa.Core.Ensemble.Discussions.Discussions;
+using FormService = JalteZa.Core.Ensemble.Forms.FormService;
+using HierarchyDataService = JalteZa.Core.Ensemble.Hierarchy.HierarchyDataService;
+using Projman = JalteZa.Core.Ensemble.Projects.Projman;
+using ReportingStorageGatewayService = JalteZa.Core.Ensemble.ReportingStorageGateway.ReportingStorageGatewayService;
+using ReportsService = JalteZa.Core.Ensemble.Reports.ReportsService;
+using SettingsService = JalteZa.Core.Ensemble.Settings.SettingsService;
 using NUnit.Framework;
 
 namespace JalteZa.Tests.Core.Ensemble
 {
     /// <summary>
     /// The portal's SOAP client proxies against the local portal stand-in (stubs/EnsemblePortal):
-    /// users (N3), workflow tasks (N4) and documents (N5). Log-in, service addresses and profiles
-    /// (N1, N2, N6) go through Core's own classes in EnsembleComponentTests and EnsembleHelperTests.
+    /// users (N3), workflow tasks (N4), documents (N5) and the log-in of each other service (N7).
+    /// Log-in, service addresses, task attributes as data definitions and profiles (N1, N2, N4, N6)
+    /// go through Core's own classes in EnsembleComponentTests and EnsembleHelperTests.
     /// </summary>
     [TestFixture]
     public class EnsembleProxyTests
@@ -61,11 +72,8 @@ namespace JalteZa.Tests.Core.Ensemble
         [Test]
         public void TaskWithAnAssignmentIsListedForItsUserThenCompletedAndRemoved()
         {
-            portal.AddTaskAttribute("Customer", "ACME");
             portal.AddUser("erin@example.org", "e", "Erin", "Editor");
             WorkflowTasks tasks = Proxy<WorkflowTasks>(EnsembleService.WorkflowService);
-            TaskAttribute[] attributes = tasks.GetTaskAttributes(session);
-            Assert.AreEqual("ACME", Array.Find(attributes, a => a.Name == "Customer").DefaultValue);
 
             Task task = new Task();
             task.Name = "Approve order 17";
@@ -94,6 +102,27 @@ namespace JalteZa.Tests.Core.Ensemble
 
             docman.CheckoutDocument(session, id, global::JalteZa.Core.Ensemble.DocMan.CheckoutType.ReadWrite, DateTime.Now.AddDays(1));
             docman.UndocheckoutDocument(session, id);
+        }
+
+        [Test]
+        public void EachOtherServiceLogsInToThePortal()
+        {
+            // the one call the service components make on these proxies: LoginUser for their session
+            string[] sessions = {
+                Proxy<ApplicationService>(EnsembleService.ApplicationService).LoginUser("admin@example.org", "secret"),
+                Proxy<Projman>(EnsembleService.ProjmanService).LoginUser("admin@example.org", "secret"),
+                Proxy<Articles>(EnsembleService.ArticlesService).LoginUser("admin@example.org", "secret"),
+                Proxy<CalendarsService>(EnsembleService.CalendarsService).LoginUser("admin@example.org", "secret"),
+                Proxy<Discussions>(EnsembleService.DiscussionsService).LoginUser("admin@example.org", "secret"),
+                Proxy<FormService>(EnsembleService.FormsService).LoginUser("admin@example.org", "secret"),
+                Proxy<HierarchyDataService>(EnsembleService.HierarchyService).LoginUser("admin@example.org", "secret"),
+                Proxy<ReportsService>(EnsembleService.ReportsService).LoginUser("admin@example.org", "secret"),
+                Proxy<SettingsService>(EnsembleService.SettingsService).LoginUser("admin@example.org", "secret"),
+                Proxy<ReportingStorageGatewayService>(EnsembleService.ReportingService).LoginUser("admin@example.org", "secret") };
+
+            Userman userman = Proxy<Userman>(EnsembleService.UsermanService);
+            foreach (string each in sessions)
+                Assert.AreEqual("admin@example.org", userman.GetUserInfo(each).PrimaryEmail);
         }
     }
 }

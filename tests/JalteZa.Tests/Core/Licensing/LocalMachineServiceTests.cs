@@ -38,8 +38,10 @@ namespace JalteZa.Tests.Core.Licensing
         public void ServersAndEnsembleUrlOverIpc()
         {
             LocalMachineService service = LocalMachineService.GetInstance();
+            // Other fixtures of the run may have read the settings already, so start from the defaults.
+            service.SetMachineInfo(new LocalMachineInfo());
             LocalMachineInfo info = service.GetMachineInfo();
-            Assert.IsTrue(File.Exists(setupFile), "a first start writes the default settings");
+            Assert.IsTrue(File.Exists(setupFile), "the default settings are written to the setup file");
 
             ServerRegistration processManager = new ServerRegistration();
             processManager.NickName = "process manager";

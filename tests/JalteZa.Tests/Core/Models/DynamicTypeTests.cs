@@ -14,18 +14,12 @@ namespace JalteZa.Tests.Core.Models
     {
         /// <summary>
         /// A compiled library is installed into the customlib folder by the server extension's deployment
-        /// object; the test serves it in this process, as the server extensions host does.
+        /// object, which the server extension host serves in this process.
         /// </summary>
         [TestFixtureSetUp]
         public void ServeDeployment()
         {
             JalteZa.Tests.Core.Licensing.LicensingHost.Start();
-            foreach (System.Runtime.Remoting.WellKnownServiceTypeEntry served in System.Runtime.Remoting.RemotingConfiguration.GetRegisteredWellKnownServiceTypes())
-            {
-                if (served.ObjectType == typeof(JalteZa.Core.Deployment.RemoteDeploymentObject))
-                    return;
-            }
-            JalteZa.Core.Deployment.RemoteDeploymentObject.RegisterServer();
         }
 
         /// <summary>A dynamic type whose code a caller gives as text.</summary>

@@ -62,7 +62,20 @@ namespace JalteZa.Tests.Core.Models
                 return tasks.ToArray();
             }
 
-            public override string[] GetTriggerItemIds(string serviceID, int maxNumber) { return new string[0]; }
+            public override string[] GetTriggerItemIds(string serviceID, int maxNumber)
+            {
+                List<string> ids = new List<string>();
+                lock (Items)
+                    foreach (WorkQueueItem item in Items.Values)
+                        if (item.Triggers != null && ids.Count < maxNumber)
+                            foreach (WorkQueueTrigger trigger in item.Triggers)
+                                if (!trigger.Processed && trigger.TriggerTime < DateTime.Now)
+                                {
+                                    ids.Add(item.WorkflowTaskID);
+                                    break;
+                                }
+                return ids.ToArray();
+            }
 
             public override void ClearWorkflow(string serviceID, string workflowTrackingID)
             {
@@ -111,6 +124,23 @@ namespace JalteZa.Tests.Core.Models
             protected override InvalidReason[] RunValidation() { return InvalidReason.EmptyInvalidReasons; }
         }
 
+        /// <summary>A task that expires at once: its timeout path is taken by the timeout processing.</summary>
+        private class ExpiringTask : ApprovalTask, ITimeoutWorkflowComponent
+        {
+            public string TimeoutPathName { get { return "rejected"; } }
+
+            public DateTime GetTimeoutDateTime(string taskID, string workflowID, IData data)
+            {
+                data["timedTask"] = taskID;
+                return DateTime.Now.AddSeconds(-1);
+            }
+
+            public void HandleTimeout(string taskID, string workflowTrackingID, IData data)
+            {
+                data["decision"] = "expired";
+            }
+        }
+
         private WorkflowProject project;
         private WorkflowExecutionEngine engine;
 
@@ -132,6 +162,11 @@ namespace JalteZa.Tests.Core.Models
         [SetUp]
         public void SetUp()
         {
+            SetUp(new ApprovalTask());
+        }
+
+        private void SetUp(ApprovalTask task)
+        {
             ModelTestSupport.NewProcessProject("Init");
             DirectoryInfo folder = ModelTestSupport.NewFolder("workflow");
             project = new WorkflowProject(new FileInfo(Path.Combine(folder.FullName, "Approvals.Harmony")));
@@ -141,7 +176,6 @@ namespace JalteZa.Tests.Core.Models
             model.InputData.Add(new DataDefinition("amount", typeof(long)));
             model.OutputData.Add(new DataDefinition("decision", typeof(string)));
             StartComponent start = new StartComponent();
-            ApprovalTask task = new ApprovalTask();
             EndComponent end = new EndComponent();
             model.AddComponent(start);
             model.AddComponent(task);
@@ -184,6 +218,23 @@ namespace JalteZa.Tests.Core.Models
 
             Assert.AreEqual(0, WorkQueueFactory.GetQueue().GetCurrentWorkflowTaskIDs(null, trackingId).Length);
             Assert.AreEqual("approved", item.Data["decision"]);
+        }
+
+        [Test]
+        public void ExpiredTaskIsTakenAlongItsTimeoutPath()
+        {
+            SetUp(new ExpiringTask());
+            ModelTestSupport.PrepareMachine();
+            string trackingId = engine.Start(ModelTestSupport.Data("amount", 5L));
+            WorkQueueItem item = WaitingTask(trackingId);
+            Assert.AreEqual(item.WorkflowTaskID, item.Data["timedTask"], "the timeout is asked for the task");
+
+            engine.ProcessTimeoutsAndEscalations();
+            for (int i = 0; i < 100 && WorkQueueFactory.GetQueue().GetCurrentWorkflowTaskIDs(null, trackingId).Length > 0; i++)
+                Thread.Sleep(100);
+
+            Assert.AreEqual(0, WorkQueueFactory.GetQueue().GetCurrentWorkflowTaskIDs(null, trackingId).Length);
+            Assert.AreEqual("expired", item.Data["decision"]);
         }
 
         [Test]
