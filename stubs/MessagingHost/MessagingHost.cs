@@ -16,10 +16,9 @@ namespace MessagingHostStandIn
     {
         public static void Main(string[] args)
         {
-            IDictionary ipc = new Hashtable();
-            ipc["name"] = "ipc";
-            ipc["portName"] = Constants.JalteZaServerExtensionIpcName;
-            ChannelServices.RegisterChannel(new IpcServerChannel(ipc, null), false);
+            // Named through this constructor: Mono names a channel built from a dictionary "unix", the name
+            // of the client channel it registers for this host's own calls out (delivery to listeners).
+            ChannelServices.RegisterChannel(new IpcServerChannel("ipc", Constants.JalteZaServerExtensionIpcName), false);
 
             IDictionary tcp = new Hashtable();
             tcp["name"] = "tcp";

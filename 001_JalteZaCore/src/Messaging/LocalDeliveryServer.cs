@@ -39,8 +39,9 @@ namespace JalteZa.Core.Messaging {
 			try {
 				serverChannel = CreateSecuredChannel(props);
 			} catch (MissingMethodException) {
-				// Mono's IPC channel (a Unix socket) takes no security descriptor.
-				serverChannel = new IpcServerChannel(props, null);
+				// Mono's IPC channel (a Unix socket) takes no security descriptor, and reads the channel name
+				// only from this constructor (from a dictionary it is always "unix", the client channel's name).
+				serverChannel = new IpcServerChannel((string)props["name"], (string)props["portName"]);
 			}
 			ChannelServices.RegisterChannel(serverChannel, false); 
 

@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Runtime.Remoting.Channels;
 using System.Threading;
 using JalteZa.Core.Messaging;
 using JalteZa.Core.Messaging.Remoting;
@@ -102,6 +103,37 @@ namespace JalteZa.Tests.Core.Messaging
         }
 
         [Test]
+        public void ListenerReceivesMatchingMessagesPutInTheOtherProcess()
+        {
+            OutsideTestContext(Listen);
+        }
+
+        private static void Listen()
+        {
+            string suffix = Guid.NewGuid().ToString("N");
+            string watched = MessagingServer.Q_Non_Expiring_Cache + "m8l" + suffix;
+            string local = "m8-copies" + suffix;
+            ExchangeConfiguration config = new ExchangeConfiguration();
+            config.AddExchangeConfiguration(new InMemoryExchangeConfiguration(local, false, true, KeyGenerationStrategy.Guid));
+            MessageExchangeFactory.AddConfiguration(config);
+
+            // The server delivers through this process's LocalDeliveryServer, which the bootstrap serves;
+            // it is served here where the bootstrap has not yet completed in this process.
+            if (ChannelServices.GetChannel(new HeartBeat().UniqueID) == null) LocalDeliveryServer.Start();
+            MessageExchangeListenerRegistration.RegisterListener("m8-listener" + suffix, watched, local,
+                new ExchangeAttributeQuery[] { new ExchangeAttributeQuery("kind", "order", MessageQueryAttributeQueryType.Equals) }, MessageQueryType.All);
+
+            IMessageExchange remote = MessageExchangeFactory.GetExchange("lme://127.0.0.1/" + watched);
+            remote.Put(new Message("not watched", new ExchangeAttribute("kind", "note")));
+            remote.Put(new Message("watched", new ExchangeAttribute("kind", "order")));
+
+            Assert.AreEqual(2, remote.Count);
+            IMessageExchange copies = MessageExchangeFactory.GetExchange(local);
+            Assert.AreEqual(1, copies.Count);
+            Assert.AreEqual("watched", copies.Get(1)[0].PayLoad);
+        }
+
+        [Test]
         public void BootstrapPollsApplyConfigurationAndLogLevelPostedOnTheServer()
         {
             OutsideTestContext(PollServer);
@@ -123,10 +155,11 @@ namespace JalteZa.Tests.Core.Messaging
                 adjustment.Level = before == LogSeverity.Debug ? LogSeverity.Fatal : LogSeverity.Debug;
                 MessageExchangeFactory.GetExchangeTarget("lme://127.0.0.1/" + MessagingServer.Q_LoggingInformationQueueName).Put(new Message(adjustment));
 
-                // The configuration poll reads the local configuration queue, an alias of the server's.
-                ExchangeConfiguration local = new ExchangeConfiguration();
-                local.AddExchangeConfiguration(new AliasConfiguration(Constants.Q_CONFIG, false, true, KeyGenerationStrategy.Guid, "lme://127.0.0.1/" + MessagingServer.Q_ConfigurationQueueName));
-                MessageExchangeFactory.AddConfiguration(local);
+                // The bootstrap makes the local configuration queue an alias of the server's, which the
+                // configuration poll reads; its polls run every 20 seconds, so they are run here at once.
+                // The first log line of this process ran it already, before the server was up, and it
+                // stopped at its first poll: it is run again in full.
+                LocalSetup.SetupAgain();
                 new LocalSetup.ConfigChangePoll().Start();
                 new LocalSetup.LogChangePoll().Start();
 

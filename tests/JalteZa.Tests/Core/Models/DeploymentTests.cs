@@ -3,7 +3,9 @@ using System.IO;
 using System.Net;
 using AspNetHostStandIn;
 using JalteZa.Framework;
+using System.Collections.Generic;
 using System.Reflection;
+using ICSharpCode.SharpZipLib.Zip;
 using JalteZa.Core;
 using JalteZa.Core.Data;
 using JalteZa.Core.Generators;
@@ -80,6 +82,50 @@ namespace JalteZa.Tests.Core.Models
             {
                 web.Stop();
             }
+        }
+
+        [Test]
+        public void ProjectBuildsItsDeploymentThatIsServedAndZipped()
+        {
+            BrivoronProject orders = ModelTestSupport.NewSavedProcessProject("Orders", 3);
+            // the library with the data handlers of the model's inputs
+            orders.AddResource(typeof(OrchestrationData).Assembly.Location, true, false);
+            BrivoronDeploymentInfo info = (BrivoronDeploymentInfo)orders.DeploymentInfoObject;
+            info.ServiceName = "OrderService";
+            info.URI = "http://localhost/orders";
+            DirectoryInfo site = ModelTestSupport.NewFolder("build");
+
+            orders.CreateDeploymentDirectory(site, false);
+
+            // the server's installed product libraries (found by IIS in the installation) go beside the deployment's
+            string bin = Path.Combine(site.FullName, "bin");
+            foreach (string library in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "*.dll"))
+                if (!File.Exists(Path.Combine(bin, Path.GetFileName(library))))
+                    File.Copy(library, Path.Combine(bin, Path.GetFileName(library)));
+            AspNetHost web = new AspNetHost(site.FullName);
+            web.Start();
+            try
+            {
+                WebClient client = new WebClient();
+                client.Headers["Content-Type"] = "text/xml; charset=utf-8";
+                client.Headers["SOAPAction"] = "\"http://localhost/orders/Execute\"";
+                string reply = client.UploadString(web.BaseUrl + "/OrderService.asmx",
+                    "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\">" +
+                    "<soap:Body><Execute xmlns=\"http://localhost/orders\"><x>5</x></Execute></soap:Body></soap:Envelope>");
+                StringAssert.Contains("<ExecuteResult>15</ExecuteResult>", reply);
+            }
+            finally
+            {
+                web.Stop();
+            }
+
+            FileInfo image = orders.CreateDeploymentImage(new FileInfo(Path.Combine(ModelTestSupport.NewFolder("image").FullName, "Orders.zip")), false);
+            List<string> entries = new List<string>();
+            using (ZipFile zip = new ZipFile(image.FullName))
+                foreach (ZipEntry entry in zip)
+                    entries.Add(entry.Name.Replace('\\', '/'));
+            CollectionAssert.IsSubsetOf(new string[] { "project.Deployed", "Orders.Maestro", orders.ProjectSetupData.Models[0].ModelFileName,
+                "Global.asax", "properties.config", "OrderService.asmx", "bin/OrderService.dll" }, entries);
         }
 
         [Test]
