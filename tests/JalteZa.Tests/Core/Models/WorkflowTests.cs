@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Net;
 using System.Threading;
 using System.Xml.Serialization;
+using AspNetHostStandIn;
 using JalteZa.Components.Default;
 using JalteZa.Core;
 using JalteZa.Core.Data;
@@ -218,6 +220,40 @@ namespace JalteZa.Tests.Core.Models
 
             Assert.AreEqual(0, WorkQueueFactory.GetQueue().GetCurrentWorkflowTaskIDs(null, trackingId).Length);
             Assert.AreEqual("approved", item.Data["decision"]);
+        }
+
+        [Test]
+        public void WorkflowDeploymentIsServedAndStartsAWorkflow()
+        {
+            WorkflowDeploymentInfo info = (WorkflowDeploymentInfo)project.DeploymentInfoObject;
+            info.ServiceName = "ApprovalStarter";
+            info.MethodName = "Begin";
+            info.URI = "http://localhost/approvals";
+            DirectoryInfo site = ModelTestSupport.NewFolder("wfbuild");
+
+            project.CreateDeploymentDirectory(site, false);
+
+            // the server's installed product libraries go beside the deployment's
+            string bin = Path.Combine(site.FullName, "bin");
+            foreach (string library in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "*.dll"))
+                if (!File.Exists(Path.Combine(bin, Path.GetFileName(library))))
+                    File.Copy(library, Path.Combine(bin, Path.GetFileName(library)));
+            AspNetHost web = new AspNetHost(site.FullName);
+            web.Start();
+            try
+            {
+                WebClient client = new WebClient();
+                client.Headers["Content-Type"] = "text/xml; charset=utf-8";
+                client.Headers["SOAPAction"] = "\"http://localhost/approvals/Begin\"";
+                string reply = client.UploadString(web.BaseUrl + "/ApprovalStarter.asmx",
+                    "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\">" +
+                    "<soap:Body><Begin xmlns=\"http://localhost/approvals\"><amount>250</amount></Begin></soap:Body></soap:Envelope>");
+                StringAssert.IsMatch("<BeginResult>[^<]+</BeginResult>", reply);
+            }
+            finally
+            {
+                web.Stop();
+            }
         }
 
         [Test]
