@@ -10,16 +10,10 @@ namespace JalteZa.Core.Messaging {
 	/// </summary>
 	public class MachineInfo {
 		/// <summary>
-		/// One network card and the addresses bound to it.
+		/// One network card: the addresses bound to it.
 		/// </summary>
 		public class NetworkCard {
-			private string name;
 			private string[] iPAddresses;
-
-			public string Name {
-				get { return name; }
-				set { name = value; }
-			}
 
 			public string[] IPAddresses {
 				get { return iPAddresses; }
@@ -42,7 +36,6 @@ namespace JalteZa.Core.Messaging {
 						addresses.Add(ua.Address.ToString());
 				}
 				NetworkCard card = new NetworkCard();
-				card.Name = ni.Name;
 				card.IPAddresses = addresses.ToArray();
 				cards.Add(card);
 			}
