@@ -121,7 +121,7 @@ namespace JalteZa.Core.ExchangeWebService {
         }
 
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetList", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [return: System.Xml.Serialization.XmlElementAttribute("GetListResult")]
+        [return: System.Xml.Serialization.XmlArrayAttribute("GetListResult")]
         public string[] GetList(string sessionID, string exchangeName, [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")] byte[] attributes, [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")] byte[] queryType) {
             object[] results = this.Invoke("GetList", new object[] {sessionID, exchangeName, attributes, queryType});
             return ((string[])(results[0]));
@@ -129,7 +129,7 @@ namespace JalteZa.Core.ExchangeWebService {
 
         [System.Web.Services.WebMethodAttribute(MessageName="GetList1")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetList1", RequestElementName="GetList1", RequestNamespace="http://tempuri.org/", ResponseElementName="GetList1Response", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [return: System.Xml.Serialization.XmlElementAttribute("GetList1Result")]
+        [return: System.Xml.Serialization.XmlArrayAttribute("GetList1Result")]
         public string[] GetList(string sessionID, string exchangeName, string payloadTypeName, [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")] byte[] attributes, [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")] byte[] queryType) {
             object[] results = this.Invoke("GetList1", new object[] {sessionID, exchangeName, payloadTypeName, attributes, queryType});
             return ((string[])(results[0]));
@@ -137,7 +137,7 @@ namespace JalteZa.Core.ExchangeWebService {
 
         [System.Web.Services.WebMethodAttribute(MessageName="GetList2")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetList2", RequestElementName="GetList2", RequestNamespace="http://tempuri.org/", ResponseElementName="GetList2Response", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [return: System.Xml.Serialization.XmlElementAttribute("GetList2Result")]
+        [return: System.Xml.Serialization.XmlArrayAttribute("GetList2Result")]
         public string[] GetList(string sessionID, string exchangeName, string payloadTypeName) {
             object[] results = this.Invoke("GetList2", new object[] {sessionID, exchangeName, payloadTypeName});
             return ((string[])(results[0]));
@@ -145,7 +145,7 @@ namespace JalteZa.Core.ExchangeWebService {
 
         [System.Web.Services.WebMethodAttribute(MessageName="GetList3")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetList3", RequestElementName="GetList3", RequestNamespace="http://tempuri.org/", ResponseElementName="GetList3Response", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [return: System.Xml.Serialization.XmlElementAttribute("GetList3Result")]
+        [return: System.Xml.Serialization.XmlArrayAttribute("GetList3Result")]
         public string[] GetList(string sessionID, string exchangeName) {
             object[] results = this.Invoke("GetList3", new object[] {sessionID, exchangeName});
             return ((string[])(results[0]));

@@ -53,7 +53,7 @@ namespace JalteZa.Core.Messaging
         /// it is -1 or not yet initialized.
         /// </summary>
         private long savedCount = -1;
-        private bool savedCountWasInitialized = false;
+        protected bool savedCountWasInitialized = false;
         /// <summary>
         /// Set by CheckAttributeCacheInitialization under attributeCacheLock, so the attribute
         /// cache is filled from disk at most once.

@@ -41,8 +41,8 @@ namespace JalteZa.Core.Messaging
 
                 string name = "fileonesec" + (++counter).ToString();
 
-                // The 50 ms lease timeout lets lease-expiry tests finish quickly.
-                TransactionalFileExchangeConfiguration c = new TransactionalFileExchangeConfiguration(name, false, true, KeyGenerationStrategy.Guid, tempDir, new TimeSpan(0, 0, 0, 0, 50));
+                // The 5 s lease timeout outlasts the calls of each test; none waits for a lease to expire.
+                TransactionalFileExchangeConfiguration c = new TransactionalFileExchangeConfiguration(name, false, true, KeyGenerationStrategy.Guid, tempDir, new TimeSpan(0, 0, 0, 5, 0));
                 config.AddExchangeConfiguration(c);
                 MessageExchangeFactory.AddConfiguration(config);
                 // The configuration has to be added to the factory before GetExchange can resolve

@@ -114,7 +114,7 @@ namespace JalteZa.Core.Messaging
                 throw new ArgumentNullException("messageToPost");
             }
             ConsumeLease(leaseID);
-            this.DoPut(messageToPost);
+            this.Put(messageToPost);
             if (whenToClean == WhenToClean.CheckOnTime)
                 new CheckOnTimeObject(this,leaseTimeout);
         }
@@ -204,6 +204,7 @@ namespace JalteZa.Core.Messaging
                 string leased_file = GetLeasedFileNameFromMessageID(lease_info.MessageId);
                 string original_filename = GetFileNameFromMessageID(lease_info.MessageId);
                 File.Move(leased_file,original_filename);
+                savedCountWasInitialized = false;
                 File.Delete(GetLeaseFileNameFromMessageID(lease_info.MessageId));
             }
             if (whenToClean == WhenToClean.CheckOnTime)
@@ -270,6 +271,7 @@ namespace JalteZa.Core.Messaging
                     string leased_file = GetLeasedFileNameFromMessageID(l.MessageId);
                     if (File.Exists(leased_file))
                         File.Move(leased_file, GetFileNameFromMessageID(l.MessageId));
+                    savedCountWasInitialized = false;
                     File.Delete(GetLeaseFileNameFromMessageID(l.MessageId));
                 }
                 else
@@ -311,6 +313,7 @@ namespace JalteZa.Core.Messaging
             lease_info.MessageId = messageId;
             //move the srcFile to called Locked
             File.Move(file_for_message,locked_file);
+            savedCountWasInitialized = false;
             //create a lock file
             string lock_file = file_for_message + LOCK_EXT;
 

@@ -72,5 +72,60 @@ namespace JalteZa.Tests.Core.Messaging
             Assert.AreEqual(1, done.Length);
             Assert.AreEqual("shipped", done[0].PayLoad);
         }
+
+        [Test]
+        public void ConsumeAndPostPutsTheNewMessageInPlaceOfTheLeasedOne()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "m4post" + Guid.NewGuid().ToString("N"));
+            try
+            {
+                ITransactionalMessageExchange exchange = FileExchange(dir);
+                string id = exchange.Put(new Message("order"));
+
+                exchange.ConsumeAndPost(exchange.Lease(id), new Message("shipped"));
+
+                Assert.IsFalse(exchange.Contains(id), "the leased message is consumed");
+                Assert.AreEqual(1, exchange.List.Length);
+                Assert.AreEqual("shipped", exchange.Get(exchange.List[0]).PayLoad);
+            }
+            finally
+            {
+                Directory.Delete(dir, true);
+            }
+        }
+
+        [Test]
+        public void CountLeavesOutLeasedMessages()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "m4count" + Guid.NewGuid().ToString("N"));
+            try
+            {
+                ITransactionalMessageExchange exchange = FileExchange(dir);
+                string first = exchange.Put(new Message("first"));
+                string second = exchange.Put(new Message("second"));
+                Assert.AreEqual(2, exchange.Count);
+
+                string lease = exchange.Lease(first);
+                exchange.Lease(second);
+                Assert.AreEqual(0, exchange.Count, "both messages are leased");
+                exchange.ReleaseLease(lease);
+                Assert.AreEqual(1, exchange.Count, "a released message counts again");
+            }
+            finally
+            {
+                Directory.Delete(dir, true);
+            }
+        }
+
+        /// <summary>A transactional file exchange in a new folder, with leases long enough not to expire during a test.</summary>
+        private static ITransactionalMessageExchange FileExchange(string dir)
+        {
+            Directory.CreateDirectory(dir);
+            string name = "m4file" + Guid.NewGuid().ToString("N");
+            ExchangeConfiguration config = new ExchangeConfiguration();
+            config.AddExchangeConfiguration(new TransactionalFileExchangeConfiguration(name, false, true, KeyGenerationStrategy.Guid, dir, TimeSpan.FromMinutes(1)));
+            MessageExchangeFactory.AddConfiguration(config);
+            return MessageExchangeFactory.GetTransactionalExchange(name);
+        }
     }
 }

@@ -35,6 +35,7 @@ namespace JalteZa.Tests.Core.Messaging
                 string first = exchange.Put(new Message("first", new ExchangeAttribute("kind", "order")));
                 string second = exchange.Put(new Message("second"));
                 Assert.AreEqual(2, exchange.Count);
+                CollectionAssert.AreEquivalent(new string[] { first, second }, exchange.List, "the list holds every id");
                 Assert.AreEqual("first", exchange.Get(first).PayLoad);
                 Assert.AreEqual(first, exchange.Get(new ExchangeAttributeQuery[] { new ExchangeAttributeQuery("kind", "order", MessageQueryAttributeQueryType.Equals) }, MessageQueryType.All)[0].ID);
 
