@@ -1,14 +1,19 @@
-// Stand-in for the messaging server host ("server extensions", not in the tree): a console process that
-// registers the IPC channel local callers use (lme://127.0.0.1/...) and a TCP channel on 127.0.0.1 for
-// lme://host:port/..., starts MessagingServer through MessagingServerAccessor.StartServer and applies the
-// server configuration. It prints "ready" and runs until its standard input closes.
+// Stand-in for the server-extension process of a machine (JalteZaServerProcess.ServerName, not in the tree):
+// a console process that registers the IPC channel local callers use (Constants.JalteZaServerExtensionIpcName,
+// lme://127.0.0.1/...) and a TCP channel on 127.0.0.1 for lme://host:port/..., starts MessagingServer through
+// MessagingServerAccessor.StartServer and applies the server configuration, and serves the licensing server,
+// LocalMachineService and RemoteDeploymentObject. It prints "ready" and runs until its standard input closes.
 using System;
 using System.Collections;
+using System.IO;
 using System.Runtime.Remoting.Channels;
 using System.Runtime.Remoting.Channels.Ipc;
 using System.Runtime.Remoting.Channels.Tcp;
+using JalteZa.Core;
+using JalteZa.Core.Deployment;
 using JalteZa.Core.Messaging.Remoting;
 using JalteZa.Core.Utilities;
+using JalteZa.Licensing;
 
 namespace MessagingHostStandIn
 {
@@ -26,8 +31,13 @@ namespace MessagingHostStandIn
             tcp["bindTo"] = "127.0.0.1";
             ChannelServices.RegisterChannel(new TcpServerChannel(tcp, null), false);
 
+            // The server configuration's log writer (LogFileWriter-) writes into BaseDirectory/../Logs.
+            Directory.CreateDirectory(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "Logs"));
             MessagingServerAccessor.StartServer();
             new MessagingServerAccessor.ServerConfigChangePoll().Start();
+            new LicensingServer().Start();
+            LocalMachineService.Start();
+            RemoteDeploymentObject.RegisterServer();
 
             Console.WriteLine("ready");
             Console.Out.Flush();

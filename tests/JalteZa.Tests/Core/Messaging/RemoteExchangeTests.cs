@@ -3,10 +3,13 @@ using System.Diagnostics;
 using System.IO;
 using System.Runtime.Remoting.Channels;
 using System.Threading;
+using JalteZa.Core;
+using JalteZa.Core.Deployment;
 using JalteZa.Core.Messaging;
 using JalteZa.Core.Messaging.Remoting;
 using JalteZa.Core.Utilities;
 using JalteZa.Framework;
+using JalteZa.Licensing;
 using NUnit.Framework;
 
 namespace JalteZa.Tests.Core.Messaging
@@ -14,17 +17,22 @@ namespace JalteZa.Tests.Core.Messaging
     /// <summary>
     /// M8: exchanges of another process, reached over .NET Remoting through lme:// names; M12: the
     /// process bootstrap, which takes its settings from that server. The other process is the
-    /// MessagingHost stand-in, which serves MessagingServer on 127.0.0.1 (or, where this test process
-    /// already serves the server extension's IPC name, this process itself).
+    /// MessagingHost stand-in, the server-extension process, which serves MessagingServer on 127.0.0.1
+    /// and the licensing server, LocalMachineService and RemoteDeploymentObject on its IPC channel.
     /// </summary>
     [TestFixture]
     public class RemoteExchangeTests
     {
         private Process host;
+        private IChannelReceiver served;
 
         [TestFixtureSetUp]
         public void StartServerProcess()
         {
+            // Another fixture may serve the server extension's IPC name in this process (LicensingHost):
+            // the server process serves it while this fixture runs.
+            served = (IChannelReceiver)ChannelServices.GetChannel("lic-ipc");
+            if (served != null) served.StopListening(null);
             ProcessStartInfo start = new ProcessStartInfo("mono", "MessagingHost.exe");
             start.WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory;
             start.UseShellExecute = false;
@@ -32,17 +40,7 @@ namespace JalteZa.Tests.Core.Messaging
             start.RedirectStandardOutput = true;
             start.RedirectStandardError = true;
             host = Process.Start(start);
-            if (host.StandardOutput.ReadLine() == "ready") return;
-            string error = host.StandardError.ReadToEnd();
-            host = null;
-            // The server extension's IPC name can be served by this test process already (another
-            // fixture hosts the server extension here); MessagingServer is then served on it here.
-            if (!error.Contains("already a server listening")) Assert.Fail("the messaging server process did not start: " + error);
-            OutsideTestContext(delegate()
-            {
-                MessagingServerAccessor.StartServer();
-                new MessagingServerAccessor.ServerConfigChangePoll().Start();
-            });
+            if (host.StandardOutput.ReadLine() != "ready") Assert.Fail("the messaging server process did not start: " + host.StandardError.ReadToEnd());
         }
 
         [TestFixtureTearDown]
@@ -53,6 +51,7 @@ namespace JalteZa.Tests.Core.Messaging
                 host.StandardInput.Close();
                 if (!host.WaitForExit(10000)) host.Kill();
             }
+            if (served != null) served.StartListening(null);
             string data = Path.Combine(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ".."), "Data");
             foreach (string dir in new string[] { "MQConfig", "MQFileStorage", "MQWorkflowFileStorage" })
                 if (Directory.Exists(Path.Combine(data, dir))) Directory.Delete(Path.Combine(data, dir), true);
@@ -131,6 +130,29 @@ namespace JalteZa.Tests.Core.Messaging
             IMessageExchange copies = MessageExchangeFactory.GetExchange(local);
             Assert.AreEqual(1, copies.Count);
             Assert.AreEqual("watched", copies.Get(1)[0].PayLoad);
+        }
+
+        [Test]
+        public void ServerProcessServesMachineSettingsLicensingAndDeployment()
+        {
+            OutsideTestContext(CallServerProcess);
+        }
+
+        private static void CallServerProcess()
+        {
+            Assert.IsNotNull(LocalMachineService.GetInstance().GetMachineInfo().GetDefaultServer());
+            ThisMachine.ResetClient();
+            Assert.AreEqual(LicenseValidationResult.NoLicensePresent, ThisMachine.ValidateLicense("JalteZa Studio"));
+            string folder = Path.Combine(InstallationPaths.CustomLibPath, "host-sample");
+            try
+            {
+                RemoteDeploymentObject.GetLocalInstance().InstallCustomLib("host-sample/Helpers.dll", new byte[] { 1, 2, 3 }, DateTime.UtcNow);
+                Assert.AreEqual(3, new FileInfo(Path.Combine(folder, "Helpers.dll")).Length);
+            }
+            finally
+            {
+                if (Directory.Exists(folder)) Directory.Delete(folder, true);
+            }
         }
 
         [Test]
