@@ -561,18 +561,17 @@ namespace JalteZa.Core.ExecutionEngine
                                 if (log.IsInfoEnabled)
                                     log.LogInfo(null, "Executing Exception Triggers " + comp.Name + " (" + comp.GetType() + ")");
 
-                                // The trigger is recorded as executed against the original data,
-                                // while RunTrigger gets the data, component and exception found by
-                                // the chain search.
-                                context.ExecutedComponent(data,((IOrchestrationComponent)trigger).Model,trigger);
+                                // The trigger runs, is recorded and goes on with the data of its own
+                                // model, found by the chain search with the component and exception.
+                                context.ExecutedComponent(dataObject,((IOrchestrationComponent)trigger).Model,trigger);
                                 trigger.RunTrigger(dataObject, componentObject, exObject);
 
                                 //if there is just one path to follow from the exception trigger, the exception
                                 //is considered taken care of and the process won't be terminated.
                                 if (((ISinglePathComponent)trigger).GetNextComponentLinks().Length == 1)
                                 {
-                                    context.FollowingLink(data,((IOrchestrationComponent)trigger).Model,((ISinglePathComponent)trigger).GetNextComponentLinks()[0]);
-                                    ExecuteComponent(data, ((ISinglePathComponent)trigger).GetNextComponentLinks()[0].DestinationComponent);
+                                    context.FollowingLink(dataObject,((IOrchestrationComponent)trigger).Model,((ISinglePathComponent)trigger).GetNextComponentLinks()[0]);
+                                    ExecuteComponent(dataObject, ((ISinglePathComponent)trigger).GetNextComponentLinks()[0].DestinationComponent);
                                 }
                                 else//if more than path are to be followed, then the engine will launch multiple instances of the execution engine
                                 {
@@ -582,10 +581,10 @@ namespace JalteZa.Core.ExecutionEngine
                                     // queued. Zero links queue nothing.
                                     foreach (IComponentLink link in ((ISinglePathComponent)trigger).GetNextComponentLinks())
                                     {
-                                        context.FollowingLink(data,((IOrchestrationComponent)trigger).Model,link);
-                                        IData newData = data.Clone(data.ExternalDataAllowed);
+                                        context.FollowingLink(dataObject,((IOrchestrationComponent)trigger).Model,link);
+                                        IData newData = dataObject.Clone(dataObject.ExternalDataAllowed);
                                         context[newData.Id] = newData;
-                                        context.RegisterAlternateCallback(data.Id, newData.Id);
+                                        context.RegisterAlternateCallback(dataObject.Id, newData.Id);
                                         ExecuteComponent(newData, link.DestinationComponent);
                                     }
                                 }

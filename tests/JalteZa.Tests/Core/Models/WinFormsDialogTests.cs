@@ -75,17 +75,22 @@ namespace JalteZa.Tests.Core.Models
                 DialogExecutionPanel panel = new DialogExecutionPanel(project, form);
                 form.Controls.Add(panel);
                 form.Show();
-                bool done = false;
-                panel.OnExecutionDone += delegate { done = true; };
+                int done = 0;
+                panel.OnExecutionDone += delegate { done++; };
 
-                panel.Start(new OrchestrationData());
-                Assert.IsFalse(panel.IsDone());
-                panel.Controls["name"].Text = "Ann";
-                ((Button)panel.Controls["ok"]).PerformClick();
+                // a second run on the same (UI) thread starts afresh
+                foreach (string name in new string[] { "Ann", "Bob" })
+                {
+                    done = 0;
+                    panel.Start(new OrchestrationData());
+                    Assert.IsFalse(panel.IsDone(), name);
+                    panel.Controls["name"].Text = name;
+                    ((Button)panel.Controls["ok"]).PerformClick();
 
-                Assert.IsTrue(done);
-                Assert.IsTrue(panel.IsDone());
-                Assert.AreEqual("Ann", panel.GetResultingData()["name"]);
+                    Assert.AreEqual(1, done, name);
+                    Assert.IsTrue(panel.IsDone());
+                    Assert.AreEqual(name, panel.GetResultingData()["name"]);
+                }
             }
         }
     }

@@ -48,13 +48,17 @@ namespace JalteZa.Core.Models.Dialog.WinFormEngine
 					return;
 				}
 			}
+			// Every run gets this engine's fresh context, so it inherits nothing from an earlier run
+			// on the same (UI) thread.
+			AbstractExecutionEngine.StoreContextOnThread(executionContext);
+			executionContext.ProjectStarted();
 			IStartComponent comp = ((project.GetPrimaryComponentModel()) as ISingleEntryPointComponentModel).InitialComponent;
 			ExecuteComponent(data, comp);
 		}
 
 		/// <summary>
-		/// One context per thread, created on first use; ProjectStarted runs only when the context
-		/// is new.
+		/// The context Start put on the thread; one is created on first use only where none is
+		/// there, and ProjectStarted runs only when the context is new.
 		/// </summary>
 		public override TLExecutionContext GetExecutionContext()
 		{
