@@ -279,6 +279,7 @@ namespace JalteZa.Core.Utilities
             assy = AssemblyHandling.TryLoad("JalteZa.Framework");
             if (assy == null) throw new Exception(Translate.This("could not load jalteza.framework lib"));
             Options.ReferencedAssemblies.Add(assy.Location);
+            Options.ReferencedAssemblies.Add("System.Drawing.dll");
 
             JalteZaAssemblyInfo loadedInfo;
             Assembly actAssembly;

@@ -1,7 +1,11 @@
 using System;
 using System.Collections;
+using System.CodeDom.Compiler;
+using System.Diagnostics;
+using System.IO;
 using JalteZa.Core.Utilities;
 using JalteZa.Framework;
+using Microsoft.CSharp;
 using NUnit.Framework;
 
 namespace JalteZa.Tests.Core.Data
@@ -45,6 +49,26 @@ namespace JalteZa.Tests.Core.Data
         {
             object wrapper = PrimitivePropertyGridUtility.GetEditableSimpleObject(typeof(int), true, new int[] { 1, 2 });
             Assert.AreEqual(new int[] { 1, 2 }, PrimitivePropertyGridUtility.GetDefaultValueOnObject(wrapper, typeof(int), true));
+        }
+
+        [Test]
+        public void ASimpleValueIsWrappedInAProcessWithoutSystemDrawing()
+        {
+            // The generated code imports System.Drawing. Under Mono every application domain of this
+            // test process has it loaded already, so a program of its own runs the wrapping.
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            CompilerParameters options = new CompilerParameters(new string[] { Path.Combine(dir, "JalteZa.Core.dll") }, Path.Combine(dir, "WrapWithoutDrawing.exe"));
+            options.GenerateExecutable = true;
+            Assert.IsEmpty(new CSharpCodeProvider().CompileAssemblyFromSource(options,
+                "class P { static void Main() { JalteZa.Core.Utilities.PrimitivePropertyGridUtility.GetEditableSimpleObject(typeof(int), true, null); } }").Errors);
+            ProcessStartInfo start = new ProcessStartInfo("mono", "WrapWithoutDrawing.exe");
+            start.WorkingDirectory = dir;
+            start.UseShellExecute = false;
+            start.RedirectStandardError = true;
+            Process run = Process.Start(start);
+            string error = run.StandardError.ReadToEnd();
+            run.WaitForExit();
+            Assert.AreEqual(0, run.ExitCode, error);
         }
     }
 }
