@@ -71,10 +71,10 @@ namespace JalteZa.Framework
                 iDecryptValue = (int)charArray[iCounter] - key;
 
                 iDecryptMappedValue = iDecryptValue - firstLetterToEncrypt;
-                // Mirror of the encryption. A code that stays at or above firstLetterToEncrypt
-                // after subtracting the key was not wrapped and keeps that code.
+                // Mirror of the encryption: the range begins after firstLetterToEncrypt, so a code
+                // that stays above it after subtracting the key was not wrapped and keeps that code.
                 int intConvertedAscii = iDecryptValue;
-                while (iDecryptMappedValue < 0)
+                while (iDecryptMappedValue <= 0)
                 {
                     intConvertedAscii = iLastCharacter + iDecryptMappedValue;
                     iDecryptMappedValue += (iLastCharacter - firstLetterToEncrypt);

@@ -61,7 +61,7 @@ namespace JalteZa.Tests.Framework
         public void CaesarCipherRoundTripsEveryPrintableCharacter()
         {
             StringBuilder all = new StringBuilder();
-            for (char c = ' '; c < '~'; c++) all.Append(c);
+            for (char c = ' '; c <= '~'; c++) all.Append(c);
             string text = all.ToString();
             foreach (char key in new char[] { 'Z', 'z', (char)3 })
             {
@@ -69,7 +69,7 @@ namespace JalteZa.Tests.Framework
                 Assert.AreNotEqual(text, encrypted);
                 Assert.AreEqual(text, CeasarCypher.DecryptText(encrypted, key), "key " + (int)key);
             }
-            Assert.AreEqual("a b$c", CeasarCypher.DecryptText(CeasarCypher.EncryptText("a b$c", 'Z', 32), 'Z', 32));
+            Assert.AreEqual("a~b$c", CeasarCypher.DecryptText(CeasarCypher.EncryptText("a~b$c", 'Z', 32), 'Z', 32));
         }
 
         [Test]
