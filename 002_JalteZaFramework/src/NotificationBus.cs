@@ -35,11 +35,6 @@ namespace JalteZa.Framework
 			}
 		}
 
-		public string BusName
-		{
-			get { return busName; }
-		}
-
 		public void AddListener(NotificationListener listener)
 		{
 			lock (listeners)

@@ -32,14 +32,6 @@ namespace JalteZa.Core.Generators
 				reasonList.Items[0].Selected = true;
 		}
 
-		/// <summary>
-		/// The reasons the dialog shows.
-		/// </summary>
-		public InvalidReason[] Reasons
-		{
-			get { return reasons; }
-		}
-
 		private void InitializeComponent()
 		{
 			this.reasonList = new ListView();

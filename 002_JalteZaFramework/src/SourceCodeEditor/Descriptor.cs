@@ -30,41 +30,5 @@ namespace JalteZa.Framework.SourceCodeEditor
 			this.descriptorType = descriptorType;
 			this.descriptorRecognition = descriptorRecognition;
 		}
-
-		public string Token
-		{
-			get { return token; }
-		}
-
-		/// <summary>
-		/// The token that ends a ToCloseToken / ToCloseTokenOrEOL range; null for the other types.
-		/// </summary>
-		public string CloseToken
-		{
-			get { return closeToken; }
-		}
-
-		public Color Color
-		{
-			get { return color; }
-		}
-
-		/// <summary>
-		/// Null means the editor's own font.
-		/// </summary>
-		public Font Font
-		{
-			get { return font; }
-		}
-
-		public DescriptorType DescriptorType
-		{
-			get { return descriptorType; }
-		}
-
-		public DescriptorRecognition DescriptorRecognition
-		{
-			get { return descriptorRecognition; }
-		}
 	}
 }

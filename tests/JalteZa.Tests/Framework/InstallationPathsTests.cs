@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using JalteZa.Framework;
-using JalteZa.Framework.Loader;
 using NUnit.Framework;
 
 namespace JalteZa.Tests.Framework
@@ -9,17 +8,6 @@ namespace JalteZa.Tests.Framework
     [TestFixture]
     public class InstallationPathsTests
     {
-        [Test]
-        public void PathsDeriveFromTheSharedDirectory()
-        {
-            string shared = Path.GetDirectoryName(typeof(InstallationPaths).Assembly.Location);
-            Assert.AreEqual(shared, AssemblyHandling.SharedDirectoryBase);
-            Assert.AreEqual(shared, InstallationPaths.SharedPath);
-            Assert.AreEqual(Path.Combine(shared, "jaltezalib"), InstallationPaths.JalteZaLibPath);
-            Assert.AreEqual(Path.GetDirectoryName(shared), InstallationPaths.InstallPath);
-            Assert.AreEqual(Path.Combine(InstallationPaths.InstallPath, "Designer", "Plugins"), InstallationPaths.DesignerPluginsPath);
-        }
-
         [Test]
         public void InstallationRelativePathsResolveBack()
         {

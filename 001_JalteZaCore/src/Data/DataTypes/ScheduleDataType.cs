@@ -73,7 +73,8 @@ namespace JalteZa.Core.Data.DataTypes
         }
         
         /// <summary>
-        /// Day 0 uses each pattern's next time after the time of day of the passed Now. Later days ask for the next time after a base of 0:0:-1, so the earliest time of
+        /// Day 0 uses each pattern's next time after the time of day of the passed Now. Later
+        /// days ask for the next time after a base of 0:0:-1, so the earliest time of
         /// that day qualifies. The first day with any time returns its earliest; null if there are
         /// no Include patterns or none match within DaysCount.
         /// </summary>

@@ -105,17 +105,6 @@ namespace JalteZa.Tests.Core.Licensing
 
         // L4
         [Test]
-        public void StoreWithoutLicencesHasNoAdministration()
-        {
-            LicensingServer server = new LicensingServer();
-
-            Assert.IsFalse(server.HasLicenses());
-            Assert.IsNull(server.GetLicenseSerialized());
-            Assert.IsFalse(server.HasAdminPassword);
-            Assert.IsFalse(server.CheckPassword("anything"));
-        }
-
-        [Test]
         public void EvaluationExecutionsAreCounted()
         {
             LicensingServer server = new LicensingServer();

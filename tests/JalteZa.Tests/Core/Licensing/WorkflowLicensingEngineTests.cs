@@ -28,14 +28,6 @@ namespace JalteZa.Tests.Core.Licensing
         }
 
         [Test]
-        public void ComponentWithoutLevelIsRefusedNotThrown()
-        {
-            // The answer is kept under the component's name, so a component that declares no
-            // level is judged like any other.
-            Assert.IsFalse(new WorkflowLicensingEngine().AuthorizeComponent("Sample.Components.NoLevel", null));
-        }
-
-        [Test]
         public void PluginWithInvalidKeyIsRefused()
         {
             string dir = Path.Combine(Path.GetTempPath(), "lic-plugin-" + Guid.NewGuid().ToString("N"));

@@ -275,7 +275,7 @@ namespace JalteZa.Components.Ensemble
                 _Auth_Password = (VariableOrValueDataType)stream.GetValue("_Auth_Password", typeof(VariableOrValueDataType));
 
                 // The session source is read inside the proxy block, so a stream without
-                // _UseProxyBool keeps GlobalEnsembleSessionID.
+                // _UseProxyBool keeps UseGlobalSession.
                 _sessionIDSource = (EnsembleSessionSource)stream.GetValue("_sessionIDSource", typeof(EnsembleSessionSource));
                 _sessionID = (VariableOrValueDataType)stream.GetValue("_sessionID", typeof(VariableOrValueDataType));
                 _loginEmail = (VariableOrValueDataType)stream.GetValue("_loginEmail", typeof(VariableOrValueDataType));
