@@ -1,7 +1,3 @@
-using System;
-using System.Windows.Forms;
-using JalteZa.Core.Utilities;
-using JalteZa.Framework;
 using JalteZa.Framework.Translation;
 
 namespace JalteZa.Core.Data.TypeEditors
@@ -9,50 +5,11 @@ namespace JalteZa.Core.Data.TypeEditors
 	/// <summary>
 	/// Dialog that edits the DefaultValue of a data definition outside any component.
 	/// </summary>
-	public class DefaultValueEditor : Form
+	public class DefaultValueEditor : DataDefinitionValueEditorForm
 	{
-		private DataDefinitionValueEditorPanel panel;
-		private Button btnOk = new Button();
-		private Button btnCancel = new Button();
-
-		public DefaultValueEditor(DataDefinition definition)
+		public DefaultValueEditor(DataDefinition definition) : base(null, definition)
 		{
-			panel = new DataDefinitionValueEditorPanel(definition, null);
-			panel.Dock = DockStyle.Fill;
-
-			Panel buttons = new Panel();
-			buttons.Dock = DockStyle.Bottom;
-			buttons.Height = 32;
-			btnOk.Text = Translate.This(Constants.BUT_TXT_OK);
-			btnOk.FlatStyle = FlatStyle.System;
-			btnOk.SetBounds(buttons.Width - 164, 4, 75, 23);
-			btnOk.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-			btnOk.Click += new EventHandler(btnOk_Click);
-			btnCancel.Text = Translate.This(Constants.BUT_TXT_CANCEL);
-			btnCancel.FlatStyle = FlatStyle.System;
-			btnCancel.DialogResult = DialogResult.Cancel;
-			btnCancel.SetBounds(buttons.Width - 84, 4, 75, 23);
-			btnCancel.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-			buttons.Controls.Add(btnOk);
-			buttons.Controls.Add(btnCancel);
-
-			this.Controls.Add(panel);
-			this.Controls.Add(buttons);
-			this.AcceptButton = btnOk;
-			this.CancelButton = btnCancel;
-			this.StartPosition = FormStartPosition.CenterParent;
-			this.ClientSize = new System.Drawing.Size(340, 440);
 			this.Text = Translate.This("Value");
-		}
-
-		/// <summary>
-		/// The panel writes its choices back only here, so Cancel leaves the definition unchanged.
-		/// </summary>
-		private void btnOk_Click(object sender, EventArgs e)
-		{
-			panel.Done();
-			this.DialogResult = DialogResult.OK;
-			this.Close();
 		}
 	}
 }

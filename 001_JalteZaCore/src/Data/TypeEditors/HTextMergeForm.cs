@@ -39,21 +39,8 @@ namespace JalteZa.Core.Data.TypeEditors
 					lstVariables.Items.Add(definition.Name);
 			lstVariables.DoubleClick += new EventHandler(lstVariables_DoubleClick);
 
-			Panel buttons = new Panel();
-			buttons.Dock = DockStyle.Bottom;
-			buttons.Height = 32;
-			btnOk.Text = Translate.This(Constants.BUT_TXT_OK);
-			btnOk.FlatStyle = FlatStyle.System;
-			btnOk.SetBounds(buttons.Width - 164, 4, 75, 23);
-			btnOk.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+			Panel buttons = DialogButtons.Create(btnOk, btnCancel);
 			btnOk.Click += new EventHandler(btnOk_Click);
-			btnCancel.Text = Translate.This(Constants.BUT_TXT_CANCEL);
-			btnCancel.FlatStyle = FlatStyle.System;
-			btnCancel.DialogResult = DialogResult.Cancel;
-			btnCancel.SetBounds(buttons.Width - 84, 4, 75, 23);
-			btnCancel.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-			buttons.Controls.Add(btnOk);
-			buttons.Controls.Add(btnCancel);
 
 			this.Controls.Add(txtText);
 			this.Controls.Add(lstVariables);

@@ -23,21 +23,8 @@ namespace JalteZa.Core.Utilities.PropertySheets
 			txtHtml.ScrollBars = ScrollBars.Both;
 			txtHtml.Dock = DockStyle.Fill;
 
-			Panel buttons = new Panel();
-			buttons.Dock = DockStyle.Bottom;
-			buttons.Height = 32;
-			btnOk.Text = Translate.This(Constants.BUT_TXT_OK);
-			btnOk.FlatStyle = FlatStyle.System;
+			Panel buttons = DialogButtons.Create(btnOk, btnCancel);
 			btnOk.DialogResult = DialogResult.OK;
-			btnOk.SetBounds(buttons.Width - 164, 4, 75, 23);
-			btnOk.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-			btnCancel.Text = Translate.This(Constants.BUT_TXT_CANCEL);
-			btnCancel.FlatStyle = FlatStyle.System;
-			btnCancel.DialogResult = DialogResult.Cancel;
-			btnCancel.SetBounds(buttons.Width - 84, 4, 75, 23);
-			btnCancel.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-			buttons.Controls.Add(btnOk);
-			buttons.Controls.Add(btnCancel);
 
 			this.Controls.Add(txtHtml);
 			this.Controls.Add(buttons);
