@@ -128,7 +128,7 @@ namespace JalteZa.Core.Generators
 
             CompilerResults cr = cpd.CompileAssemblyFromFile(cp, files.ToArray());
 
-            if (cr.Errors.Count == 0)
+            if (!cr.Errors.HasErrors)
             {
                 string fileName = Path.GetFileName(AssemblyOutputName);
                 try

@@ -113,9 +113,9 @@ namespace JalteZa.Core.Utilities
                 AddAssemblies(Options);
                 CompilerResults compiled = oCodeProvider.CompileAssemblyFromSource(Options, csharpData);
 
-                // Only the first compiler error is reported. Warnings also count in Errors, so a
-                // warning alone makes this throw.
-                if (compiled.Errors.Count > 0)
+                // Only the first entry of the compiler's list is reported; warnings alone do not
+                // fail the compile.
+                if (compiled.Errors.HasErrors)
                 {
                     throw new Exception(compiled.Errors[0].ErrorText);
                 }
@@ -205,7 +205,7 @@ namespace JalteZa.Core.Utilities
 
             CompilerResults compiled = oCodeProvider.CompileAssemblyFromDom(Options, oCompileUnit);
 
-            if (compiled.Errors.Count > 0)
+            if (compiled.Errors.HasErrors)
             {
                 throw new Exception(compiled.Errors[0].ErrorText);
             }
@@ -246,7 +246,7 @@ namespace JalteZa.Core.Utilities
 
                 CompilerResults compiled = oCodeProvider.CompileAssemblyFromDom(Options, oCompileUnit);
 
-                if (compiled.Errors.Count > 0)
+                if (compiled.Errors.HasErrors)
                 {
                     throw new Exception(compiled.Errors[0].ErrorText);
                 }

@@ -47,6 +47,9 @@ namespace JalteZa.Tests.Core.Data
         [Test]
         public void ASimpleValueIsWrappedAndUnwrapped()
         {
+            // Images of the resources load System.Memory; on Mono the compiler then only warns that
+            // Span is defined twice, and a warning does not fail the wrapping.
+            System.Reflection.Assembly.Load("System.Memory");
             object wrapper = PrimitivePropertyGridUtility.GetEditableSimpleObject(typeof(int), true, new int[] { 1, 2 });
             Assert.AreEqual(new int[] { 1, 2 }, PrimitivePropertyGridUtility.GetDefaultValueOnObject(wrapper, typeof(int), true));
         }

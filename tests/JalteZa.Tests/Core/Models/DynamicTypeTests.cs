@@ -55,7 +55,8 @@ namespace JalteZa.Tests.Core.Models
         [Test]
         public void WriteAssemblyCompilesTheTypeDefinition()
         {
-            CodeType type = new CodeType("Orders.Pricing", "namespace Orders { public class Price { public static long Total(long a, long b) { return a + b; } } }");
+            // The unused variable gives a compiler warning, which does not keep the library from being installed.
+            CodeType type = new CodeType("Orders.Pricing", "namespace Orders { public class Price { public static long Total(long a, long b) { int unused; return a + b; } } }");
             DirectoryInfo dir = ModelTestSupport.NewFolder("dynbin");
             CompilerErrorCollection errors;
 
@@ -63,6 +64,7 @@ namespace JalteZa.Tests.Core.Models
 
             Assembly compiled = Assembly.LoadFrom(Path.Combine(dir.FullName, "Orders.Pricing.dll"));
             Assert.AreEqual(5L, compiled.GetType("Orders.Price").GetMethod("Total").Invoke(null, new object[] { 2L, 3L }));
+            Assert.IsTrue(File.Exists(Path.Combine(JalteZa.Framework.InstallationPaths.CustomLibPath, "Orders.Pricing.dll")));
         }
 
         [Test]
