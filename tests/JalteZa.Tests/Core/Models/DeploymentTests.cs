@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Net;
 using AspNetHostStandIn;
 using JalteZa.Framework;
 using System.Collections.Generic;
@@ -70,12 +69,7 @@ namespace JalteZa.Tests.Core.Models
             web.Start();
             try
             {
-                WebClient client = new WebClient();
-                client.Headers["Content-Type"] = "text/xml; charset=utf-8";
-                client.Headers["SOAPAction"] = "\"http://localhost/calculator/Calculate\"";
-                string reply = client.UploadString(web.BaseUrl + "/CalculatorService.asmx",
-                    "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\">" +
-                    "<soap:Body><Calculate xmlns=\"http://localhost/calculator\"><x>5</x></Calculate></soap:Body></soap:Envelope>");
+                string reply = ModelTestSupport.CallSoap(web.BaseUrl + "/CalculatorService.asmx", "http://localhost/calculator", "Calculate", "<x>5</x>");
                 StringAssert.Contains("<CalculateResult>10</CalculateResult>", reply);
             }
             finally
@@ -98,20 +92,10 @@ namespace JalteZa.Tests.Core.Models
             orders.CreateDeploymentDirectory(site, false);
 
             // the server's installed product libraries (found by IIS in the installation) go beside the deployment's
-            string bin = Path.Combine(site.FullName, "bin");
-            foreach (string library in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "*.dll"))
-                if (!File.Exists(Path.Combine(bin, Path.GetFileName(library))))
-                    File.Copy(library, Path.Combine(bin, Path.GetFileName(library)));
-            AspNetHost web = new AspNetHost(site.FullName);
-            web.Start();
+            AspNetHost web = ModelTestSupport.Serve(site);
             try
             {
-                WebClient client = new WebClient();
-                client.Headers["Content-Type"] = "text/xml; charset=utf-8";
-                client.Headers["SOAPAction"] = "\"http://localhost/orders/Execute\"";
-                string reply = client.UploadString(web.BaseUrl + "/OrderService.asmx",
-                    "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\">" +
-                    "<soap:Body><Execute xmlns=\"http://localhost/orders\"><x>5</x></Execute></soap:Body></soap:Envelope>");
+                string reply = ModelTestSupport.CallSoap(web.BaseUrl + "/OrderService.asmx", "http://localhost/orders", "Execute", "<x>5</x>");
                 StringAssert.Contains("<ExecuteResult>15</ExecuteResult>", reply);
             }
             finally

@@ -1,6 +1,8 @@
 using System;
 using System.Collections;
 using System.IO;
+using System.Net;
+using AspNetHostStandIn;
 using JalteZa.Components.Default;
 using JalteZa.Core;
 using JalteZa.Core.Data;
@@ -28,6 +30,29 @@ namespace JalteZa.Tests.Core.Models
         public static void PrepareMachine()
         {
             Directory.CreateDirectory(InstallationPaths.ServerExtensionsPath);
+        }
+
+        /// <summary>Serves a deployment folder on 127.0.0.1, beside the server's installed product libraries.</summary>
+        public static AspNetHost Serve(DirectoryInfo site)
+        {
+            string bin = Path.Combine(site.FullName, "bin");
+            foreach (string library in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "*.dll"))
+                if (!File.Exists(Path.Combine(bin, Path.GetFileName(library))))
+                    File.Copy(library, Path.Combine(bin, Path.GetFileName(library)));
+            AspNetHost web = new AspNetHost(site.FullName);
+            web.Start();
+            return web;
+        }
+
+        /// <summary>Calls a method of a served web service with the given parameter elements; gives the reply.</summary>
+        public static string CallSoap(string url, string ns, string method, string parameters)
+        {
+            WebClient client = new WebClient();
+            client.Headers["Content-Type"] = "text/xml; charset=utf-8";
+            client.Headers["SOAPAction"] = "\"" + ns + "/" + method + "\"";
+            return client.UploadString(url,
+                "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\">" +
+                "<soap:Body><" + method + " xmlns=\"" + ns + "\">" + parameters + "</" + method + "></soap:Body></soap:Envelope>");
         }
 
         public static DirectoryInfo NewFolder(string prefix)

@@ -112,13 +112,7 @@ namespace JalteZa.Tests.Core.Models
             // the project's deployment, beside the server's installed product libraries
             DirectoryInfo site = ModelTestSupport.NewFolder("webdialog-site");
             project.CreateDeploymentDirectory(site, false);
-            string bin = Path.Combine(site.FullName, "bin");
-            foreach (string library in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "*.dll"))
-                if (!File.Exists(Path.Combine(bin, Path.GetFileName(library))))
-                    File.Copy(library, Path.Combine(bin, Path.GetFileName(library)));
-
-            AspNetHost web = new AspNetHost(site.FullName);
-            web.Start();
+            AspNetHost web = ModelTestSupport.Serve(site);
             try
             {
                 string url = web.BaseUrl + "/" + project.GetPrimaryFormName();

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Net;
 using System.Threading;
 using System.Xml.Serialization;
 using AspNetHostStandIn;
@@ -234,20 +233,10 @@ namespace JalteZa.Tests.Core.Models
             project.CreateDeploymentDirectory(site, false);
 
             // the server's installed product libraries go beside the deployment's
-            string bin = Path.Combine(site.FullName, "bin");
-            foreach (string library in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "*.dll"))
-                if (!File.Exists(Path.Combine(bin, Path.GetFileName(library))))
-                    File.Copy(library, Path.Combine(bin, Path.GetFileName(library)));
-            AspNetHost web = new AspNetHost(site.FullName);
-            web.Start();
+            AspNetHost web = ModelTestSupport.Serve(site);
             try
             {
-                WebClient client = new WebClient();
-                client.Headers["Content-Type"] = "text/xml; charset=utf-8";
-                client.Headers["SOAPAction"] = "\"http://localhost/approvals/Begin\"";
-                string reply = client.UploadString(web.BaseUrl + "/ApprovalStarter.asmx",
-                    "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\">" +
-                    "<soap:Body><Begin xmlns=\"http://localhost/approvals\"><amount>250</amount></Begin></soap:Body></soap:Envelope>");
+                string reply = ModelTestSupport.CallSoap(web.BaseUrl + "/ApprovalStarter.asmx", "http://localhost/approvals", "Begin", "<amount>250</amount>");
                 StringAssert.IsMatch("<BeginResult>[^<]+</BeginResult>", reply);
             }
             finally
