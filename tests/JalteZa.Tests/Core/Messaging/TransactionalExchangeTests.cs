@@ -16,14 +16,9 @@ namespace JalteZa.Tests.Core.Messaging
         public void AnExpiredLeaseGivesTheMessageBack()
         {
             string dir = Path.Combine(Path.GetTempPath(), "m4lease" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
             try
             {
-                string name = "m4file" + Guid.NewGuid().ToString("N");
-                ExchangeConfiguration config = new ExchangeConfiguration();
-                config.AddExchangeConfiguration(new TransactionalFileExchangeConfiguration(name, false, true, KeyGenerationStrategy.Guid, dir, TimeSpan.FromMilliseconds(100)));
-                MessageExchangeFactory.AddConfiguration(config);
-                ITransactionalMessageExchange exchange = MessageExchangeFactory.GetTransactionalExchange(name);
+                ITransactionalMessageExchange exchange = FileExchange(dir, TimeSpan.FromMilliseconds(100));
 
                 string id = exchange.Put(new Message("work item"));
                 string lease = exchange.Lease(id);
@@ -79,7 +74,7 @@ namespace JalteZa.Tests.Core.Messaging
             string dir = Path.Combine(Path.GetTempPath(), "m4post" + Guid.NewGuid().ToString("N"));
             try
             {
-                ITransactionalMessageExchange exchange = FileExchange(dir);
+                ITransactionalMessageExchange exchange = FileExchange(dir, TimeSpan.FromMinutes(1));
                 string id = exchange.Put(new Message("order"));
 
                 exchange.ConsumeAndPost(exchange.Lease(id), new Message("shipped"));
@@ -100,7 +95,7 @@ namespace JalteZa.Tests.Core.Messaging
             string dir = Path.Combine(Path.GetTempPath(), "m4count" + Guid.NewGuid().ToString("N"));
             try
             {
-                ITransactionalMessageExchange exchange = FileExchange(dir);
+                ITransactionalMessageExchange exchange = FileExchange(dir, TimeSpan.FromMinutes(1));
                 string first = exchange.Put(new Message("first"));
                 string second = exchange.Put(new Message("second"));
                 Assert.AreEqual(2, exchange.Count);
@@ -117,13 +112,13 @@ namespace JalteZa.Tests.Core.Messaging
             }
         }
 
-        /// <summary>A transactional file exchange in a new folder, with leases long enough not to expire during a test.</summary>
-        private static ITransactionalMessageExchange FileExchange(string dir)
+        /// <summary>A transactional file exchange in a new folder, with the given lease timeout.</summary>
+        private static ITransactionalMessageExchange FileExchange(string dir, TimeSpan leaseTimeout)
         {
             Directory.CreateDirectory(dir);
             string name = "m4file" + Guid.NewGuid().ToString("N");
             ExchangeConfiguration config = new ExchangeConfiguration();
-            config.AddExchangeConfiguration(new TransactionalFileExchangeConfiguration(name, false, true, KeyGenerationStrategy.Guid, dir, TimeSpan.FromMinutes(1)));
+            config.AddExchangeConfiguration(new TransactionalFileExchangeConfiguration(name, false, true, KeyGenerationStrategy.Guid, dir, leaseTimeout));
             MessageExchangeFactory.AddConfiguration(config);
             return MessageExchangeFactory.GetTransactionalExchange(name);
         }
