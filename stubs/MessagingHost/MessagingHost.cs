@@ -2,7 +2,9 @@
 // a console process that registers the IPC channel local callers use (Constants.JalteZaServerExtensionIpcName,
 // lme://127.0.0.1/...) and a TCP channel on 127.0.0.1 for lme://host:port/..., starts MessagingServer through
 // MessagingServerAccessor.StartServer and applies the server configuration, and serves the licensing server,
-// LocalMachineService and RemoteDeploymentObject. It prints "ready" and runs until its standard input closes.
+// the licensing engine (WorkflowLicensingEngine), the debugging hub, LocalMachineService and RemoteDeploymentObject.
+// Arguments: [port] [deployment folder] [root URL]; deployments are unzipped into <folder>/Release/<name> (no IIS).
+// It prints "ready" and runs until its standard input closes.
 using System;
 using System.Collections;
 using System.IO;
@@ -11,6 +13,8 @@ using System.Runtime.Remoting.Channels.Ipc;
 using System.Runtime.Remoting.Channels.Tcp;
 using JalteZa.Core;
 using JalteZa.Core.Deployment;
+using JalteZa.Core.ExecutionEngine.Debugging;
+using JalteZa.Core.Licensing.New;
 using JalteZa.Core.Messaging.Remoting;
 using JalteZa.Core.Utilities;
 using JalteZa.Licensing;
@@ -32,11 +36,21 @@ namespace MessagingHostStandIn
             ChannelServices.RegisterChannel(new TcpServerChannel(tcp, null), false);
 
             // The server configuration's log writer (LogFileWriter-) writes into BaseDirectory/../Logs.
-            Directory.CreateDirectory(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "Logs"));
+            string parent = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..");
+            Directory.CreateDirectory(Path.Combine(parent, "Logs"));
             MessagingServerAccessor.StartServer();
             new MessagingServerAccessor.ServerConfigChangePoll().Start();
             new LicensingServer().Start();
+            new WorkflowLicensingEngine().Start();
+            DebuggingHub.Start();
             LocalMachineService.Start();
+
+            DeploymentCore core = new DeploymentCore();
+            core.CreateIISVirtualDirectory = false;
+            core.PhysicalRootDirectory = args.Length > 1 ? args[1] : Path.GetFullPath(Path.Combine(parent, "Deployments"));
+            core.RootURL = args.Length > 2 ? args[2] : "http://127.0.0.1/";
+            core.TempAppPrefix = "temp";
+            RemoteDeploymentObject.core = core;
             RemoteDeploymentObject.RegisterServer();
 
             Console.WriteLine("ready");

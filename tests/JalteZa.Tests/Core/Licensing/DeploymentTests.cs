@@ -55,7 +55,7 @@ namespace JalteZa.Tests.Core.Licensing
             public override bool CanSeek { get { return false; } }
         }
 
-        static byte[] Zip(params string[] namesAndTexts)
+        internal static byte[] Zip(params string[] namesAndTexts)
         {
             ForwardOnlyStream buffer = new ForwardOnlyStream();
             ZipOutputStream zip = new ZipOutputStream(buffer);

@@ -5,11 +5,19 @@ using System.Runtime.Remoting.Channels;
 using System.Threading;
 using JalteZa.Core;
 using JalteZa.Core.Deployment;
+using JalteZa.Core.ExecutionEngine;
+using JalteZa.Core.ExecutionEngine.Debugging;
+using JalteZa.Core.ExecutionEngine.Licensing;
+using JalteZa.Core.Hosting;
+using JalteZa.Core.Licensing.New.Attributes;
 using JalteZa.Core.Messaging;
 using JalteZa.Core.Messaging.Remoting;
+using JalteZa.Core.Models.Brivoron;
 using JalteZa.Core.Utilities;
 using JalteZa.Framework;
 using JalteZa.Licensing;
+using JalteZa.Components.Default;
+using JalteZa.Tests.Core.Models;
 using NUnit.Framework;
 
 namespace JalteZa.Tests.Core.Messaging
@@ -18,13 +26,15 @@ namespace JalteZa.Tests.Core.Messaging
     /// M8: exchanges of another process, reached over .NET Remoting through lme:// names; M12: the
     /// process bootstrap, which takes its settings from that server. The other process is the
     /// MessagingHost stand-in, the server-extension process, which serves MessagingServer on 127.0.0.1
-    /// and the licensing server, LocalMachineService and RemoteDeploymentObject on its IPC channel.
+    /// and the licensing server and engine, the debugging hub, LocalMachineService and
+    /// RemoteDeploymentObject on its IPC channel.
     /// </summary>
     [TestFixture]
     public class RemoteExchangeTests
     {
         private Process host;
         private IChannelReceiver served;
+        private readonly DirectoryInfo deployRoot = ModelTestSupport.NewFolder("host-deploy");
 
         [TestFixtureSetUp]
         public void StartServerProcess()
@@ -33,7 +43,8 @@ namespace JalteZa.Tests.Core.Messaging
             // the server process serves it while this fixture runs.
             served = (IChannelReceiver)ChannelServices.GetChannel("lic-ipc");
             if (served != null) served.StopListening(null);
-            ProcessStartInfo start = new ProcessStartInfo("mono", "MessagingHost.exe");
+            ProcessStartInfo start = new ProcessStartInfo("mono", "MessagingHost.exe "
+                + Constants.JalteZaServerExtensionsDefaultPortNumber + " \"" + deployRoot.FullName + "\"");
             start.WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory;
             start.UseShellExecute = false;
             start.RedirectStandardInput = true;
@@ -52,6 +63,7 @@ namespace JalteZa.Tests.Core.Messaging
                 if (!host.WaitForExit(10000)) host.Kill();
             }
             if (served != null) served.StartListening(null);
+            deployRoot.Delete(true);
             string data = Path.Combine(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ".."), "Data");
             foreach (string dir in new string[] { "MQConfig", "MQFileStorage", "MQWorkflowFileStorage" })
                 if (Directory.Exists(Path.Combine(data, dir))) Directory.Delete(Path.Combine(data, dir), true);
@@ -153,6 +165,73 @@ namespace JalteZa.Tests.Core.Messaging
             {
                 if (Directory.Exists(folder)) Directory.Delete(folder, true);
             }
+        }
+
+        [LicensedObject("Enterprise")]
+        public class LicensedMultiply : MultiplyComponent { }
+
+        [Test]
+        public void ServerProcessDeploysRefusesLicensedComponentsAndKeepsDebuggingHistory()
+        {
+            OutsideTestContext(DeployRunAndDebug);
+        }
+
+        private void DeployRunAndDebug()
+        {
+            CurrentProjectHolder.GetInstance().Project = ModelTestSupport.NewProcessProject("Shipping");
+            try
+            {
+                RemotingDeploymentServer server = new RemotingDeploymentServer();
+                server.NickName = "host";
+                server.IpAddress = "127.0.0.1";
+                InvalidReasonsList reasons = DeploymentHelper.RunDeployment(
+                    new AbstractDeploymentServer[] { server }, JalteZa.Tests.Core.Licensing.DeploymentTests.Zip("index.html", "shipping"), "Shipping");
+                Assert.AreEqual(0, reasons.GetInvalidReasons().Length);
+                Assert.AreEqual("shipping", File.ReadAllText(Path.Combine(Path.Combine(Path.Combine(deployRoot.FullName, "Release"), "Shipping"), "index.html")));
+            }
+            finally
+            {
+                CurrentProjectHolder.GetInstance().Project = null;
+            }
+
+            BrivoronProject licensed = ModelTestSupport.NewProcessProject("Licensed");
+            BrivoronModel model = new BrivoronModel();
+            ModelTestSupport.BuildMultiplyModel(model, new LicensedMultiply());
+            licensed.SetModelData(model, licensed.ProjectSetupData.Models[0]);
+            licensed.Save();
+            Exception refused = null;
+            try
+            {
+                new BrivoronExecutionEngine(licensed).Start(ModelTestSupport.Data("x", 5L));
+            }
+            catch (Exception e)
+            {
+                refused = e;
+            }
+            // the engine passes the failure on wrapped
+            while (refused != null && refused.InnerException != null) refused = refused.InnerException;
+            Assert.IsInstanceOf(typeof(LicensingException), refused, "the host's licensing engine refused the licensed component");
+
+            BrivoronProject traced = ModelTestSupport.NewSavedProcessProject("Traced", 2);
+            string serviceId = traced.ProjectSetupData.ServiceId;
+            DebuggingHub.GetLocalInstance().RegisterForServiceID(serviceId);
+            DebugInformationRepository debugger = DebugInformationRepository.GetInstance();
+            // DebuggingTests points this process's debugger at a sink of its own: it is pointed back at the hub
+            debugger.SetExecutionHistorySink("ipc://" + Constants.JalteZaServerExtensionIpcName + "/" + typeof(DebuggingHub).FullName);
+            debugger.TurnOnOption(DebuggingOption.ComponentExecution);
+            debugger.TurnOnDebugger();
+            try
+            {
+                Assert.AreEqual(10L, new BrivoronExecutionEngine(traced).Start(ModelTestSupport.Data("x", 5L))["y"]);
+            }
+            finally
+            {
+                debugger.TurnOffDebugger(true);
+                debugger.TurnOffOption(DebuggingOption.ComponentExecution);
+            }
+            ExecutionHistory[] history = DebuggingHub.GetLocalInstance().GetHistory(serviceId);
+            Assert.IsNotNull(history, "no history was kept for the run");
+            Assert.IsTrue(Array.Exists(history, delegate(ExecutionHistory h) { return h is ComponentExecutionHistory; }));
         }
 
         [Test]

@@ -83,12 +83,18 @@ namespace JalteZa.Tests.Core.Models
         /// <summary>start -> Target = Source * factor -> end, input x (long), output y (long).</summary>
         public static void BuildMultiplyModel(IComponentModel model, long factor)
         {
+            MultiplyComponent multiply = new MultiplyComponent();
+            multiply.Factor = factor;
+            BuildMultiplyModel(model, multiply);
+        }
+
+        /// <summary>start -> the given multiply step -> end, input x (long), output y (long).</summary>
+        public static void BuildMultiplyModel(IComponentModel model, MultiplyComponent multiply)
+        {
             model.ValidationSuspend();
             model.InputData.Add(new DataDefinition("x", typeof(long)));
             model.OutputData.Add(new DataDefinition("y", typeof(long)));
             StartComponent start = new StartComponent();
-            MultiplyComponent multiply = new MultiplyComponent();
-            multiply.Factor = factor;
             EndComponent end = new EndComponent();
             model.AddComponent(start);
             model.AddComponent(multiply);
