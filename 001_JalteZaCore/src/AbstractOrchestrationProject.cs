@@ -319,8 +319,9 @@ namespace JalteZa.Core {
             get {
                 // The deployment info is read once and cached. CreateDeploymentInfo is called only
                 // to learn the concrete type to read; a project type without one (null) has none.
-                if (deploymentObject == null && CreateDeploymentInfo() != null) {
-                    deploymentObject = ProjectSetupData.GetDeploymentInfo(this, CreateDeploymentInfo().GetType());
+                object prototype = deploymentObject == null ? CreateDeploymentInfo() : null;
+                if (prototype != null) {
+                    deploymentObject = ProjectSetupData.GetDeploymentInfo(this, prototype.GetType());
                 }
                 return deploymentObject;
             }

@@ -55,18 +55,7 @@ namespace JalteZa.Framework
         {
             if (!(defType is DefinedEnumType))
                 throw new ArgumentException("defType argument must be DefinedEnumType");
-            CodeTypeDeclaration enumDataHandler = new CodeTypeDeclaration();
-            enumDataHandler.IsClass = true;
-            enumDataHandler.Name = defType.TypeName + "DataHandler";
-            enumDataHandler.Attributes = MemberAttributes.Public;
-            foreach (string handlerBase in HandlerBaseClasses)
-                enumDataHandler.BaseTypes.Add(new CodeTypeReference(handlerBase));
-
-            enumDataHandler.Members.Add(CreateDataTypeProp(defType));
-            enumDataHandler.Members.Add(CreateCreateNewMethod(true));
-            enumDataHandler.Members.Add(CreateCanConvertFromMethod(defType, addCastDownConvertion));
-
-            return enumDataHandler;
+            return CreateHandlerDeclaration(defType, addCastDownConvertion);
         }
     }
 }

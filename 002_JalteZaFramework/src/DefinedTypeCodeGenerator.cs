@@ -206,6 +206,26 @@ namespace JalteZa.Framework
             return method;
         }
 
+        /// <summary>The data handler class of a defined type: its DataType, CreateNew and CanConvertFrom.</summary>
+        protected CodeTypeDeclaration CreateHandlerDeclaration(DefinedType defType, bool addDownCastConvertion)
+        {
+            CodeTypeDeclaration contDataHandler = new CodeTypeDeclaration();
+            contDataHandler.IsClass = true;
+            // The handler name is TypeName plus "DataHandler", for example Order becomes
+            // OrderDataHandler.
+            contDataHandler.Name = defType.TypeName + "DataHandler";
+            contDataHandler.Attributes = MemberAttributes.Public;
+            // The order of the bases matters: the class must come before the interface in C#.
+            foreach (string handlerBase in HandlerBaseClasses)
+                contDataHandler.BaseTypes.Add(new CodeTypeReference(handlerBase));
+
+            contDataHandler.Members.Add(CreateDataTypeProp(defType));
+            contDataHandler.Members.Add(CreateCreateNewMethod(defType is DefinedEnumType));
+            contDataHandler.Members.Add(CreateCanConvertFromMethod(defType, addDownCastConvertion));
+
+            return contDataHandler;
+        }
+
         protected CodeMemberMethod CreateCreateNewMethod(bool isEnum)
         {
             CodeMemberMethod method = new CodeMemberMethod();

@@ -71,10 +71,7 @@ namespace JalteZa.Framework
 
 		private static void Copy(Stream from, Stream to)
 		{
-			byte[] buffer = new byte[4096];
-			int read;
-			while ((read = from.Read(buffer, 0, buffer.Length)) > 0)
-				to.Write(buffer, 0, read);
+			from.CopyTo(to);
 			to.Flush();
 		}
 	}

@@ -48,12 +48,7 @@ namespace JalteZa.Framework
 
 			using (Stream input = assembly.GetManifestResourceStream(found))
 			using (FileStream output = new FileStream(target, FileMode.Create, FileAccess.Write))
-			{
-				byte[] buffer = new byte[8192];
-				int read;
-				while ((read = input.Read(buffer, 0, buffer.Length)) > 0)
-					output.Write(buffer, 0, read);
-			}
+				input.CopyTo(output);
 			return new FileInfo(target);
 		}
 	}

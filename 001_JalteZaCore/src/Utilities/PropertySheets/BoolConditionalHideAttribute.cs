@@ -1,5 +1,4 @@
 using System;
-using System.Reflection;
 using JalteZa.Framework.Translation;
 
 namespace JalteZa.Core.Utilities.PropertySheets
@@ -31,14 +30,7 @@ namespace JalteZa.Core.Utilities.PropertySheets
         /// <returns>bool value of methodIsHidden</returns>
         public override bool IsHidden(object editingObject)
         {
-            // Static and non-public properties are also found, and the name is matched
-            // case-sensitively.
-            PropertyInfo realPropertyInfo = editingObject.GetType().GetProperty(fieldName, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static);
-
-            if (realPropertyInfo == null)
-                throw new Exception(Translate.This("the method that gets the hide value is not valid") + " : " + this.fieldName);
-
-            object o = realPropertyInfo.GetValue(editingObject, null);
+            object o = GetPropertyValue(editingObject, fieldName);
             // A property that is missing or not returning a bool throws rather than leaving the
             // member visible.
             if (!(o is bool))

@@ -17,7 +17,7 @@ namespace JalteZa.Core.Utilities.PropertySheets
 
         public override bool IsHidden(object editingObject)
         {
-            return HideIfValueIsAttribute.GetPropertyValue(editingObject, propertyName) == null;
+            return GetPropertyValue(editingObject, propertyName) == null;
         }
 
         /// <summary>

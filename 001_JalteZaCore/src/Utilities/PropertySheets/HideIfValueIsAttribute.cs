@@ -1,6 +1,4 @@
 using System;
-using System.Reflection;
-using JalteZa.Framework.Translation;
 
 namespace JalteZa.Core.Utilities.PropertySheets
 {
@@ -19,19 +17,6 @@ namespace JalteZa.Core.Utilities.PropertySheets
         {
             this.propertyName = propertyName;
             this.value = value;
-        }
-
-        /// <summary>
-        /// Reads the named property of the editing object, as BoolConditionalHideAttribute does.
-        /// </summary>
-        internal static object GetPropertyValue(object editingObject, string propertyName)
-        {
-            PropertyInfo realPropertyInfo = editingObject.GetType().GetProperty(propertyName, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static);
-
-            if (realPropertyInfo == null)
-                throw new Exception(Translate.This("the method that gets the hide value is not valid") + " : " + propertyName);
-
-            return realPropertyInfo.GetValue(editingObject, null);
         }
 
         public override bool IsHidden(object editingObject)

@@ -21,7 +21,7 @@ namespace JalteZa.Core.Utilities.PropertySheets
 
         public override bool IsHidden(object editingObject)
         {
-            return !object.Equals(HideIfValueIsAttribute.GetPropertyValue(editingObject, propertyName), value);
+            return !object.Equals(GetPropertyValue(editingObject, propertyName), value);
         }
 
         /// <summary>
