@@ -130,6 +130,7 @@ namespace AspNetHostStandIn
             Request request = new Request(verb, path, query, headers, body, output, response);
             HttpRuntime.ProcessRequest(request);
             request.Done.WaitOne(TimeSpan.FromSeconds(60));
+            response.Headers = request.ResponseHeaders.ToArray();
             response.Body = output.ToArray();
             return response;
         }
@@ -142,7 +143,8 @@ namespace AspNetHostStandIn
         private readonly string[] headers;
         private readonly byte[] body;
         private readonly Response response;
-        private readonly System.Collections.Generic.List<string> responseHeaders = new System.Collections.Generic.List<string>();
+        /// <summary>The response's headers, each name followed by its value.</summary>
+        public readonly System.Collections.Generic.List<string> ResponseHeaders = new System.Collections.Generic.List<string>();
         public readonly ManualResetEvent Done = new ManualResetEvent(false);
 
         private readonly MemoryStream output;
@@ -215,9 +217,8 @@ namespace AspNetHostStandIn
 
         public override void SendUnknownResponseHeader(string name, string value)
         {
-            responseHeaders.Add(name);
-            responseHeaders.Add(value);
-            response.Headers = responseHeaders.ToArray();
+            ResponseHeaders.Add(name);
+            ResponseHeaders.Add(value);
         }
 
         public override void EndOfRequest()

@@ -153,8 +153,7 @@ namespace EnsemblePortalStandIn
                 UserOf(r);
                 RequireGroup(V(r, "groupName"));
                 RequirePermissionExists(V(r, "permissionName"));
-                List<string> list;
-                if (!groupPermissions.TryGetValue(V(r, "groupName"), out list)) groupPermissions[V(r, "groupName")] = list = new List<string>();
+                List<string> list = ListFor(groupPermissions, V(r, "groupName"));
                 if (!list.Contains(V(r, "permissionName"))) list.Add(V(r, "permissionName"));
                 return null;
             };
@@ -479,7 +478,7 @@ namespace EnsemblePortalStandIn
 
         private XElement FindUser(string field, string value)
         {
-            return value == null ? null : users.FirstOrDefault(u => string.Equals(V(u, field), value, StringComparison.OrdinalIgnoreCase));
+            return Find(users, field, value);
         }
 
         private static XElement Find(IEnumerable<XElement> list, string field, string value)

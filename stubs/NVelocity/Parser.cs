@@ -192,7 +192,7 @@ namespace NVelocity
                 ExpectClose();
                 SkipLineEnd(alone);
                 f.Body = ParseBlock(true);
-                ExpectEnd();
+                ExpectEnd("Missing #end");
                 return f;
             }
             // if
@@ -219,10 +219,7 @@ namespace NVelocity
                 {
                     SkipLineEnd(branchAlone);
                     node.ElseBlock = ParseBlock(true);
-                    bool endAlone = LineStartBlank();
-                    if (DirectiveAt(pos) != "end") throw Error("#else must be closed by #end");
-                    SkipDirectiveName();
-                    SkipLineEnd(endAlone);
+                    ExpectEnd("#else must be closed by #end");
                     return node;
                 }
                 else
@@ -240,10 +237,10 @@ namespace NVelocity
             return i < 0 || text[i] == '\n';
         }
 
-        private void ExpectEnd()
+        private void ExpectEnd(string missing)
         {
             bool alone = LineStartBlank();
-            if (DirectiveAt(pos) != "end") throw Error("Missing #end");
+            if (DirectiveAt(pos) != "end") throw Error(missing);
             SkipDirectiveName();
             SkipLineEnd(alone);
         }
