@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Runtime.Remoting.Channels;
-using System.Threading;
 using JalteZa.Core;
 using JalteZa.Core.Deployment;
 using JalteZa.Core.ExecutionEngine;
@@ -69,31 +68,10 @@ namespace JalteZa.Tests.Core.Messaging
                 if (Directory.Exists(Path.Combine(data, dir))) Directory.Delete(Path.Combine(data, dir), true);
         }
 
-        /// <summary>
-        /// Runs the calls on a thread that does not carry the test runner's call context, which
-        /// would travel with each remoting call and holds objects the server cannot reach.
-        /// </summary>
-        private static void OutsideTestContext(ThreadStart calls)
-        {
-            Exception failure = null;
-            Thread thread;
-            using (ExecutionContext.SuppressFlow())
-            {
-                thread = new Thread(delegate()
-                {
-                    try { calls(); }
-                    catch (Exception e) { failure = e; }
-                });
-                thread.Start();
-            }
-            thread.Join();
-            if (failure != null) throw new Exception(failure.Message, failure);
-        }
-
         [Test]
         public void MessagesArePutAndTakenInAnotherProcess()
         {
-            OutsideTestContext(PutAndTake);
+            ModelTestSupport.OutsideTestContext(PutAndTake);
         }
 
         private static void PutAndTake()
@@ -116,7 +94,7 @@ namespace JalteZa.Tests.Core.Messaging
         [Test]
         public void ListenerReceivesMatchingMessagesPutInTheOtherProcess()
         {
-            OutsideTestContext(Listen);
+            ModelTestSupport.OutsideTestContext(Listen);
         }
 
         private static void Listen()
@@ -147,7 +125,7 @@ namespace JalteZa.Tests.Core.Messaging
         [Test]
         public void ServerProcessServesMachineSettingsLicensingAndDeployment()
         {
-            OutsideTestContext(CallServerProcess);
+            ModelTestSupport.OutsideTestContext(CallServerProcess);
         }
 
         private static void CallServerProcess()
@@ -173,7 +151,7 @@ namespace JalteZa.Tests.Core.Messaging
         [Test]
         public void ServerProcessDeploysRefusesLicensedComponentsAndKeepsDebuggingHistory()
         {
-            OutsideTestContext(DeployRunAndDebug);
+            ModelTestSupport.OutsideTestContext(DeployRunAndDebug);
         }
 
         private void DeployRunAndDebug()
@@ -215,20 +193,9 @@ namespace JalteZa.Tests.Core.Messaging
             BrivoronProject traced = ModelTestSupport.NewSavedProcessProject("Traced", 2);
             string serviceId = traced.ProjectSetupData.ServiceId;
             DebuggingHub.GetLocalInstance().RegisterForServiceID(serviceId);
-            DebugInformationRepository debugger = DebugInformationRepository.GetInstance();
             // DebuggingTests points this process's debugger at a sink of its own: it is pointed back at the hub
-            debugger.SetExecutionHistorySink("ipc://" + Constants.JalteZaServerExtensionIpcName + "/" + typeof(DebuggingHub).FullName);
-            debugger.TurnOnOption(DebuggingOption.ComponentExecution);
-            debugger.TurnOnDebugger();
-            try
-            {
-                Assert.AreEqual(10L, new BrivoronExecutionEngine(traced).Start(ModelTestSupport.Data("x", 5L))["y"]);
-            }
-            finally
-            {
-                debugger.TurnOffDebugger(true);
-                debugger.TurnOffOption(DebuggingOption.ComponentExecution);
-            }
+            DebugInformationRepository.GetInstance().SetExecutionHistorySink("ipc://" + Constants.JalteZaServerExtensionIpcName + "/" + typeof(DebuggingHub).FullName);
+            DebuggingTests.RunWithDebugger(new BrivoronExecutionEngine(traced));
             ExecutionHistory[] history = DebuggingHub.GetLocalInstance().GetHistory(serviceId);
             Assert.IsNotNull(history, "no history was kept for the run");
             Assert.IsTrue(Array.Exists(history, delegate(ExecutionHistory h) { return h is ComponentExecutionHistory; }));
@@ -237,7 +204,7 @@ namespace JalteZa.Tests.Core.Messaging
         [Test]
         public void BootstrapPollsApplyConfigurationAndLogLevelPostedOnTheServer()
         {
-            OutsideTestContext(PollServer);
+            ModelTestSupport.OutsideTestContext(PollServer);
         }
 
         private static void PollServer()

@@ -155,7 +155,6 @@ namespace JalteZa.Tests.Core.Messaging
         public void ReliableExchangeRetriesAndThenForgetsTheDeliveredMessage()
         {
             FailsOnceTarget target = new FailsOnceTarget();
-            MessageExchangeFactory.SetOverrideMessageExchange(prefix + "flaky", target);
             config.AddExchangeConfiguration(new ReliableExchangeConfiguration(prefix + "reliable", false, true, KeyGenerationStrategy.Guid,
                 prefix + "flaky", prefix + "store-retry", prefix + "store-errors", 3, TimeSpan.FromSeconds(1)));
             MessageExchangeFactory.AddConfiguration(config);

@@ -45,49 +45,40 @@ namespace JalteZa.Tests.Core.Models
         private int TracedRun(BrivoronExecutionEngine engine)
         {
             lock (received) received.Clear();
-            Exception failure = null;
             // run as a caller outside the test runner: its call context, which would travel with each
             // remoting call to the sink (also from the debugger's sending thread), holds objects the sink cannot reach
-            Thread caller;
-            using (ExecutionContext.SuppressFlow())
+            ModelTestSupport.OutsideTestContext(delegate()
             {
-                caller = new Thread(delegate()
+                DebugInformationRepository debugger = DebugInformationRepository.GetInstance();
+                // the channel may take a moment to listen after it is registered
+                string sink = "ipc://" + Constants.JalteZaServerExtensionIpcName + "/" + typeof(LocalExecutionHistorySink).FullName;
+                int tries = 0;
+                while (!debugger.SetExecutionHistorySink(sink))
                 {
-                    try
-                    {
-                        DebugInformationRepository debugger = DebugInformationRepository.GetInstance();
-                        // the channel may take a moment to listen after it is registered
-                        string sink = "ipc://" + Constants.JalteZaServerExtensionIpcName + "/" + typeof(LocalExecutionHistorySink).FullName;
-                        int tries = 0;
-                        while (!debugger.SetExecutionHistorySink(sink))
-                        {
-                            if (++tries == 50)
-                                throw new Exception("the history sink was not reached");
-                            Thread.Sleep(100);
-                        }
-                        debugger.TurnOnOption(DebuggingOption.ComponentExecution);
-                        debugger.TurnOnDebugger();
-                        try
-                        {
-                            Assert.AreEqual(10L, engine.Start(ModelTestSupport.Data("x", 5L))["y"]);
-                        }
-                        finally
-                        {
-                            debugger.TurnOffDebugger(true);
-                            debugger.TurnOffOption(DebuggingOption.ComponentExecution);
-                        }
-                    }
-                    catch (Exception e)
-                    {
-                        failure = e;
-                    }
-                });
-                caller.Start();
-            }
-            caller.Join();
-            if (failure != null)
-                throw new Exception(failure.Message, failure);
+                    if (++tries == 50)
+                        throw new Exception("the history sink was not reached");
+                    Thread.Sleep(100);
+                }
+                RunWithDebugger(engine);
+            });
             lock (received) return received.Count;
+        }
+
+        /// <summary>Runs the engine (x = 5 gives y = 10) with the debugger on, tracing each component's execution.</summary>
+        internal static void RunWithDebugger(BrivoronExecutionEngine engine)
+        {
+            DebugInformationRepository debugger = DebugInformationRepository.GetInstance();
+            debugger.TurnOnOption(DebuggingOption.ComponentExecution);
+            debugger.TurnOnDebugger();
+            try
+            {
+                Assert.AreEqual(10L, engine.Start(ModelTestSupport.Data("x", 5L))["y"]);
+            }
+            finally
+            {
+                debugger.TurnOffDebugger(true);
+                debugger.TurnOffOption(DebuggingOption.ComponentExecution);
+            }
         }
 
         [Test]

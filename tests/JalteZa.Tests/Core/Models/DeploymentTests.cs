@@ -58,15 +58,11 @@ namespace JalteZa.Tests.Core.Models
             DirectoryInfo site = ModelTestSupport.NewFolder("site");
             foreach (FileInfo file in project.MainFile.Directory.GetFiles())
                 file.CopyTo(Path.Combine(site.FullName, file.Name));
-            DirectoryInfo bin = site.CreateSubdirectory("bin");
-            foreach (string library in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "*.dll"))
-                File.Copy(library, Path.Combine(bin.FullName, Path.GetFileName(library)));
             BrivoronWebserviceGenerator.Generate(project, site.FullName, "CalculatorService", "Calculate", project.MainFile.Name,
                 "Orders.Services", "http://localhost/calculator", "CalculatorResult", false, false);
             ResourceUtilities.CopyResourceToDirectory(site, typeof(BrivoronProject), "web.config", "web.config");
 
-            AspNetHost web = new AspNetHost(site.FullName);
-            web.Start();
+            AspNetHost web = ModelTestSupport.Serve(site);
             try
             {
                 string reply = ModelTestSupport.CallSoap(web.BaseUrl + "/CalculatorService.asmx", "http://localhost/calculator", "Calculate", "<x>5</x>");

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.IO;
 using System.Net;
+using System.Threading;
 using AspNetHostStandIn;
 using JalteZa.Components.Default;
 using JalteZa.Core;
@@ -53,6 +54,27 @@ namespace JalteZa.Tests.Core.Models
             return client.UploadString(url,
                 "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\">" +
                 "<soap:Body><" + method + " xmlns=\"" + ns + "\">" + parameters + "</" + method + "></soap:Body></soap:Envelope>");
+        }
+
+        /// <summary>
+        /// Runs the calls on a thread that does not carry the test runner's call context, which
+        /// would travel with each remoting call and holds objects the server cannot reach.
+        /// </summary>
+        public static void OutsideTestContext(ThreadStart calls)
+        {
+            Exception failure = null;
+            Thread thread;
+            using (ExecutionContext.SuppressFlow())
+            {
+                thread = new Thread(delegate()
+                {
+                    try { calls(); }
+                    catch (Exception e) { failure = e; }
+                });
+                thread.Start();
+            }
+            thread.Join();
+            if (failure != null) throw new Exception(failure.Message, failure);
         }
 
         public static DirectoryInfo NewFolder(string prefix)

@@ -160,12 +160,7 @@ namespace JalteZa.Tests.Core.Models
             WorkStatusServiceFactory.Setup(new OrchestrationData());
         }
 
-        [SetUp]
-        public void SetUp()
-        {
-            SetUp(new ApprovalTask());
-        }
-
+        /// <summary>A saved workflow project: start -> the task -> end on "approved" or "rejected".</summary>
         private void SetUp(ApprovalTask task)
         {
             ModelTestSupport.NewProcessProject("Init");
@@ -205,25 +200,33 @@ namespace JalteZa.Tests.Core.Models
             return WorkQueueFactory.GetQueue().GetItem(null, ids[0]);
         }
 
+        /// <summary>Waits up to 10 seconds for the workflow to leave its tasks; gives how many still wait.</summary>
+        private static int TasksLeft(string trackingId)
+        {
+            for (int i = 0; i < 100 && WorkQueueFactory.GetQueue().GetCurrentWorkflowTaskIDs(null, trackingId).Length > 0; i++)
+                Thread.Sleep(100);
+            return WorkQueueFactory.GetQueue().GetCurrentWorkflowTaskIDs(null, trackingId).Length;
+        }
+
         [Test]
         public void WorkflowWaitsAtTheTaskAndEndsWhenItIsAnswered()
         {
+            SetUp(new ApprovalTask());
             string trackingId = engine.Start(ModelTestSupport.Data("amount", 250L));
 
             WorkQueueItem item = WaitingTask(trackingId);
             Assert.AreEqual("clerk", item.Data["assignedTo"]);
 
             engine.ReturnFromWorkflow(item.WorkflowTaskID, trackingId, item.Data, item.Component, "approved", item.Context);
-            for (int i = 0; i < 100 && WorkQueueFactory.GetQueue().GetCurrentWorkflowTaskIDs(null, trackingId).Length > 0; i++)
-                Thread.Sleep(100);
 
-            Assert.AreEqual(0, WorkQueueFactory.GetQueue().GetCurrentWorkflowTaskIDs(null, trackingId).Length);
+            Assert.AreEqual(0, TasksLeft(trackingId));
             Assert.AreEqual("approved", item.Data["decision"]);
         }
 
         [Test]
         public void WorkflowDeploymentIsServedAndStartsAWorkflow()
         {
+            SetUp(new ApprovalTask());
             WorkflowDeploymentInfo info = (WorkflowDeploymentInfo)project.DeploymentInfoObject;
             info.ServiceName = "ApprovalStarter";
             info.MethodName = "Begin";
@@ -255,16 +258,15 @@ namespace JalteZa.Tests.Core.Models
             Assert.AreEqual(item.WorkflowTaskID, item.Data["timedTask"], "the timeout is asked for the task");
 
             engine.ProcessTimeoutsAndEscalations();
-            for (int i = 0; i < 100 && WorkQueueFactory.GetQueue().GetCurrentWorkflowTaskIDs(null, trackingId).Length > 0; i++)
-                Thread.Sleep(100);
 
-            Assert.AreEqual(0, WorkQueueFactory.GetQueue().GetCurrentWorkflowTaskIDs(null, trackingId).Length);
+            Assert.AreEqual(0, TasksLeft(trackingId));
             Assert.AreEqual("expired", item.Data["decision"]);
         }
 
         [Test]
         public void StartAndReturnAllIDsStartsThePrimaryModel()
         {
+            SetUp(new ApprovalTask());
             TrackingIDProcessIDResultHolder ids = engine.StartAndReturnAllIDs(ModelTestSupport.Data("amount", 10L));
 
             Assert.IsNotNull(WaitingTask(ids.WorkflowTrackingID));
