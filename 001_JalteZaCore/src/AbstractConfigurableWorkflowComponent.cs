@@ -63,9 +63,9 @@ namespace JalteZa.Core
             base.WriteToStream(info);
             // Escalations still marked -1 get a unique ID before the array is written. Each
             // FindNextSeqenceNumber call sees the IDs assigned earlier in this loop, so two new
-            // escalations never share an ID. The loop reads the field directly and fails if
+            // escalations never share an ID. The loop reads the field directly and skips it when
             // _escalationStructure is null.
-            foreach (EscalationDataType type in _escalationStructure)
+            foreach (EscalationDataType type in _escalationStructure ?? new EscalationDataType[0])
             {
                 if (type.SequenceID == -1)
                 {
