@@ -197,7 +197,7 @@ namespace JalteZa.Core
         if(info.ContainsValue("ProfileName"))
           profileName = (ProfileDefinitionHolder)info.GetValue("ProfileName", typeof(ProfileDefinitionHolder));
         if(info.ContainsValue("Mapping"))
-          profileValues = (DataMappingCollection)info.GetValue("Mapping", typeof(DataDefinitionCollection));
+          profileValues = (DataMappingCollection)info.GetValue("Mapping", typeof(DataMappingCollection));
 				
 			}
 		}
