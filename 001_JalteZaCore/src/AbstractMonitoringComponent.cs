@@ -69,9 +69,9 @@ namespace JalteZa.Core
 			//USE THIS TO MAKE SURE IF THE EXECUTION TAKES TOO LONG IT STOPS...
 			while (true)
 			{
-				// Polls the shared field set by the sandbox; a check that returns null keeps
-				// polling until the timeout.
-				if (sandbox.Result != null)
+				// Polls the shared field set by the sandbox; a check that returns null ends
+				// the wait once the worker thread has finished.
+				if (sandbox.Result != null || thread.Join(0))
 				{
 					result = sandbox.Result;
 					break;
