@@ -341,10 +341,10 @@ namespace JalteZa.Core
 			}
 
 			// With no outgoing link the run hands over to a trigger found for the path; this
-			// passes _disabledPath even when an override was given.
+			// passes the chosen path, including any override.
 			if (GetNextComponentLinks(path) == null || GetNextComponentLinks(path).Length == 0) 
 			{
-				comps.Add(MultiPathProcessComponentExecutionDelegate.FindTriggerForComponent(data,this,_disabledPath));
+				comps.Add(MultiPathProcessComponentExecutionDelegate.FindTriggerForComponent(data,this,path));
 			} 
 			else 
 			{
