@@ -286,14 +286,14 @@ namespace JalteZa.Core
                     throw new Exception("Response to process by name of " + resultPathName + " is not found");
                 }
 
-                // A null payload on a response that expects data matches no branch and ends at the
-                // final null return.
+                // A null payload on a response that expects data is an error.
                 if (m.PayLoad == null)
                 {
                     if (response.EmptyMessage)
                     {
                         return response.PathName;
                     }
+                    throw new Exception("Response to process by name of " + resultPathName + " expected data of type " + response.PayloadDataType + " but found no payload");
                 }
                 else
                 {
