@@ -70,7 +70,8 @@ namespace JalteZa.Core
             }
             else 
             {
-                if(this[trackingId] != component) trackingId = CreateTrackingId();
+                IOrchestrationComponent holder = this[trackingId];
+                if(holder != null && holder != component) trackingId = CreateTrackingId();
             }
             // Older padded ids are rewritten into the URL-safe form before registering.
             if (trackingId[trackingId.Length - 1] == '=') trackingId = MakeUrlSafeBase64(trackingId);
