@@ -119,7 +119,7 @@ namespace CreateVirtualDirectoryLib
 				{
 					return DirectoryEntry.Exists(IISPath);
 				}
-				catch{ return false; }
+				catch{ throw; }
 			} 
 		} 
 } 
