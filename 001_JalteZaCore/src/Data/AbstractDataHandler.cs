@@ -284,9 +284,9 @@ namespace JalteZa.Core.Data
 								ParseDefForType(subDef, allHandlers, inst, isArray, output, recursiveLevel + 1);
 							}
 							
-							// Compares the element type. This assumes internalDef.DataType is an
-							// array type; otherwise it yields null and takes the else path.
-							if (internalDef.DataType.GetElementType() == DataType) {
+							// Compares the item type. For definitions, DataType is the item type
+							// and IsArray marks the array.
+							if (internalDef.DataType == DataType) {
 								output.Add(def.Name + "." + internalDef.Name + "[]");
 							} else {	
 								// Add .[*]
