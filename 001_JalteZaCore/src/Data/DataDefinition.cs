@@ -161,7 +161,8 @@ namespace JalteZa.Core.Data
         public object DefaultValue
         {
             // The stored ArrayList goes back out as a typed array. Its element type comes from the
-            // first item, so a list holding the ints 1 and 2 gives int[]; an empty list gives an
+            // items when they all share one type, so a list holding the ints 1 and 2 gives int[];
+            // otherwise dataType is used if every item fits it, else object. An empty list gives an
             // array of dataType.
             get 
             {
@@ -170,7 +171,7 @@ namespace JalteZa.Core.Data
                 if (list != null && this.dataType != typeof(ArrayList))
                 {
                     if (list.Count != 0)
-                        return list.ToArray(list[0].GetType());
+                        return list.ToArray(GetListElementType(list));
                     else
                         return list.ToArray(this.dataType);
                 }
@@ -194,6 +195,32 @@ namespace JalteZa.Core.Data
                 }
                 IsValid(true);
             }
+        }
+
+        private Type GetListElementType(ArrayList list)
+        {
+            Type first = (list[0] == null) ? null : list[0].GetType();
+            bool same = (first != null);
+            foreach (object item in list)
+                if (item == null || item.GetType() != first)
+                    same = false;
+            if (same)
+                return first;
+
+            if (this.dataType != null)
+            {
+                bool fits = true;
+                foreach (object item in list)
+                {
+                    if (item == null
+                        ? (this.dataType.IsValueType && Nullable.GetUnderlyingType(this.dataType) == null)
+                        : !this.dataType.IsInstanceOfType(item))
+                        fits = false;
+                }
+                if (fits)
+                    return this.dataType;
+            }
+            return typeof(object);
         }
 
         [PropertyIndex(5)]
