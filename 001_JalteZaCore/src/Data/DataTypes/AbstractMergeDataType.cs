@@ -425,7 +425,7 @@ namespace JalteZa.Core.Data.DataTypes {
 
             if (data == null || data.Length == 0) return data;
 
-            string processedData = Regex.Replace(data, "<a.*?href=", "<a href="
+            string processedData = Regex.Replace(data, "<a\\s[^>]*?href=", "<a href="
             , RegexOptions.IgnoreCase | RegexOptions.Singleline);
 
             return processedData;
@@ -562,6 +562,7 @@ namespace JalteZa.Core.Data.DataTypes {
 
         public IMergeField GetMergeField(string id) {
 
+            if (MergeFields == null) return null;
             foreach (IMergeField f in MergeFields) {
                 if (f.ID.ToString().Equals(id))
                     return f;
