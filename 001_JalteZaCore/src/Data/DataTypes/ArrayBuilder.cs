@@ -357,6 +357,8 @@ namespace JalteZa.Core.Data.DataTypes
 				if (data.Exists(varName))
 				{
 					object retVal = data[varName];
+					if (retVal == null)
+						continue;
 					// A variable that holds an array adds each of its elements, so the result is
 					// flattened one level.
 					if (retVal.GetType().IsArray)
