@@ -76,9 +76,9 @@ namespace JalteZa.Core.Data.DataTypes
 			}
 			if ( ex.UseArrayMappingModel )
 			{
-				// This assumes MappingModel is non-null when the array mapping is enabled. At run
+				// MappingModel can be null when the array mapping is enabled. At run
 				// time the getter does not create one.
-				if (!string.IsNullOrEmpty(ex.MappingModel.MappingDefinition.ObjectMapping.DiagramImageFileName))
+				if (ex.MappingModel != null && !string.IsNullOrEmpty(ex.MappingModel.MappingDefinition.ObjectMapping.DiagramImageFileName))
 					entries.Add(new DictionaryEntry(Translate.This("Array Mapping Model"),
 						string.Format("<img src=\"images/{0}\" alt=\"Mapping diagram\"/>",
 						ex.MappingModel.MappingDefinition.ObjectMapping.DiagramImageFileName)));
@@ -89,8 +89,8 @@ namespace JalteZa.Core.Data.DataTypes
 
             if (ex.UseModelForArrayValues)
             {
-                // FetchModel can be null even with the option on, and ToString would then throw.
-                entries.Add(new DictionaryEntry(Translate.This("Use Model For Array Values"), ex.FetchModel.ToString()));
+                // FetchModel can be null even with the option on; it is then shown as empty.
+                entries.Add(new DictionaryEntry(Translate.This("Use Model For Array Values"), Convert.ToString(ex.FetchModel)));
 
                 if (ex.UseCaching)
                 {
