@@ -114,9 +114,9 @@ namespace JalteZa.Core.Data.DataTypes
                                 proc.StartInfo.FileName = file;
                                 proc.Start();
 
-                                // Retries the read every second until it succeeds, with no limit;
-                                // the editor blocks meanwhile.
-                                Thread.Sleep(2000);
+                                // Once the user confirms editing is finished, retries the read every
+                                // second until it succeeds, with no limit; the editor blocks meanwhile.
+                                MessageBox.Show(Translate.This("Click OK when you have finished editing and saved the file."), Translate.This("Edit File"), MessageBoxButtons.OK);
                                 while (true)
                                 {
                                     try
