@@ -44,14 +44,16 @@ namespace JalteZa.Core.Data.DataTypes
             for (Time nextTime = new Time(0, 0, 0); nextTime.Hour < 24; nextTime = nextTime.AddTimeSpan(Interval))
             {
                 runTimes.Add(nextTime);
+                // With a zero Interval nextTime never changes, so only midnight is returned.
+                if (Interval == TimeSpan.Zero) break;
             }
 
             return runTimes.ToArray();
         }
 
         /// <summary>
-        /// Both checks keep GetAllRuntimes finite and meaningful: a zero interval would loop
-        /// forever, and 24 hours or more would only ever yield midnight.
+        /// Both checks keep GetAllRuntimes meaningful: a zero interval or one of 24 hours or more
+        /// would only ever yield midnight.
         /// </summary>
         protected override global::JalteZa.Framework.InvalidReason[] RunValidation()
         {

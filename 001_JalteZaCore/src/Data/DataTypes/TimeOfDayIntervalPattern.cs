@@ -73,8 +73,8 @@ namespace JalteZa.Core.Data.DataTypes
             {
                 runTimes.Add(nextTime);
 
-                // With a zero Interval nextTime never changes and the loop never ends, so the zero
-                // check in validation has to pass first.
+                // With a zero Interval nextTime never changes, so only StartTime is returned.
+                if (Interval == TimeSpan.Zero) break;
                 nextTime = nextTime.AddTimeSpan(Interval);
                 // EndTime itself is included; for example 08:00 to 09:00 every 30 minutes gives
                 // 08:00, 08:30 and 09:00.
