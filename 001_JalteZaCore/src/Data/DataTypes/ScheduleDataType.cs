@@ -46,7 +46,7 @@ namespace JalteZa.Core.Data.DataTypes
                         {
                             foreach (Time currentDayPatternTime in currentTimePattern.GetAllRuntimes())
                             {
-                                if (i > 0 || (currentDayPatternTime.CompareTo(currentTime))>0)
+                                if (currentDayPatternTime != null && (i > 0 || (currentDayPatternTime.CompareTo(currentTime))>0))
                                     AllScheduledSlots.Add(currentDayPatternTime.ToDateTime(currentDate));
                             }
                         }

@@ -46,7 +46,7 @@ namespace JalteZa.Core.Data.DataTypes
             { 
                 // The comparison is strictly greater, so a run time equal to baseTime is skipped;
                 // null means nothing is left today.
-                if (time.CompareTo(baseTime) > 0) return time;
+                if (time != null && time.CompareTo(baseTime) > 0) return time;
             }
 
             return null;
