@@ -147,7 +147,7 @@ namespace JalteZa.Core.Data
 				if (log.IsDebugEnabled)
 					log.LogDebug(null, "getting from temp reference");
 				return tempReference;
-			} else if (id == null || typeName == null)
+			} else if (isDirty || id == null || typeName == null)
 				return null;
 			else
 			{

@@ -631,13 +631,15 @@ namespace JalteZa.Core.Data {
 									if(lastObject.GetType().IsArray || lastObject is ExternalArrayReference) {
 										throw new ReadOnlyPropertyException(Translate.This("you cannot set an arrays contents through this mechanism"));
 									} else {
-										// The external value is marked dirty before the object is
-										// unwrapped, because the property below changes the object
+										// The external value is marked dirty after the object is
+										// unwrapped (a dirty reference with no value reads as
+										// unset), because the property below changes the object
 										// and not the reference, so the next commit still writes
 										// it out.
 										if(lastObject is ExternalReference) {
-											((ExternalReference)lastObject).SetDirty();
-											lastObject = ((ExternalReference) lastObject).Get();
+											ExternalReference reference = (ExternalReference) lastObject;
+											lastObject = reference.Get();
+											reference.SetDirty();
 										}
 										lastProperty = DataUtilities.GetInfoForProperty(lastObject.GetType(), piece.Name);
 										if(lastProperty == null) {
