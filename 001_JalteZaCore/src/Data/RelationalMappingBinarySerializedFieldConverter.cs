@@ -27,7 +27,7 @@ namespace JalteZa.Core.Data
 
             MemoryStream stream = new MemoryStream();
             ser.Serialize(stream, childProperty);
-            return stream;
+            return stream.ToArray();
         }
 
         public string GetSqlDataType()
