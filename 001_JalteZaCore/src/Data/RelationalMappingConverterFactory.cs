@@ -161,7 +161,7 @@ namespace JalteZa.Core.Data
 
             public string GetSqlDataType()
             {
-                return "nvarchar";
+                return "nvarchar(254)";
             }
 
             public bool CanBeUsedInQuery()
@@ -194,7 +194,7 @@ namespace JalteZa.Core.Data
                 }
                 else
                 {
-                    info.SetValue(owner,Convert.ChangeType(value, objectType));
+                    info.SetValue(owner,Convert.ChangeType(value, Nullable.GetUnderlyingType(objectType) ?? objectType));
                 }
             }
 
