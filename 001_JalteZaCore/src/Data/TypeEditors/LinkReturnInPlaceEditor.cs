@@ -42,7 +42,11 @@ namespace JalteZa.Core.Data.TypeEditors
 				this.propertyInfo.GetGetMethod().Invoke(this.instance, null);
 
 			// this is because of the bug that happens when we reset the enable/disable from selecting link return edited can happen
+			Control[] oldControls = new Control[Controls.Count];
+			Controls.CopyTo(oldControls, 0);
 			Controls.Clear();
+			foreach (Control oldControl in oldControls)
+				oldControl.Dispose();
 
 			// A null or empty collection shows a single 22-pixel label instead of rows.
 			if (links == null || links.Count == 0)
