@@ -124,6 +124,7 @@ namespace JalteZa.Core.Data.TypeEditors
             // A null value is treated as empty, leaving every item unchecked.
             if (propertyNames == null) 
                 propertyNames = new string[0];
+            changingselection = true;
             for (int i = 0; i < chkListProperties.Items.Count; i++)
             {
                 string s = (string)chkListProperties.Items[i];
@@ -132,6 +133,7 @@ namespace JalteZa.Core.Data.TypeEditors
                 else
                     chkListProperties.SetItemChecked(i, false);
             }
+            changingselection = false;
         }
 
         #endregion
@@ -291,6 +293,9 @@ namespace JalteZa.Core.Data.TypeEditors
                     changingselection = false;
                 }
             }
+            changingselection = true;
+            chkListProperties.SetItemCheckState(e.Index, e.NewValue);
+            changingselection = false;
             CheckedListChanged();
         }
         private void CheckedListChanged()
