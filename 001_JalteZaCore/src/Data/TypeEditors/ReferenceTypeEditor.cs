@@ -73,6 +73,7 @@ namespace JalteZa.Core.Data.TypeEditors
             string currentValue = (string)propertyInfo.GetValue(instance, null);
             // Cleared first so that a null value, or an ID not found in the list, shows no
             // selection.
+            cmbReferenceType.SelectedIndexChanged -= new System.EventHandler(cmbReferenceType_SelectedIndexChanged);
             cmbReferenceType.SelectedItem = null;
             if (currentValue != null)
             {
@@ -86,6 +87,7 @@ namespace JalteZa.Core.Data.TypeEditors
                     }
                 }
             }
+            cmbReferenceType.SelectedIndexChanged += new System.EventHandler(cmbReferenceType_SelectedIndexChanged);
 		}
 
 		#endregion
