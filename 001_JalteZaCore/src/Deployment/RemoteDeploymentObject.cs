@@ -185,6 +185,8 @@ namespace JalteZa.Core.Deployment
             {
                 string customLibDir = Path.Combine(AssemblyHandling.SharedDirectoryBase, "customlib");
 
+                GetCustomLibFilePath(libraryName);
+
                 if (!libraryName.ToLower().EndsWith(".dll"))
                     libraryName += ".dll";
 
@@ -290,7 +292,7 @@ namespace JalteZa.Core.Deployment
 
             foreach (string fileName in fileNames)
             {
-                string libPath = Path.Combine(InstallationPaths.CustomLibPath, fileName);
+                string libPath = GetCustomLibFilePath(fileName);
                 if (File.Exists(libPath))
                     result.Add(new CustomLibInfo(libPath));
             }
