@@ -152,13 +152,14 @@ namespace JalteZa.Core
 
 				try 
 				{
-					// A copy failure is swallowed, leaving any manifest already in the target in
-					// place.
+					// A copy failure is swallowed only when a manifest is already in the target,
+					// which then stays in place.
 					System.IO.File.Copy(manifestPath, archiveManifestPath, true);
 				}
 				catch
 				{
 					// maybe already unpacked
+					if (!File.Exists(archiveManifestPath)) throw;
 				}
 				if(log.IsDebugEnabled) log.LogDebug(null, "deleting manifest file");
 				// Removed from the temp directory so the loop below does not copy it as
