@@ -67,9 +67,9 @@ namespace JalteZa.Core
         public static bool IsEnsembleEnabled(IData data, bool throwExceptionIfUnreachable)
         {
             // Ensemble counts as enabled only when the password, user ID and base URL entries are
-            // all present in the data. Only a missing ensemble URL yields null here; the other two
-            // getters call ToString on the entry and so never return null.
-            bool enabled = (GetPassword(data) != null && GetUserID(data) != null && GetBaseURL(data) != null);
+            // all present in the data. The password and user ID entries are checked directly, since
+            // their getters call ToString on the entry.
+            bool enabled = (data[Constants.ENSEMBLE_PASSWORD] != null && data[Constants.ENSEMBLE_USERID] != null && GetBaseURL(data) != null);
             if (!throwExceptionIfUnreachable)
                 return enabled;
             
@@ -138,6 +138,11 @@ namespace JalteZa.Core
                 if (GetServerIPAddress(data) == GetServerIPAddress() && GetUserID(data) == GetUserID())
                 {
                     runtimesession = GetEnsembleSession();
+                    if (runtimesession == string.Empty)
+                    {
+                        runtimesession = null;
+                        return string.Empty;
+                    }
                 }
                 else
                 {
