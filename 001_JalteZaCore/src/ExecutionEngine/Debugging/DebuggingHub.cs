@@ -101,6 +101,15 @@ namespace JalteZa.Core.ExecutionEngine.Debugging
 			RemotingConfiguration.RegisterWellKnownServiceType(typeof(DebuggingHub), typeof(DebuggingHub).FullName, WellKnownObjectMode.Singleton);
 		}
 
+		/// <summary>
+		/// Keeps the singleton alive for the lifetime of the application domain.
+		/// </summary>
+		/// <returns></returns>
+		public override object InitializeLifetimeService()
+		{
+			return null;
+		}
+
 		public static DebuggingHub GetLocalInstance()
 		{ 
 			return (DebuggingHub)Activator.GetObject
