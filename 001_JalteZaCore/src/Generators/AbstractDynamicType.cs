@@ -463,8 +463,16 @@ namespace JalteZa.Core.Generators
                     bool skip = false;
 
                     foreach (Assembly a in AppDomain.CurrentDomain.GetAssemblies()) {
-                        if (a.Location != null && 
-                            a.Location.ToLower().Trim() == caminho.ToLower().Trim()) {
+                        string location;
+                        try {
+                            location = a.Location;
+                        }
+                        catch {
+                            continue;
+                        }
+
+                        if (location != null && 
+                            location.ToLower().Trim() == caminho.ToLower().Trim()) {
                             if (warningIfAlreadyLoaded) {
                                 InvalidReason r = new InvalidReasonTranslated(this, "Assembly already loaded.", caminho, BreakLevel.Warning);
                                 reasons.Add(r);
@@ -635,14 +643,14 @@ namespace JalteZa.Core.Generators
                         errors = this.GenerateAssembly(dllPath, CustomReferencedAssemblies, typeDefinitionFileInfo);
                     }
 
-                    // Copying uses File.Copy without overwrite, so an included assembly already
-                    // present in the target directory makes this throw.
+                    // Copying uses File.Copy with overwrite, so an included assembly already
+                    // present in the target directory is replaced.
                     if (deployIncludedAssemblies && includedAssemblies != null)
                     {
                         foreach (DynamicTypeIncludedAssembly includedAssembly in includedAssemblies)
                         {
                             string destFileName = Path.Combine(dir.FullName, Path.GetFileName(includedAssembly.AssemblyPath));
-                            File.Copy(includedAssembly.AssemblyPath, destFileName);
+                            File.Copy(includedAssembly.AssemblyPath, destFileName, true);
                         }
                     }
                 }
