@@ -299,15 +299,15 @@ namespace JalteZa.Core.Generators.Properties
 				prop.CustomAttributes.Add(att);
 			}
 
-			// Every input parameter is marked not empty, whatever its Rule; the rule attribute
-			// depends only on IsArray.
-			if(IsArray)
+			// Only a Required input parameter is marked not empty; the rule attribute
+			// depends on IsArray.
+			if(this.Rule == PropertyRule.Required && IsArray)
 				prop.CustomAttributes.Add(
 					new CodeAttributeDeclaration(
 					"JalteZa.Core.Data.DataTypes.ArrayBuilderNotEmptyRuleAttribute", 
 					new CodeAttributeArgument(
 					new CodePrimitiveExpression(prop.Name+" must be supplied"))));
-			else
+			else if(this.Rule == PropertyRule.Required)
 				prop.CustomAttributes.Add(
 					new CodeAttributeDeclaration(
 					"JalteZa.Core.Data.DataTypes.VariableOrValueNotEmptyRuleAttribute", 
