@@ -66,15 +66,15 @@ namespace JalteZa.Core.Generators
 		/// <returns></returns>
 		public bool TemplateExists()
 		{
-			// Resource existence is checked against the assembly that holds this class, not
-			// against the Assembly property that GetTemplate uses.
+			// Resource existence is checked against the Assembly property when it is set, otherwise
+			// against the assembly that holds this class.
 			if (_sourceType == TemplateSourceType.FileSystem)
 			{
 				return File.Exists(_filename);
 			}
 			else
 			{
-				Assembly executingAssembly = Assembly.GetExecutingAssembly();
+				Assembly executingAssembly = (_assembly != null) ? _assembly : Assembly.GetExecutingAssembly();
 				return (executingAssembly.GetManifestResourceInfo(_filename) != null);
 			}
 		}
