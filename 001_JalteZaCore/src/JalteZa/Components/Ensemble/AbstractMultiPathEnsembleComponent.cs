@@ -464,8 +464,7 @@ namespace JalteZa.Components.Ensemble
 					if(IsDebugEnabled)
 						LogDebug(data,"Using Session ID from Process");
 
-					if(_lastsessionID==null)
-						_lastsessionID=(string)SessionID.GetValue(data);
+					_lastsessionID=(string)SessionID.GetValue(data);
 					
 					if(IsDebugEnabled)
 						LogDebug(data,"Session ID obtained");
