@@ -373,9 +373,10 @@ namespace JalteZa.Components.Ensemble
             return sessionID;
         }
 
-        // This caches the session ID for the component's lifetime and is filled only while it is
-        // null. After the first call, later calls return the cached ID even if SessionIDSource,
-        // the login values or the process data change. A null result from a lookup is not cached,
+        // This caches the global or login session ID for the component's lifetime and is filled
+        // only while it is null. The process source reads SessionID on every call and does not
+        // use it. After the first call, later global or login calls return the cached ID even if
+        // SessionIDSource, the login values or the process data change. A null result from a lookup is not cached,
         // so the lookup runs again next time.
         string lastsessionID = null;
 
@@ -403,11 +404,10 @@ namespace JalteZa.Components.Ensemble
                 case EnsembleSessionSource.UseSessionFromProcess:
                     if (IsDebugEnabled) LogDebug(data, "Using Session ID from Process");
 
-                    if (lastsessionID == null)
-                        lastsessionID = (string)SessionID.GetValue(data);
+                    string processSessionID = (string)SessionID.GetValue(data);
 
-                    if (IsDebugEnabled) LogDebug(data, "Session ID = " + lastsessionID);
-                    return lastsessionID;
+                    if (IsDebugEnabled) LogDebug(data, "Session ID = " + processSessionID);
+                    return processSessionID;
 
                 case EnsembleSessionSource.LoginForSessionID:
                     if (IsDebugEnabled) LogDebug(data, "Login for Session ID");
