@@ -337,9 +337,9 @@ namespace Jalteza.Framework.DatabaseDrivers.Sql
                             }
 
                         }
-                        // This cast throws InvalidCastException, not SqlException, when the
-                        // default is not a string, and that escapes the catch below.
-                        string newDefault = (string)tf.DefaultValue;
+                        // The default is read as text, so a default that is not a string is
+                        // compared by its string form.
+                        string newDefault = tf.DefaultValue == null ? null : tf.DefaultValue.ToString();
                         if (!string.IsNullOrEmpty(newDefault))
                         {
                             if (defaultValue != null)
@@ -457,6 +457,8 @@ namespace Jalteza.Framework.DatabaseDrivers.Sql
                     {
                         return indexName == tindex.IndexName;
                     });
+                    if (IndexMatchesNative(db, t.TableName, indexName, indexType, tIndex))
+                        continue;
 
                     // Drop
                     string sqlDropcommand = string.Format("DROP INDEX [{0}] ON [{1}]", indexName, t.TableName);
@@ -486,6 +488,30 @@ namespace Jalteza.Framework.DatabaseDrivers.Sql
 
         }
 
+
+        private bool IndexMatchesNative(ServerInfoNative db, string tableName, string indexName, string indexType, TableIndex index)
+        {
+            if ((indexType == "PK") != index.IndexIsPrimary || (indexType == "UQ") != (index.IndexIsUnique && !index.IndexIsPrimary))
+                return false;
+            DataSet ds = db.ExecuteWithResults(
+                "SELECT cols.name FROM sysindexkeys ik " +
+                "INNER JOIN sysindexes idx ON idx.id = ik.id AND idx.indid = ik.indid " +
+                "INNER JOIN syscolumns cols ON cols.id = ik.id AND cols.colid = ik.colid " +
+                "INNER JOIN sysobjects tables ON tables.id = idx.id " +
+                "WHERE tables.name = @tableName AND tables.type = 'U' AND idx.name = @indexName " +
+                "ORDER BY ik.keyno",
+                new SqlParameter("@tableName", (object)tableName ?? DBNull.Value),
+                new SqlParameter("@indexName", (object)indexName ?? DBNull.Value));
+            DataRowCollection rows = ds.Tables[0].Rows;
+            if (rows.Count != index.Fields.Length)
+                return false;
+            for (int k = 0; k < rows.Count; k++)
+            {
+                if (!string.Equals(rows[k][0] as string, index.Fields[k], StringComparison.OrdinalIgnoreCase))
+                    return false;
+            }
+            return true;
+        }
 
         public override string DisplayName
         {
@@ -669,7 +695,7 @@ namespace Jalteza.Framework.DatabaseDrivers.Sql
                 // The rename frees the name for the re-created column; the UPDATE then copies the
                 // data across after the new column exists.
                 col.Rename(newName);
-                string sqlCommand = string.Format("Update {0} set {1} = {2}", table.Name, colName, newName);
+                string sqlCommand = string.Format("Update [{0}] set [{1}] = [{2}]", table.Name, colName, newName);
                 sqlCommands.Add(sqlCommand);
             }
 
@@ -750,8 +776,7 @@ namespace Jalteza.Framework.DatabaseDrivers.Sql
             {
                 if (col.DefaultConstraint == null)
                     col.AddDefaultConstraint();
-                // The cast throws when the default is not a string.
-                if (tf.DefaultValue == null || (string)tf.DefaultValue == string.Empty)
+                if (tf.DefaultValue == null || tf.DefaultValue.ToString() == string.Empty)
                 {
                     col.DefaultConstraint.Text = "0";
                 }
@@ -850,8 +875,8 @@ namespace Jalteza.Framework.DatabaseDrivers.Sql
                 requiresAlter = true;
             }
 
-            // The cast throws when the default is not a string.
-            string newDefault = (string)field.DefaultValue;
+            // The default is read as text.
+            string newDefault = field.DefaultValue == null ? null : field.DefaultValue.ToString();
             if (!string.IsNullOrEmpty(newDefault))
             {
                 if (col.DefaultConstraint != null)
