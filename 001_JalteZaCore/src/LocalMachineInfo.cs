@@ -140,7 +140,7 @@ namespace JalteZa.Core
 			{
 				// Only a change of default rewrites the flags: the chosen server becomes the
 				// single default and every other one is cleared.
-				if(GetDefaultServer() != null && !value.Equals(GetDefaultServer()) )
+				if(FindDefaultServer() == null || !value.Equals(FindDefaultServer()) )
 				{
 					foreach(ServerRegistration machine in JalteZaServers)
 						machine.IsDefault = machine.Equals(value);
@@ -432,13 +432,22 @@ namespace JalteZa.Core
 			throw new Exception("no default server found");
 		}
 
+		private ServerRegistration FindDefaultServer()
+		{
+			foreach(ServerRegistration server in jalteZaServers)
+				if( server.IsDefault )
+					return server;
+
+			return null;
+		}
+
 
 		// Prefers the default server when it has the Process Manager role, otherwise the first
 		// server in list order that does; throws when none has it.
 		public ServerRegistration GetDefaultEnsembleServer()
 		{
-			ServerRegistration defaultServer = GetDefaultServer();
-			if(defaultServer.HasServerRole(JalteZaServerType.JalteZa_Ensemble))
+			ServerRegistration defaultServer = FindDefaultServer();
+			if(defaultServer != null && defaultServer.HasServerRole(JalteZaServerType.JalteZa_Ensemble))
 				return defaultServer;
 			else
 			{
