@@ -309,6 +309,9 @@ namespace JalteZa.Core
                 {
                     throw new Exception("Server " + ipaddress + " not found");
                 }
+                server = GetInstance().GetMachineInfo().GetJalteZaServer(ipaddress);
+                if (server == null)
+                    throw new Exception("Server " + ipaddress + " not found");
             }
            
             if (!server.HasServerRole(JalteZaServerType.JalteZa_Ensemble) && !server.HasServerRole(JalteZaServerType.Repository))
