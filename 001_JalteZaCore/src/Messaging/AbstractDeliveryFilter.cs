@@ -77,13 +77,13 @@ namespace JalteZa.Core.Messaging {
             return ((IMessageExchange)DeliverTo).GetList(attributes, queryType);
         }
 		/// <summary>
-		/// The payload type is dropped and the untyped GetList overload is called, so results are
-		/// not narrowed by type here.
+		/// The payload type is passed through to the typed GetList overload, so results are
+		/// narrowed by type.
 		/// </summary>
 		public string[] GetList(Type payloadType, ExchangeAttributeQuery[] attributes, MessageQueryType queryType){
             if(!(DeliverTo is IMessageExchange))
                 throw new Exception(Translate.This("Target is not a MessageExchange"));
-            return (DeliverTo as IMessageExchange).GetList(attributes, queryType);
+            return (DeliverTo as IMessageExchange).GetList(payloadType, attributes, queryType);
         }
 		public virtual void Remove(Message m){
             if(!(DeliverTo is IMessageExchange))
