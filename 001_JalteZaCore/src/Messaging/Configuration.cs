@@ -270,7 +270,7 @@ namespace JalteZa.Core.Messaging
       {
          get
          {
-            if ( target.GetInvalidReasons( true ) != null && target.GetInvalidReasons( true ).Length > 0 )
+            if ( target != null && target.GetInvalidReasons( true ) != null && target.GetInvalidReasons( true ).Length > 0 )
             {
                return Framework.BreakLevel.Error;
             }
