@@ -65,7 +65,7 @@ namespace JalteZa.Core.Messaging
 
 		public override object ConvertTo(ITypeDescriptorContext context, CultureInfo culture, object value, Type destinationType)
 		{
-			return value.ToString();
+			return value == null ? string.Empty : value.ToString();
 		}
 	}
 }
