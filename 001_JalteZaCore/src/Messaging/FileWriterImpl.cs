@@ -18,7 +18,7 @@ namespace JalteZa.Core.Messaging
         /// <summary>
         /// Created lazily on the first Put, so no file is created until there is a message.
         /// </summary>
-        private AbstractObjectWriter writer = null; //(doesn't get created until we come up with our first message)
+        private volatile AbstractObjectWriter writer = null; //(doesn't get created until we come up with our first message)
 
 
 		public FileWriterImpl(string fileName, string baseDirectory, bool rollFiles, int maxSize, int maxNumberOfFiles)
@@ -47,6 +47,7 @@ namespace JalteZa.Core.Messaging
 			{
 				lock (this)
 				{
+					if (writer == null)
 					if (rollFiles)
 					{
                         //give it the full directory path and let it manage them
