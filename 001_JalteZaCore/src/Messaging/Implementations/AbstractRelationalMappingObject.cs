@@ -296,16 +296,16 @@ namespace JalteZa.Core.Messaging.Implementations
                                 else
                                 {
                                     AbstractRelationalMappingObject childInstance = childPropertyInfo.GetValue(this) as AbstractRelationalMappingObject;
-                                    // A child that is now null does not count as a change for
-                                    // single relations.
-                                    if (childInstance != null && (string)_snapshotInfo[childPropertyInfo.Name] != childInstance.GetPrimaryKeyId())
+                                    // A child that is now null counts as a change when one was
+                                    // recorded in the snapshot.
+                                    if ((string)_snapshotInfo[childPropertyInfo.Name] != (childInstance != null ? childInstance.GetPrimaryKeyId() : null))
                                         dirty = true;
                                 }
                             }
                             else if (relAttribute is RelationalMappingOwnedKeyRelationshipAttribute)
                             {
                                 AbstractRelationalMappingObject childInstance = childPropertyInfo.GetValue(this) as AbstractRelationalMappingObject;
-                                if (childInstance != null && (string)_snapshotInfo[childPropertyInfo.Name] != childInstance.GetPrimaryKeyId())
+                                if ((string)_snapshotInfo[childPropertyInfo.Name] != (childInstance != null ? childInstance.GetPrimaryKeyId() : null))
                                     dirty = true;
                             }
                         }
