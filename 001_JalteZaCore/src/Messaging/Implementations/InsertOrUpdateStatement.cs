@@ -52,14 +52,17 @@ namespace JalteZa.Core.Messaging.Implementations
                 }
                 catch (Exception insertEx)
                 {
+                    int fallbackRecs;
                     try
                     {
-                        return RunUpdateStatement(conn, tr);
+                        fallbackRecs = RunUpdateStatement(conn, tr);
                     }
                     catch(Exception updateEx)
                     {
                         throw new Exception("Could not insert or update.  insert error message: " + insertEx.Message + "\n update error message: " + updateEx.Message, insertEx);
                     }
+                    if (fallbackRecs == 0) throw;
+                    return fallbackRecs;
                 }
             }
             else
