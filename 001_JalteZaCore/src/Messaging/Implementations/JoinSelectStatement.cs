@@ -187,8 +187,15 @@ namespace JalteZa.Core.Messaging.Implementations
             cmd.CommandType = CommandType.Text;
             cmd.CommandText = GetSql();
 
-            // Only the main where set is applied, so joins whose conditions use parameters fail
-            // here while FillResult handles them.
+            // Join conditions are parameterised too, so their values are added along with the
+            // main where set.
+            foreach (JoinDefinition jd in joinList)
+            {
+                foreach (WhereCondition wc in jd.JoinFieldExpression.WhereConditions)
+                {
+                    wc.ApplyValuesToCommand(cmd);
+                }
+            }
             if (whereConditions.WhereConditions.Count != 0)
             {
                 whereConditions.ApplyValuesToCommand(cmd);
@@ -252,9 +259,16 @@ namespace JalteZa.Core.Messaging.Implementations
             string tableSource = GetTableSource();
 
             // The count uses the same table source and filters but ignores distinct, top and
-            // ordering, so it can exceed the rows a select returns. The join parameters are not
-            // applied here.
+            // ordering, so it can exceed the rows a select returns. The join parameters are
+            // applied as well.
             SqlCommand cmd = new SqlCommand("select count(*) from " + tableSource + wheres, conn);
+            foreach (JoinDefinition jd in joinList)
+            {
+                foreach (WhereCondition wc in jd.JoinFieldExpression.WhereConditions)
+                {
+                    wc.ApplyValuesToCommand(cmd);
+                }
+            }
             if (whereConditions.WhereConditions.Count != 0)
             {
                 whereConditions.ApplyValuesToCommand(cmd);
