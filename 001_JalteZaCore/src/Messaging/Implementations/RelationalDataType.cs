@@ -285,7 +285,7 @@ namespace JalteZa.Core.Messaging.Implementations
              * Override method to return null. We must override the abstractRelationalMappingType RunValidation
              * since derived classes cannot override this method. We are simple making this method abstract.
              */
-            if(!IsAbstract && SuperClass.TypeName==typeof(AbstractRelationalMappingObject).FullName)
+            if(!IsAbstract && SuperClass != null && SuperClass.TypeName==typeof(AbstractRelationalMappingObject).FullName)
             {
                 string codeSnippet=@"	protected override InvalidReason[] RunValidation()
 		{
