@@ -139,19 +139,30 @@ namespace JalteZa.Core.Messaging.Implementations
 		public DataSet RunQuery(ReturnSetSQLStatement statement)
 		{
 			ConnectionInfo info = StartTransaction(IsolationLevel.ReadCommitted, true);
-			SqlDataReader reader = statement.GetQueryResult(info.Connection);
-			DataSet data = new DataSet();
-			data.Load(reader, LoadOption.OverwriteChanges, new string[1]);
-			Commit();
-			return data;
+			try
+			{
+				SqlDataReader reader = statement.GetQueryResult(info.Connection);
+				DataSet data = new DataSet();
+				data.Load(reader, LoadOption.OverwriteChanges, new string[1]);
+				return data;
+			}
+			finally
+			{
+				Commit();
+			}
 		}
 
 		public int RunQueryForCount(ReturnSetSQLStatement statement)
 		{
 			ConnectionInfo c = StartTransaction(IsolationLevel.ReadCommitted, true);
-			int n = statement.GetQueryCount(c.Connection);
-			Commit();
-			return n;
+			try
+			{
+				return statement.GetQueryCount(c.Connection);
+			}
+			finally
+			{
+				Commit();
+			}
 		}
 
 		/// <summary>
@@ -198,9 +209,14 @@ namespace JalteZa.Core.Messaging.Implementations
 		public int RunUpdateQuery(NoReturnSqlStatement query)
 		{
 			ConnectionInfo info = StartTransaction(IsolationLevel.ReadCommitted, true);
-			int n = query.Execute(info.Connection);
-			Commit();
-			return n;
+			try
+			{
+				return query.Execute(info.Connection);
+			}
+			finally
+			{
+				Commit();
+			}
 		}
 
 		#endregion
@@ -329,9 +345,9 @@ namespace JalteZa.Core.Messaging.Implementations
 					// our data...
 					foreach (NoReturnSqlStatement s1 in statements.ToArray())
 					{
-						InsertOrUpdateStatement stat1 = (InsertOrUpdateStatement)s1;
+						InsertOrUpdateStatement stat1 = s1 as InsertOrUpdateStatement;
 
-						if (stat1 == stat) continue;
+						if (stat1 == null || stat1 == stat) continue;
 
 						bool matched = false;
 
@@ -695,7 +711,14 @@ namespace JalteZa.Core.Messaging.Implementations
 
 			SimpleSelectStatement select = GetSelectStatement(t);
 
-			return BuildObjectsFromSelectStatement(t, select);
+			Array all = BuildObjectsFromSelectStatement(t, select);
+			if (count >= 0 && all.Length > count)
+			{
+				Array limited = Array.CreateInstance(t, count);
+				Array.Copy(all, limited, count);
+				return limited;
+			}
+			return all;
 		}
 
 		public Array GetAllObjects(Type t, int count, string field, MessageExchangeOrder order)
@@ -708,6 +731,7 @@ namespace JalteZa.Core.Messaging.Implementations
 			string keyName = DbHelper.GetSafeName(tableAtt.GetKeyName(t));
 
 			SimpleSelectStatement select = GetSelectStatement(t);
+			if (count >= 0) select.Top = count;
 			select.Order = order;
 			select.OrderByField = field;
 
@@ -740,6 +764,7 @@ namespace JalteZa.Core.Messaging.Implementations
 
 			SimpleSelectStatement select = GetSelectStatement(t);
 			if (whereConditions != null && whereConditions.Length > 0) select.WhereSets.Add(new AndWhereSet(whereConditions));
+			if (count >= 0) select.Top = count;
 
 			return BuildObjectsFromSelectStatement(t, select);
 		}
@@ -755,6 +780,7 @@ namespace JalteZa.Core.Messaging.Implementations
 
 			SimpleSelectStatement select = GetSelectStatement(t);
 			select.WhereSets.Add(new AndWhereSet(whereConditions));
+			if (count >= 0) select.Top = count;
 			select.Order = order;
 			select.OrderByField = orderByField;
 
@@ -1140,15 +1166,21 @@ namespace JalteZa.Core.Messaging.Implementations
 			// get all of the IDS from the join table...
 			List<string> ids = new List<string>();
 			ConnectionInfo info = StartTransaction(IsolationLevel.ReadCommitted,true);
-			using (SqlDataReader reader = select.GetQueryResult(info.Connection))
+			try
 			{
-				while (reader.Read())
+				using (SqlDataReader reader = select.GetQueryResult(info.Connection))
 				{
-					string relatedId = (string)DbHelper.GetValue(reader[0]);
-					if (relatedId != null && !ids.Contains(relatedId)) ids.Add(relatedId);
+					while (reader.Read())
+					{
+						string relatedId = (string)DbHelper.GetValue(reader[0]);
+						if (relatedId != null && !ids.Contains(relatedId)) ids.Add(relatedId);
+					}
 				}
 			}
-			Commit();
+			finally
+			{
+				Commit();
+			}
 			return ids;
 
 		}
@@ -1426,8 +1458,8 @@ namespace JalteZa.Core.Messaging.Implementations
 			finally
 			{
 				if (reader != null) reader.Dispose();
+				Commit();
 			}
-			Commit();
 
 			return retVal.ToArray();
 		}
@@ -1552,9 +1584,9 @@ namespace JalteZa.Core.Messaging.Implementations
 		public void Remove(string messageID)
 		{
 			object deleteMe = Get(messageID);
-			if (deleteMe != null) throw new Exception("could not find object with ID: " + messageID);
+			if (deleteMe == null) throw new Exception("could not find object with ID: " + messageID);
 
-			DeleteObject((AbstractRelationalMappingObject)deleteMe);
+			DeleteObject((AbstractRelationalMappingObject)((Message)deleteMe).PayLoad);
 		}
 
 		public void Remove(string[] messageIDs)
@@ -1565,9 +1597,9 @@ namespace JalteZa.Core.Messaging.Implementations
 				foreach (string s in messageIDs)
 				{
 					object deleteMe = Get(s);
-					if (deleteMe != null) throw new Exception("could not find object with ID: " + s);
+					if (deleteMe == null) throw new Exception("could not find object with ID: " + s);
 
-					DeleteObject((AbstractRelationalMappingObject)deleteMe);
+					DeleteObject((AbstractRelationalMappingObject)((Message)deleteMe).PayLoad);
 				}
 				Commit();
 			}
