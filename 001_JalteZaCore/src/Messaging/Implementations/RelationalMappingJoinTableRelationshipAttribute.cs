@@ -136,7 +136,8 @@ namespace JalteZa.Core.Messaging.Implementations
 			StringBuilder whereForParent = new StringBuilder();
 			foreach (WhereCondition w in whereSets)
 			{
-				// Each set goes on its own line, and no and/or is inserted between sets.
+				// Each set goes on its own line, and sets are joined with and.
+				if (whereForParent.Length > 0) whereForParent.Append(" and ");
 				whereForParent.AppendLine(w.GetWhereString());
 			}
 			// With no conditions, or only empty ones, the result is an empty string and no " where
@@ -286,7 +287,7 @@ namespace JalteZa.Core.Messaging.Implementations
 			{
 				// Values whose resolved type is Decimal are rebound as SqlDecimal rather than left
 				// as a CLR decimal.
-				System.Data.SqlTypes.SqlDecimal sData = new System.Data.SqlTypes.SqlDecimal((decimal) value);
+				System.Data.SqlTypes.SqlDecimal sData = new System.Data.SqlTypes.SqlDecimal(Convert.ToDecimal(value));
 				p.Value = sData;
 			}
 			return p;
