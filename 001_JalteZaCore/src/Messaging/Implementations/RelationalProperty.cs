@@ -316,6 +316,8 @@ namespace JalteZa.Core.Messaging.Implementations
                 c._relationship=null;
             c._typeConverter = _typeConverter;
             c._useRelationalAttributes=_useRelationalAttributes;
+            c._overrideSqlDataType = _overrideSqlDataType;
+            c._sqlDataType = _sqlDataType;
 
 
             if (Attributes != null)
