@@ -98,6 +98,7 @@ namespace JalteZa.Core.Messaging {
 
         public Message Get(string ID) {
 
+			lock (lockObject) {
 			if (messages.ContainsKey(ID)) {
 
 				Message m=messages[ID];
@@ -107,6 +108,7 @@ namespace JalteZa.Core.Messaging {
 				}
 
 				return m;
+			}
 			}
 
 			return null;
@@ -225,7 +227,9 @@ namespace JalteZa.Core.Messaging {
 		#region IMessageQueue Members
 
 		public bool Contains(string id) {
+			lock (lockObject) {
 			return messages.ContainsKey(id);
+			}
 		}
 
         public Message[] Get(ExchangeAttributeQuery[] attributes, MessageQueryType queryType) {
@@ -257,6 +261,7 @@ namespace JalteZa.Core.Messaging {
 		
 		public Message Pop() {
 			
+			lock (lockObject) {
 			foreach (String ID in List) {
 				Message m=Get(ID);
 
@@ -268,17 +273,20 @@ namespace JalteZa.Core.Messaging {
 
 				return m;
 			}
+			}
 
 			return null;
 		}
 
         public Message Pop(String ID) {
 			
+			lock (lockObject) {
 			Message m=Get(ID);
 
 			Remove(ID);
 
 			return m;
+			}
 		}
 
         public Message[] Pop(int count) {
@@ -287,6 +295,7 @@ namespace JalteZa.Core.Messaging {
 			List<Message> m=new List<Message>();
 			if (count==0) return m.ToArray();
 
+			lock (lockObject) {
 			foreach (String ID in List) {
 				Message curr=Get(ID);
 				
@@ -301,6 +310,7 @@ namespace JalteZa.Core.Messaging {
 				if (m.Count==count) {
 					break;
 				}
+			}
 			}
 
 			return m.ToArray();
