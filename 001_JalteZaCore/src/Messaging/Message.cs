@@ -320,6 +320,7 @@ namespace JalteZa.Core.Messaging {
       /// <returns></returns>
       public static Message GetFromStream( Stream s ) {
          BinaryFormatter serializer = new BinaryFormatter();
+         serializer.Binder = new MessageBinder();
 
          try {
             StreamMap map = new StreamMap( s );
@@ -345,8 +346,25 @@ namespace JalteZa.Core.Messaging {
 
 
 
+      private sealed class MessageBinder : SerializationBinder {
+         public override Type BindToType( string assemblyName, string typeName ) {
+            Type type = Type.GetType( typeName + ", " + assemblyName, false );
+            if ( type == null || !IsAllowed( type ) )
+               throw new SerializationException( "type not allowed in message: " + typeName );
+            return type;
+         }
+         private static bool IsAllowed( Type type ) {
+            while ( type.IsArray )
+               type = type.GetElementType();
+            return type.IsPrimitive || type.IsEnum || type == typeof( string ) || type == typeof( DateTime )
+               || type == typeof( decimal ) || type == typeof( TimeSpan ) || type == typeof( Guid )
+               || type.Assembly == typeof( Message ).Assembly || type.Assembly == typeof( ExchangeAttribute ).Assembly;
+         }
+      }
+
       public static Message GetHeaderFromStream( Stream s ) {
          BinaryFormatter serializer = new BinaryFormatter();
+         serializer.Binder = new MessageBinder();
 
          try {
             StreamMap map = new StreamMap( s );
