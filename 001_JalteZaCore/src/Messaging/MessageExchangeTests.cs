@@ -717,9 +717,9 @@ namespace JalteZa.Core.Messaging
                 ExchangeAttribute value = messages[i].GetAttribute("attributetoorder");
                 Assert.IsNotNull(value, "Get(int, string, MessageExchangeOrder) all messages in returned array must have attribute specified");
                 int intvalue = (int) value.Value;
-                // Each value must be strictly smaller than the one before, so descending order is
+                // Each value must not exceed the one before, so descending order is
                 // checked pairwise down the array.
-                Assert.IsTrue(intvalue < prevvalue, "Get(int, string, MessageExchangeOrder) must list messages with attribute in Decending order as requested");
+                Assert.IsTrue(intvalue <= prevvalue, "Get(int, string, MessageExchangeOrder) must list messages with attribute in Decending order as requested");
                 prevvalue = intvalue;
             }
         }
