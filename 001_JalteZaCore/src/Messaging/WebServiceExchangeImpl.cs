@@ -177,7 +177,8 @@ namespace JalteZa.Core.Messaging
 
         public Message Pop(Type payloadType)
         {
-            return (Message)DeserializeObject(exchangeService.Pop(this.session, this.remoteQueueName, payloadType.Name, 1));
+            Message[] popped = (Message[])DeserializeObject(exchangeService.Pop(this.session, this.remoteQueueName, payloadType.Name, 1));
+            return (popped != null && popped.Length > 0) ? popped[0] : null;
         }
 
         public Message Pop(Type payloadType, string messageID)
