@@ -103,11 +103,23 @@ namespace JalteZa.Core.Messaging.utilities
                 else
                 {
                     msgs = MessageExchangeFactory.GetExchange(queueNameToPoll).Pop(100000);
+                    Exception firstError = null;
                     foreach (Message m in msgs)
-                        ProcessMessage(m);
+                    {
+                        try
+                        {
+                            ProcessMessage(m);
+                        }
+                        catch (Exception e)
+                        {
+                            if (firstError == null) firstError = e;
+                        }
+                    }
+                    if (firstError != null)
+                        throw firstError;
                 }
                 // Only advanced when the whole run succeeds; if processing throws, the same
-                // messages are fetched again next run.
+                // messages are fetched again next run, except popped ones, which are already removed.
                 this.lastCheckStart = pollingStart;
             }
             finally
