@@ -66,13 +66,14 @@ namespace JalteZa.Core.Models
 
 		public virtual void ReadFromStream(ObjectReadStream info)
 		{
-			this.id = info.GetString("id");
+			if(info.Context.Usage != ObjectStorageUsage.Copy)
+				this.id = info.GetString("id");
 			components = info.GetValue<ArrayList>("components");
 			links = info.GetValue<ArrayList>("links");
 			diagramStyle = info.GetValue<DiagramStyle>("diagramStyle", null);
 			isEnabled = info.GetValue<bool>("isEnabled", true);
 			// Must match WriteToStream: the data is read only when the subclass stores it.
-			if(!doNotStoreInputAndOutputData)
+			if(!doNotStoreInputAndOutputData && info.Context.Usage != ObjectStorageUsage.Copy)
 			{
 				inputs = info.GetValue<DataDefinitionCollection>("inputData");
 				outputs = info.GetValue<DataDefinitionCollection>("outputData");
