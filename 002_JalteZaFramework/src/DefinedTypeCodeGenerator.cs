@@ -146,7 +146,7 @@ namespace JalteZa.Framework
             // verification.
             compilePars.GenerateInMemory = true;
             CompilerResults res = codeProvider.CompileAssemblyFromSource(compilePars, code);
-            return res.Errors.Count == 0;
+            return !res.Errors.HasErrors;
         }
 
         protected CodeMemberProperty CreateDataTypeProp(DefinedType defType)

@@ -333,7 +333,7 @@ namespace JalteZa.Framework
 			{
 				CompilerResults cr = cscp.CompileAssemblyFromSource(cp,SB.ToString());
 
-				if (cr.Errors.Count != 0)
+				if (cr.Errors.HasErrors)
 				{
                     if (log.IsInfoEnabled)
                         log.LogInfo(this, SB.ToString());

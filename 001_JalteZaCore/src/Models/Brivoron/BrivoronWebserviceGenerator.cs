@@ -115,7 +115,7 @@ namespace JalteZa.Core.Models.Brivoron
 			CompilerResults result = codeProvider.CompileAssemblyFromFile(cp, files.ToArray());
 
 			//did it work?
-			if (result.Errors.Count > 0)
+			if (result.Errors.HasErrors)
 			{
                 // The message accumulates one line per error, in the form file, tab, error number,
                 // error text, and becomes the thrown exception's text.

@@ -91,9 +91,8 @@ namespace JalteZa.Core.Models.Dialog
                 compile_parameter.OutputAssembly = bin_Directory + Path.DirectorySeparatorChar + Path.DirectorySeparatorChar + dllName + ".dll";
                 CompilerResults results = CompilerProvider.CompileAssemblyFromFile(compile_parameter, (String[])compileFiles.ToArray(typeof(string)));
 
-                // Errors also holds warnings, so any warning aborts with the same exception as an
-                // error.
-                if (results.Errors.Count > 0)
+                // Errors also holds warnings; only real errors abort with the exception.
+                if (results.Errors.HasErrors)
                 {
                     string error_string = string.Format("Error List of compilation: ");
                     foreach (CompilerError error in results.Errors)

@@ -83,8 +83,8 @@ namespace JalteZa.Core.Models.Dialog
                 compile_parameter.OutputAssembly = directory + Path.DirectorySeparatorChar + Path.DirectorySeparatorChar + "bin" + Path.DirectorySeparatorChar + Path.DirectorySeparatorChar + project.GetPrimaryFormName() + ".dll";
                 CompilerResults results = CompilerProvider.CompileAssemblyFromFile(compile_parameter, (String[])compileFiles.ToArray(typeof(string)));
 
-                // Errors also holds warnings, so a warning aborts the generation too.
-                if (results.Errors.Count > 0)
+                // Errors also holds warnings; only real errors abort the generation.
+                if (results.Errors.HasErrors)
                 {
                     string error_string = string.Format("Error List of compilation: ");
                     foreach (CompilerError error in results.Errors)
