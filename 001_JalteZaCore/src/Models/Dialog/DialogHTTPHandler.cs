@@ -74,7 +74,7 @@ namespace JalteZa.Core.Models.Dialog
             session.Initialize(state);
 
             string rtappParam = ((DialogDeploymentInfo)engine.Project.DeploymentInfoObject).RedirectToPageAtEndParameter;
-            if (string.IsNullOrEmpty(context.Request[rtappParam]) == false)
+            if (string.IsNullOrEmpty(context.Request[rtappParam]) == false && IsLocalUrl(context, context.Request[rtappParam]))
                 state.RedirectAtEnd = context.Request[rtappParam];
 
             // set thread based context
@@ -225,5 +225,18 @@ namespace JalteZa.Core.Models.Dialog
 
         // initialize the array of chars we use to verify keys with
         private readonly static char[] invalidKeyChars = new char[] { '.', '@', '*', '$', ' ', '&', '^', '/', '<', '>', '!', '?', '\\', '|' };
+
+        /// <summary>
+        /// Checks whether an url points to the same host as the current request.
+        /// </summary>
+        private static bool IsLocalUrl(HttpContext context, string url)
+        {
+            Uri uri;
+            if (Uri.TryCreate(url, UriKind.Absolute, out uri) && !uri.IsFile)
+                return (uri.Scheme == Uri.UriSchemeHttp || uri.Scheme == Uri.UriSchemeHttps)
+                    && string.Equals(uri.Host, context.Request.Url.Host, StringComparison.OrdinalIgnoreCase);
+            string path = url.Replace('\\', '/');
+            return Uri.IsWellFormedUriString(url, UriKind.Relative) && !path.StartsWith("//");
+        }
     }
 }
