@@ -70,7 +70,8 @@ namespace JalteZa.Core.Models.Dialog
                 // dialog and aspx dialog components are allowed
                 if (typeof(IDialogComponent).IsAssignableFrom(t) || typeof(IASPXDialogComponent).IsAssignableFrom(t))
                 {
-                    if ((((FormsDialogProject)CurrentProjectHolder.GetInstance().Project).DeploymentInfoObject as FormsDialogDeploymentInfo).NonInteractive)
+                    FormsDialogDeploymentInfo deploymentInfo = ((FormsDialogProject)CurrentProjectHolder.GetInstance().Project).DeploymentInfoObject as FormsDialogDeploymentInfo;
+                    if (deploymentInfo != null && deploymentInfo.NonInteractive)
                     {
                         if (typeof(IASPXTerminateDialogComponent).IsAssignableFrom(t))
                             return true;
