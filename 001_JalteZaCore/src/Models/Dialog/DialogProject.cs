@@ -395,6 +395,7 @@ namespace JalteZa.Core.Models.Dialog
                 // once.
                 IComponentModel model = this.GetComponentModel("GetWidgetInfo");
                 bool name = false, description = false, image = false;
+                if (model != null)
                 foreach (DataDefinition dd in model.OutputData)
                 {
                     if ("StatusName".Equals(dd.Name)) name = true;
