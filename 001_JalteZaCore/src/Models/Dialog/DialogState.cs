@@ -54,12 +54,14 @@ namespace JalteZa.Core.Models.Dialog
         /// <returns></returns>
         public static string CreateSubDialogUrl(IComponentModel model)
         {
-            // Keeps the whole current query string and appends ModelID, so the sub-dialog request
-            // also carries the parent's SubDialogSession value. For example, query "a=1" gives
-            // "composer.aspx?a=1&ModelID=" followed by the model id.
-            return "composer.aspx?" + 
-                    HttpContext.Current.Request.QueryString + "&" +
-                    MODEL_ID_NAME + "=" + model.Id;
+            // Keeps the current query string with a new SubDialogSession value and the sub model's
+            // ModelID (replacing a parent sub-dialog's), so the sub-dialog keeps its component id
+            // apart from the parent's. For example, query "a=1" gives "composer.aspx?a=1&SubDialogSession="
+            // followed by a new key, "&ModelID=" and the model id.
+            var query = HttpUtility.ParseQueryString(HttpContext.Current.Request.QueryString.ToString());
+            query[SUB_DIALOG_SESSION_NAME] = Guid.NewGuid().ToString("N");
+            query[MODEL_ID_NAME] = model.Id;
+            return "composer.aspx?" + query;
         }
 
 
