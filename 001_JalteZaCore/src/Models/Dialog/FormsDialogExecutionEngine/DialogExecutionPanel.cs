@@ -63,11 +63,14 @@ namespace JalteZa.Core.Models.Dialog.FormsDialogExecutionEngine
             foreach (System.Reflection.Assembly assy in System.AppDomain.CurrentDomain.GetAssemblies())
             {
                 // Dynamic assemblies have no file on disk and are skipped here.
-                if (assy.Location != null && File.Exists(assy.Location))
+                if (!assy.IsDynamic && assy.Location != null && File.Exists(assy.Location))
                     loadedDlls.Add(System.IO.Path.GetFileName(assy.Location).ToUpper());
             }
             // now load the ones that aren't here.
-            System.IO.FileInfo[] files = new System.IO.DirectoryInfo(System.IO.Path.Combine(projectFile.DirectoryName, "bin")).GetFiles("*.dll");
+            System.IO.DirectoryInfo binDir = new System.IO.DirectoryInfo(System.IO.Path.Combine(projectFile.DirectoryName, "bin"));
+            if (!binDir.Exists)
+                return;
+            System.IO.FileInfo[] files = binDir.GetFiles("*.dll");
             foreach (System.IO.FileInfo info in files)
             {
                 if (loadedDlls.Contains(System.IO.Path.GetFileName(info.Name).ToUpper()))
