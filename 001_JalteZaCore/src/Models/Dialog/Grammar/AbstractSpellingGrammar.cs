@@ -67,9 +67,9 @@ namespace JalteZa.Core.Models.Dialog.Grammar
                     GRAMMARLOGGER.LogDebug(this.GetType().Name, "Character being processed for rule = [" + singleLetterRule + "]");
                 spellItem.AddRulePart(new RuleRef(baseURL + "/lettersanddigits.grxml#" + singleLetterRule));
             }
-            // The tag is built from the text as given. A single quote in the text ends the quoted
-            // string early.
-            String tag = "$ = '" + text + "'";
+            // The tag is built from the text, with backslashes and single quotes escaped so the
+            // quoted string stays intact.
+            String tag = "$ = '" + text.Replace("\\", "\\\\").Replace("'", "\\'") + "'";
             if (GRAMMARLOGGER.IsDebugEnabled)
                 GRAMMARLOGGER.LogDebug(this.GetType().Name, "Using tag [" + tag + "]");
             spellItem.AddRulePart(new Tag(tag));
@@ -83,7 +83,7 @@ namespace JalteZa.Core.Models.Dialog.Grammar
                 OneOfItems allOneOf = new OneOfItems();
                 allItem.AddRulePart(allOneOf);
                 Item sayItem = new Item(text);
-                sayItem.AddRulePart(new Tag("$ = '" + text + "'"));
+                sayItem.AddRulePart(new Tag(tag));
                 allOneOf.AddRulePart(sayItem);
                 allOneOf.AddRulePart(spellItem);
                 return new IRulePart[] { allItem };
