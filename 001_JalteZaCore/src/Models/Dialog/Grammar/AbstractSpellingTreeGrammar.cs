@@ -81,22 +81,22 @@ namespace JalteZa.Core.Models.Dialog.Grammar
         /// <returns></returns>
         private IRulePart CreateSubSequence(Hashtable tree, string key)
         {
-            // A null entry marks a leaf. The Item only has its key as text.
+            // A null entry marks a leaf. The Item only has its key as text; the empty key of a
+            // shorter word gives an empty item, so nothing more is spoken.
             if (tree[key] == null)
             {
-                return new Item(key);
+                return key.Length == 0 ? new Item() : new Item(key);
             }
             else
             {
                 Item newItem = new Item(key);
-                // Each child is wrapped in its own one-of. A node with several children therefore
-                // gets a sequence of one-ofs rather than a single choice.
+                // All children are placed in a single one-of, so they form a choice.
+                OneOfItems or = new OneOfItems();
                 foreach (string nextKey in ((Hashtable)tree[key]).Keys)
                 {
-                    OneOfItems or = new OneOfItems();
                     or.AddRulePart(CreateSubSequence((Hashtable)tree[key], nextKey));
-                    newItem.AddRulePart(or);
                 }
+                newItem.AddRulePart(or);
                 return newItem;
             }
         }
@@ -121,12 +121,21 @@ namespace JalteZa.Core.Models.Dialog.Grammar
             if (tree.ContainsKey(firstLetter))
             {
                 Hashtable next = (Hashtable)tree[firstLetter];
-                // The prefix already exists. If that node is a leaf (null), any longer word passed
-                // down here fails. For example, "al" followed by "alan" breaks, and a shorter word
-                // is absorbed by a longer one that was added earlier.
+                // The prefix already exists. A word ending at a node that has children is kept
+                // as an empty-string entry, so both the shorter and the longer word remain.
                 if (s.Length > 1)
                 {
+                    if (next == null)
+                    {
+                        next = new Hashtable();
+                        next[String.Empty] = null;
+                        tree[firstLetter] = next;
+                    }
                     ParseLetters(next, s.Substring(1));
+                }
+                else if (next != null)
+                {
+                    next[String.Empty] = null;
                 }
             }
             else
