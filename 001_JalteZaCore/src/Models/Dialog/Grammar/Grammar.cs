@@ -64,7 +64,7 @@ namespace JalteZa.Core.Models.Dialog.Grammar  {
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute("xml:lang")]
+        [System.Xml.Serialization.XmlAttributeAttribute("lang", Namespace="http://www.w3.org/XML/1998/namespace")]
         public string XmlLang {
             get {
                 return this.xmlLang;
@@ -113,7 +113,7 @@ namespace JalteZa.Core.Models.Dialog.Grammar  {
             }
             set {
                 // Assigns a copy, so later changes to the caller's array do not reach the grammar.
-                // Root is taken from the first rule only when no rules were set before, and a null
+                // Root is taken from the first rule only when no rules and no Root were set before, and a null
                 // value clears Root.
                 Rule[] zime;
                 if (value == null) {
@@ -124,7 +124,7 @@ namespace JalteZa.Core.Models.Dialog.Grammar  {
                     zime = new Rule[((Rule[])(value)).Length];
                     ((Rule[])(value)).CopyTo(zime, 0);
 
-                    if (this.rules == null && zime.Length > 0) 
+                    if (this.rules == null && this.Root == null && zime.Length > 0) 
                         this.Root = zime[0].Name;
 
                     this.rules = zime;
