@@ -418,9 +418,8 @@ namespace JalteZa.Core.Models.Dialog.Grammar
 		}
 
         /// <summary>
-        /// Expects the node to expand on top of the stack; it pops that node itself. There is no
-        /// cycle check against the current route, so a loop in the graph ends only when the depth
-        /// cap stops it.
+        /// Expects the node to expand on top of the stack; it pops that node itself. A destination
+        /// already on the current route is skipped, so a loop in the graph is not followed.
         /// </summary>
         private void DFS(Stack s, int maxDepth)
         {
@@ -467,7 +466,7 @@ namespace JalteZa.Core.Models.Dialog.Grammar
 
                                 // Skips duplicate links from the same node to the same
                                 // destination, so two parallel links give one path instead of two.
-                                if (links.Contains(cur))
+                                if (links.Contains(cur) || this.visitedComponents.Contains(cur))
                                 {
                                     //already examined this link
                                 }
