@@ -71,7 +71,7 @@ namespace JalteZa.Core.Models.Dialog.Prompt
 			PromptResult[] promptResult = prompt.GetPrompt (data);
 			// Results reach the shared context only through this call; allPromptContents is a
 			// local list and is not kept after the method returns.
-			if (context is PromptExecutionContext)
+			if (context is PromptExecutionContext && promptResult != null)
 				((PromptExecutionContext)context).AddPromptResults (promptResult);
 			if (promptResult != null)
 				allPromptContents.AddRange(promptResult);
