@@ -69,6 +69,9 @@ namespace JalteZa.Core.Models.Monitoring {
                     }
                 } catch (Exception err) {
                     if (log.IsErrorEnabled) log.LogException(null, err);
+
+                    //keep the 15 second minimum pause between runs after an error as well
+                    Thread.Sleep(new TimeSpan(0, 0, 15));
                 }
             }
         }
