@@ -128,11 +128,11 @@ namespace JalteZa.Core.Models.Monitoring {
             CompilerResults results = codeProvider.CompileAssemblyFromFile(cParams, (String[])createdFiles.ToArray(typeof(String)));
 
             //check for compile errors
-            if (results.Errors.Count > 0)
+            if (results.Errors.HasErrors)
             {
                 // The message lists every source file in the failed compile. Each compiler error
-                // is added to the thrown text and also logged on its own line. Warnings are
-                // counted in Errors too, so a warning alone also makes this throw.
+                // is added to the thrown text and also logged on its own line. Warnings alone
+                // do not make this throw.
                 String errors = String.Format(JalteZa.Framework.Translation.Translate.This("Error List of compilation") + " {0}:\n", String.Join("; ", createdFiles.ToArray(typeof(string)) as string[]));
                 log.LogError(null, errors);
                 foreach (System.CodeDom.Compiler.CompilerError error in results.Errors)
