@@ -363,15 +363,13 @@ namespace JalteZa.Core.Models.NVelocityGenerate {
             get {
                 string tmpData;
 
-                // Only the first generic argument is written out. A type with two arguments, such
-                // as Dictionary<K,V>, has no "`1" in its name, so IndexOf returns -1 and Substring
-                // throws.
+                // Every generic argument is written out by its full name, separated by commas.
                 if (_type.IsGenericType) {
                     if (_type.GetGenericTypeDefinition() == typeof(System.Nullable<>))
                         tmpData = String.Format("System.Nullable<{0}>", _type.GetGenericArguments()[0].FullName);
                     else {
-                        string curType = _type.FullName.Substring(0, _type.FullName.IndexOf("`1"));
-                        tmpData = String.Format(curType + "<{0}>", _type.GetGenericArguments()[0].FullName);
+                        string curType = _type.FullName.Substring(0, _type.FullName.IndexOf('`'));
+                        tmpData = String.Format(curType + "<{0}>", String.Join(", ", Array.ConvertAll(_type.GetGenericArguments(), t => t.FullName)));
                     }
                 } else
                     tmpData = _type.FullName;
@@ -638,10 +636,8 @@ namespace JalteZa.Core.Models.NVelocityGenerate {
         }
 
         public void AddComponent(NVParamComponent comp) {
-            // Components may be null here, and the ArrayList constructor throws on a null
-            // collection. Building with the parameterless constructor therefore needs Components
-            // set before this is called.
-            ArrayList tmp = new ArrayList(Components);
+            // Components may be null here, in which case a new list is started.
+            ArrayList tmp = Components != null ? new ArrayList(Components) : new ArrayList();
             tmp.Add(comp);
             Components = tmp.ToArray(typeof(NVParamComponent)) as NVParamComponent[];
         }
