@@ -35,8 +35,9 @@ namespace JalteZa.Core.Models.Workflow
 						Type internalType = TypeUtilities.FindTypeByFullName(WorkflowRuntimeProperties.GetInstance().InternalContextStorageServiceTypeName);
 						if ( null == internalType)
 							throw new Exception (Translate.This("could not find type") + " " + WorkflowRuntimeProperties.GetInstance().InternalContextStorageServiceTypeName);
-						_queue = (IWorkQueue)Activator.CreateInstance(internalType);
-                        _queue.SetProperties(properties);
+						IWorkQueue queue = (IWorkQueue)Activator.CreateInstance(internalType);
+                        queue.SetProperties(properties);
+                        _queue = queue;
 					}
 				}
 			}
