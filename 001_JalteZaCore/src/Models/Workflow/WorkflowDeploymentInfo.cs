@@ -433,10 +433,9 @@ namespace JalteZa.Core.Models.Workflow
       List<InvalidReason> reasonsForExposedProperties = new List<InvalidReason>();
       foreach (WorkflowPropertiesToExpose exposedProperty in this.PropertiesToExpose)
       {
-        // An exposed property is checked for fatal reasons first, but then all its reasons are
-        // added, including non-fatal ones.
-        if (exposedProperty.GetInvalidReasons(true)!=null)
-          reasonsForExposedProperties.AddRange(exposedProperty.GetInvalidReasons());
+        // An exposed property's reasons are added with the same FatalOnly filter as this check.
+        if (exposedProperty.GetInvalidReasons(FatalOnly)!=null)
+          reasonsForExposedProperties.AddRange(exposedProperty.GetInvalidReasons(FatalOnly));
       }
       // Reasons from all exposed properties are grouped under one parent reason, so the result has
       // at most one entry for them.
