@@ -879,8 +879,7 @@ namespace JalteZa.Core.Models.Workflow
                                     foreach(WorkQueueTrigger trig in triggers) 
                                     {
                                         // The counter keeps counting through this second loop.
-                                        // With 3 triggers and no due timeout it ends at 5, and
-                                        // that value becomes EscalationSequenceNumber below.
+                                        // With 3 triggers and no due timeout it ends at 5.
                                         triggerCount++;
                                         if (!trig.Processed && trig.TriggerTime < DateTime.Now) 
                                         {
@@ -955,7 +954,7 @@ namespace JalteZa.Core.Models.Workflow
                                             try 
                                             {
                                                 WorkStatusItem workStatus = new WorkStatusItem(item.WorkflowTaskID, (item.Component).Id, item.Component.Name, item.Component.Description, WorkStatusItem.ITEM_ESCALATED, ((IStatusWorkflowComponent)item.Component).GetStatusDescriptionForEscalation(item.WorkflowTaskID, item.WorkflowTrackingID, item.Data, trigger.Sequence));
-                                                workStatus.EscalationSequenceNumber = triggerCount;
+                                                workStatus.EscalationSequenceNumber = trigger.Sequence;
                                                 WorkStatusServiceFactory.GetService().Add(item.WorkflowTrackingID, workStatus);
                                             }
                                             catch(Exception e) 
