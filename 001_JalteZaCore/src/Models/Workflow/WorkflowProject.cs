@@ -436,12 +436,16 @@ namespace JalteZa.Core.Models.Workflow
 					IComponentModel selected = depinfo.StartWithPrimaryModel ?  GetPrimaryComponentModel() : this.GetComponentModel(depinfo.ModelToStartWith);					
 					if ( startModel == selected) ret.Add(new InvalidReasonTranslated(this, "Model to autostart and model to start dialog cannot be the same"));
 				}
-				// startModel is dereferenced without a null check, so a ModelToAutoStartWith that
-				// cannot be resolved throws here instead of adding a reason.
+				// A ModelToAutoStartWith that cannot be resolved adds a reason instead of being
+				// searched for components.
+				if ( startModel == null ) ret.Add(new InvalidReasonTranslated(this, "Auto start model cannot be found"));
+				else
+				{
 				IOrchestrationComponent[] autoStartComponents = startModel.FindComponentsByType(typeof(IStartComponent));
 				if ( autoStartComponents.Length == 0 ) ret.Add(new InvalidReasonTranslated (this, "An auto start model must have an auto start component"));
 				else if ( autoStartComponents.Length != 1 ) ret.Add(new InvalidReasonTranslated ( this, "An auto start model can only have one auto start component"));
 				else if ( ! (autoStartComponents[0] is IAutoStartWorkflowComponent) ) ret.Add(new InvalidReasonTranslated(this, "Initial component for autostart model must be an autostart workflow component"));
+				}
 			}
 
 			if ( depinfo != null && !depinfo.IsValid(true) ) 
