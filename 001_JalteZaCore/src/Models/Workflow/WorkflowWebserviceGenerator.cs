@@ -202,7 +202,7 @@ namespace JalteZa.Core.Models.Workflow
 				(string[])fileList.ToArray(typeof(string)));
 
 
-			if (results.Errors.Count>0) {
+			if (results.Errors.HasErrors) {
 				string exText=Translate.This("Error List of compilation:");
 				foreach (CompilerError error in results.Errors) {
 					// Each error is appended as "file: number     text; ". For example: "Error
@@ -698,9 +698,9 @@ namespace JalteZa.Core.Models.Workflow
 					 // started as workflows and return a tracking string. Otherwise the model runs
 					 // as a brivoron model and returns its outputs.
 					 if (cModel.OutputData.Count==0 || 
-						cModel.FindComponentsByType(typeof(IWorkflowComponent))!= null || 
-						cModel.FindComponentsByType(typeof(IWorkflowComponent)).Length!=0 ||
-						cModel.FindComponentsByType(typeof(ILinkedModelComponent))!=null) {
+						(cModel.FindComponentsByType(typeof(IWorkflowComponent))!= null && 
+						cModel.FindComponentsByType(typeof(IWorkflowComponent)).Length!=0) ||
+						(cModel.FindComponentsByType(typeof(ILinkedModelComponent))!=null && cModel.FindComponentsByType(typeof(ILinkedModelComponent)).Length!=0)) {
 						BuildStartWorkflowMethod(model.ExecutionMethodName,model.ModelName, cModel.InputData, codeTypeDeclaration);
 					 } else if (cModel.OutputData.Count==1) {
 						BuildBrivoronMethod(model.ExecutionMethodName, model.ModelName, 
