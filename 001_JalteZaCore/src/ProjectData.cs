@@ -522,7 +522,9 @@ namespace JalteZa.Core
 				// convert dynamic type defs to components
 				if(null!=_DynamicTypeDefinitions)
 				{
-					 foreach (DynamicTypeDefinition d in _DynamicTypeDefinitions)
+					DynamicTypeDefinition[] dynamicTypeDefinitions = _DynamicTypeDefinitions;
+					_DynamicTypeDefinitions = null;
+					 foreach (DynamicTypeDefinition d in dynamicTypeDefinitions)
 					{
 						string name = d.Name + ".dll";
 						AddResource(new Resource(@".\bin\" + name, "converted from dynamic type", Constants.LIBRARY, @".\bin\" + name, false,DateTime.Now, true, true));
@@ -917,7 +919,7 @@ namespace JalteZa.Core
 			if (stream.ContainsValue("serviceID"))
 			{
 				serviceID = stream.GetString("serviceID");
-				profileDefinitions = (ExternalProfileElement[])stream.GetValue("profileDefinitions", typeof(ExternalProfileElement));
+				profileDefinitions = (ExternalProfileElement[])stream.GetValue("profileDefinitions", typeof(ExternalProfileElement[]));
 			}
 
 			// not sure why it ever got out of sync... but hey...
@@ -1066,7 +1068,10 @@ namespace JalteZa.Core
 							{
 								string alt4 = Path.Combine(s, alt);
 								if (File.Exists(alt4))
+								{
 									File.Copy(alt4, path);
+									break;
+								}
 							}
 						}
 					}
