@@ -72,7 +72,7 @@ namespace JalteZa.Core.PropertySheets
 			else
 			{
 				control.Checked = true;
-				control.Value = value.Value;
+				control.Value = (value.Value < control.MinDate) ? control.MinDate : value.Value;
 			}
 
 			// Reapplies the format to match the new Checked state, since setting Checked alone may
