@@ -7,7 +7,7 @@ namespace JalteZa.Core.Messaging
 {
 	/// <summary>
 	/// Holds one named message attribute and its value; the type is set from the first non-null
-	/// value assigned through Value and does not change after that.
+	/// value assigned through Value, or by the editor through AttributeType.
 	/// </summary>
 	[Serializable]
 	public class ExchangeAttribute
@@ -36,6 +36,7 @@ namespace JalteZa.Core.Messaging
 		public MessageAttributeType AttributeType
 		{
 			get => attributeType;
+			set => attributeType = value;
 		}
 
 		public string Key

@@ -127,6 +127,18 @@ namespace JalteZa.Core.PropertySheets
 		public void PropertyChangedOutsideEditor()
 		{
 			RefreshValue();
+			if (!this.Created)
+				return;
+			foreach (Panel p in panels)
+			{
+				ParentPanel.Controls.Remove(p);
+				this.ParentPanel.Height -= p.Height;
+				p.Dispose();
+			}
+			panels.Clear();
+			currentpanel = null;
+			CreateAttributeEditor_Load(this, EventArgs.Empty);
+			btMinus.Enabled = panels.Count > 0;
 		}
 
 		#endregion
@@ -294,6 +306,7 @@ namespace JalteZa.Core.PropertySheets
 			int index = panels.IndexOf(focusedpanel);
 			// Edits go into the array copy, and the list is then refilled from that array so it
 			// holds the edited entries.
+			temp[index].Attribute.AttributeType = (MessageAttributeType)Enum.Parse(typeof(MessageAttributeType), (sender as ComboBox).SelectedItem as string);
 			temp[index].Attribute.Value = null;
 			focusedpanel.Controls.Find("txtValue", true)[0].Text = "";
 			exchangeAttributes.Clear();
