@@ -93,6 +93,7 @@ namespace JalteZa.Core.PropertySheets.Internals
 			// The label width is measured from the new list, so it must be assigned before the
 			// cache is forced to refresh.
 			properties = res;
+			this.hoverProperty = -1;
 
 			EnsureLabelWidthCache(true);
 
