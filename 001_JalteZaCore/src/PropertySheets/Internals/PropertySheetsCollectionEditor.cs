@@ -469,6 +469,11 @@ namespace JalteZa.Core.PropertySheets.Internals
 			{
 				//We have a IList, we can simulate an array by adding all the items back
 				IList list = (IList)this.propertyInfo.GetValue(this.instance, null);
+				if(list == null)
+				{
+					list = (IList)Activator.CreateInstance(this.propertyInfo.PropertyType);
+					this.propertyInfo.SetValue(this.instance, list, null);
+				}
 				// The existing list object is cleared and refilled rather than replaced, so other
 				// holders of that list see the new contents.
 				list.Clear();
