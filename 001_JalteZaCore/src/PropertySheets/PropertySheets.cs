@@ -345,6 +345,9 @@ namespace JalteZa.Core.PropertySheets
             // Drops every control of the previous style, the error list too, so each style builds
             // its own set from scratch.
             this.Controls.Clear();
+            propertyPanel = null;
+            tabControl = null;
+            treePropertyPanel = null;
 
             if (context == null)
                 return;
