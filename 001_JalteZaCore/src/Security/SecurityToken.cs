@@ -165,21 +165,21 @@ namespace JalteZa.Core.Security
             if (identityReference.Type == this.user.Type
                 && identityReference.Identifier == this.user.Identifier)
                 return true;
-            // Iterating these lists fails when they are null, which is the case until a full
+            // These lists are treated as empty while they are null, which is the case until a full
             // ReadUserInformation or a stream carrying them has set them.
-            foreach (IdentityReference ir in this.Groups)
+            foreach (IdentityReference ir in this.Groups ?? new IdentityReference[0])
             {
                 if (ir.Type == identityReference.Type
                     && ir.Identifier == identityReference.Identifier)
                     return true;
             }
-            foreach (IdentityReference ir in this.Permissions)
+            foreach (IdentityReference ir in this.Permissions ?? new IdentityReference[0])
             {
                 if (ir.Type == identityReference.Type
                     && ir.Identifier == identityReference.Identifier)
                     return true;
             }
-            foreach (IdentityReference ir in this.Organizations)
+            foreach (IdentityReference ir in this.Organizations ?? new IdentityReference[0])
             {
                 if (ir.Type == identityReference.Type
                     && ir.Identifier == identityReference.Identifier)
