@@ -62,13 +62,16 @@ namespace JalteZa.Core.Utilities
                 cacheKeyElements.Add(p.IsArray.ToString());
                 cacheKeyElements.Add(p.IsRequired.ToString());
                 cacheKeyElements.Add((p.Category == null ? "" : p.Category));
+                cacheKeyElements.Add((p.Choices == null ? "" : string.Join(",", p.Choices)));
+                cacheKeyElements.Add((p.PropertyAttributes == null ? "" : string.Join(",", p.PropertyAttributes)));
                 // Sanitizing happens after the raw name enters the key but before the template
                 // sees the parameters, because the template emits these names as C# identifiers.
                 p.Name = ConverToParmName(p.Name);
 
             }
-            // For example, one required string parameter "x" with no category gives
-            // "x|System.String|False|True|".
+            cacheKeyElements.Add((typeAttributes == null ? "" : string.Join(",", typeAttributes)));
+            // For example, one required string parameter "x" with no category, choices, property
+            // attributes or type attributes gives "x|System.String|False|True||||".
             string cacheKey = string.Join("|", cacheKeyElements.ToArray());
             if (objectCache[cacheKey] != null)
             {
@@ -326,7 +329,7 @@ namespace JalteZa.Core.Utilities
             {
                 try
                 {
-                    if (domainAssembly.Location != null)
+                    if (!string.IsNullOrEmpty(domainAssembly.Location))
                         if (!IsIncluded(Options.ReferencedAssemblies, domainAssembly.Location))
                             Options.ReferencedAssemblies.Add(domainAssembly.Location);
                 }
