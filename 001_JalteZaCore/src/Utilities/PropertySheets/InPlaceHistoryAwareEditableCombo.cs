@@ -132,6 +132,8 @@ namespace JalteZa.Core.Utilities.PropertySheets
 		{
 			// Text here is this UserControl's Text, not the combo's. The property is written on
 			// every selection change without raising PropertyChanged.
+			if (comboBox1.SelectedItem == null)
+				return;
 			Text = comboBox1.SelectedItem.ToString();
 			propertyInfo.SetValue(instance, Text, null);
 		}
@@ -156,11 +158,11 @@ namespace JalteZa.Core.Utilities.PropertySheets
 			object o = propertyInfo.GetValue(instance, null);
 			if(o == null)
 			{
-				this.Text = "";
+				comboBox1.Text = "";
 			}
 			else
 			{
-				this.Text = o.ToString();
+				comboBox1.Text = o.ToString();
 			}
 		}
 		
