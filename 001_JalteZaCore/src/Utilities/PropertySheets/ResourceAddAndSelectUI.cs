@@ -172,11 +172,13 @@ namespace JalteZa.Core.Utilities.PropertySheets
 			// Audio prompts are converted by sox to 8000 Hz and one channel. The output goes to a
 			// temp folder under the same file name, and that converted copy is added instead of
 			// the source.
+			Resource res = null;
+			foreach (string fileName in dlg.FileNames)
+			{
+			string selectedFileName = fileName;
 			if (this.type.Equals("AudioPromptFile"))
 			{
-				// With Multiselect, FileName is the first file chosen, and only that file is
-				// processed here.
-				string selectedFileName = dlg.FileName;
+				// With Multiselect, each file chosen is processed in turn here.
 				
 				string tempDir = Path.Combine(Path.GetTempPath(), "divoPrompts");
 				if (!Directory.Exists(tempDir))
@@ -188,7 +190,7 @@ namespace JalteZa.Core.Utilities.PropertySheets
 				toolsPath = Path.Combine(toolsPath, "..\\tools\\sox");
 				p.StartInfo.FileName = Path.Combine(toolsPath, "sox.exe");
 				string output = Path.Combine(tempDir, Path.GetFileName(selectedFileName));
-				p.StartInfo.Arguments = "\"" + dlg.FileName + "\" -r 8000 -c1 \"" + output + "\"";
+				p.StartInfo.Arguments = "\"" + selectedFileName + "\" -r 8000 -c1 \"" + output + "\"";
 				p.StartInfo.CreateNoWindow = true;
 				p.StartInfo.RedirectStandardOutput = true;
 				p.StartInfo.RedirectStandardError = true;
@@ -197,12 +199,13 @@ namespace JalteZa.Core.Utilities.PropertySheets
 				// The wait ensures the converted file is complete before it is added.
 				p.WaitForExit();
 
-				dlg.FileName = output;
+				selectedFileName = output;
 			}
 
-			Resource res = CurrentProjectHolder.GetInstance().Project.AddResource(dlg.FileName, false, true, outputDirectory);
+			res = CurrentProjectHolder.GetInstance().Project.AddResource(selectedFileName, false, true, outputDirectory);
 			// The type is set before RefreshResources, so the new resource passes the type filter.
 			res.ResourceType = type;
+			}
 
 			this.RefreshResources();
 
@@ -214,6 +217,7 @@ namespace JalteZa.Core.Utilities.PropertySheets
 		private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			// Choosing the blank entry writes an empty string, not null.
+			if (propertyInfo == null) return;
 			propertyInfo.SetValue(instance, comboBox1.SelectedItem, null);
 			OnPropertyChanged(new PropertyChangedEventArgs(propertyInfo.Name));
 		}
