@@ -82,9 +82,10 @@ namespace JalteZa.Core.Utilities.PropertySheets
 
 		private void timePicker_ValueChanged(object sender, System.EventArgs e)
 		{
-			// This writes the property but never raises PropertyChanged, so listeners are not told
-			// of picker edits.
+			// This writes the property and raises PropertyChanged, so listeners are told of picker
+			// edits.
 			this._propertyInfo.SetValue(this._instance, Time.FromTimeSpan(this.timePicker.Value.TimeOfDay), null);
+			OnPropertyChanged(new System.ComponentModel.PropertyChangedEventArgs(this._propertyInfo.Name));
 		}
 
 		#region Dispose
