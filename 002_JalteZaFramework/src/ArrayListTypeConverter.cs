@@ -36,8 +36,8 @@ namespace JalteZa.Framework
 			}
 			else
 			{
-        		Type itemType = arrayList[0].GetType();
-				ObjectStorageTypeConverter converter = ObjectStorageTypeConverterFactory.GetInstance().GetTypeConverter(itemType);
+        		Type itemType = arrayList[0] == null ? null : arrayList[0].GetType();
+				ObjectStorageTypeConverter converter = itemType == null ? null : ObjectStorageTypeConverterFactory.GetInstance().GetTypeConverter(itemType);
 
 				if (converter != null && converter is ObjectStorageSimpleTypeConverter)
 				{
