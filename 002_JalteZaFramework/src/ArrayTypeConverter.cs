@@ -21,7 +21,7 @@ namespace JalteZa.Framework
 			}
 			else
 			{
-				Type itemType = array.GetValue(0).GetType();
+				Type itemType = array.GetValue(0) != null ? array.GetValue(0).GetType() : array.GetType().GetElementType();
 				ObjectStorageTypeConverter converter = ObjectStorageTypeConverterFactory.GetInstance().GetTypeConverter(itemType);
 
 				if (converter != null && converter is ObjectStorageSimpleTypeConverter)
