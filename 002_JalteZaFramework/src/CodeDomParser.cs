@@ -25,9 +25,9 @@ namespace JalteZa.Framework
                 }
             if (codeTypeDeclaration.BaseTypes.Count > 0)
             {
-                cls.SuperClass = new ReferencedType(codeTypeDeclaration.BaseTypes[0].BaseType);
-                List<ReferencedType> intfaces = new List<ReferencedType>();
                 bool isArray = false;
+                cls.SuperClass = ParseTypeReference(codeTypeDeclaration.BaseTypes[0], out isArray);
+                List<ReferencedType> intfaces = new List<ReferencedType>();
                 for (int i = 1; i < codeTypeDeclaration.BaseTypes.Count; i++)
                 {
                     intfaces.Add(ParseTypeReference(codeTypeDeclaration.BaseTypes[i], out isArray));
