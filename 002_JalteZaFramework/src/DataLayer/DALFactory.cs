@@ -90,7 +90,7 @@ namespace JalteZa.Framework.DataLayer
                                 // then throws, and the catch below reports it as "Data provider
                                 // type not found."
                                 Type providerType = providerAssembly.GetType(providerTypeName);
-                                _dal = Activator.CreateInstance(providerType) as IDAL;
+                                _dal = (IDAL)Activator.CreateInstance(providerType);
                             }
                         }
                         catch (Exception ex)
@@ -149,6 +149,8 @@ namespace JalteZa.Framework.DataLayer
         {
             Global.LogInfo(typeof(DALFactory), "Committing transaction: '{0}'.", transactionName);
 
+            lock (ht)
+            {
             if (ht.ContainsKey(transactionName))
             {
                 // The entry must hold a real transaction. A name that was only reserved through
@@ -181,6 +183,7 @@ namespace JalteZa.Framework.DataLayer
             {
                 throw new DataLayerException("Transaction '{0}' not found.", transactionName);
             }
+            }
 
             Global.LogInfo(typeof(DALFactory), "Transaction '{0}' commited.", transactionName);
         }
@@ -189,6 +192,8 @@ namespace JalteZa.Framework.DataLayer
         {
             Global.LogInfo(typeof(DALFactory), "Rolling back transaction: '{0}'.", transactionName);
 
+            lock (ht)
+            {
             if (ht.ContainsKey(transactionName))
             {
                 IDbTransaction trans = ht[transactionName] as IDbTransaction;
@@ -213,6 +218,7 @@ namespace JalteZa.Framework.DataLayer
             else
             {
                 throw new DataLayerException("Transaction '{0}' not found.", transactionName);
+            }
             }
 
             Global.LogInfo(typeof(DALFactory), "Transaction '{0}' rolled back.", transactionName);
