@@ -478,7 +478,7 @@ namespace JalteZa.Framework.DataLayer
 	        // rejects the batch before anything is executed.
 	        foreach (DatabaseQuery q in queryList) 
             {
-                if (q.IsQueryReturningEntities) 
+                if (q != null && q.IsQueryReturningEntities) 
                     throw new DataLayerException("You can't run a query that returns data this way.");
             }
             string transactionName = DALFactory.GetUniqueTransactionName("DALProxy");
