@@ -134,7 +134,7 @@ namespace JalteZa.Framework
                     {
                         rewq.Credentials = this.Credentials;
                     }
-					rewp = (HttpWebResponse)rewq.GetResponse();
+					using (rewp = (HttpWebResponse)rewq.GetResponse())
 					
 					using (XmlReader reader = XmlReader.Create(rewp.GetResponseStream(), readerSettings))
 						soapDescription.Load(reader);
