@@ -327,7 +327,8 @@ namespace JalteZa.Framework
 
 			if (codeCache[SB.ToString()] != null)
 			{
-				serviceInstance = codeCache[SB.ToString()]; 
+				ServiceType = (Type)codeCache[SB.ToString()];
+				serviceInstance = ServiceType.GetConstructor(new Type[]{}).Invoke(null);
 			}
 			else
 			{
@@ -343,6 +344,10 @@ namespace JalteZa.Framework
 				// The generated class sits in the global namespace, so the bare ServiceName finds
 				// it.
 				ServiceType = cr.CompiledAssembly.GetType(ServiceName);
+				lock (codeCache)
+				{
+					codeCache[SB.ToString()] = ServiceType;
+				}
 				ConstructorInfo ci = ServiceType.GetConstructor(new Type[]{});
 				serviceInstance=ci.Invoke(null);
 			}
