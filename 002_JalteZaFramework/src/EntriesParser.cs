@@ -165,8 +165,8 @@ namespace JalteZa.Framework
 			if (!typeof(rootLDAPtype).IsAssignableFrom(objectClassType))
 				throw new ArgumentException("objectClassType must inherith from rootLDAPtype");
 
-			Dictionary<string, PropertyInfo> string2properties = new Dictionary<string, PropertyInfo>();
-			Dictionary<string, PropertyInfo> bytes2properties = new Dictionary<string, PropertyInfo>();
+			Dictionary<string, PropertyInfo> string2properties = new Dictionary<string, PropertyInfo>(StringComparer.OrdinalIgnoreCase);
+			Dictionary<string, PropertyInfo> bytes2properties = new Dictionary<string, PropertyInfo>(StringComparer.OrdinalIgnoreCase);
 
 			// builds dictionary of LDAP Attribute name - type
 			foreach (PropertyInfo prop in objectClassType.GetProperties(BindingFlags.Instance | BindingFlags.SetProperty | BindingFlags.Public))
