@@ -371,6 +371,18 @@ namespace JalteZa.Framework
         #endregion
 
         #region StreamEquals
+        private static int ReadFull(Stream s, byte[] buf)
+        {
+            int total = 0;
+            while (total < buf.Length)
+            {
+                int n = s.Read(buf, total, buf.Length - total);
+                if (n == 0) break;
+                total += n;
+            }
+            return total;
+        }
+
         private static bool StreamEquals(Stream s1, Stream s2)
         {
             const int BUF = 32* 1024;
@@ -379,8 +391,8 @@ namespace JalteZa.Framework
 
             while (true)
             {
-                int read1 = s1.Read(buf1, 0, buf1.Length);
-                int read2 = s2.Read(buf2, 0, buf2.Length);
+                int read1 = ReadFull(s1, buf1);
+                int read2 = ReadFull(s2, buf2);
                 if (read1 != read2) return false; // different sizes
                 if (read1 == 0) return true;      // end of stream
                 for (int i = 0; i < read1; i++)
@@ -448,6 +460,7 @@ namespace JalteZa.Framework
                 }
                 catch ( IOException ) 
                 {
+                    if ( !File.Exists( fullTempFile ) ) throw;
                     continue;
                 }
             }
