@@ -190,15 +190,23 @@ namespace JalteZa.Framework
 			relativePath = null;
 			relativeToPath = Path.GetFullPath(relativeToPath);
 
-			// This is a plain string prefix test, so a sibling whose name starts with the same
-			// text also matches.
+			// The prefix must end at a separator, so a sibling whose name starts with the same
+			// text does not match.
 			if (!fullPath.StartsWith(relativeToPath, StringComparison.OrdinalIgnoreCase))
+				return false;
+			if (fullPath.Length > relativeToPath.Length && !IsSeparator(relativeToPath[relativeToPath.Length - 1])
+				&& !IsSeparator(fullPath[relativeToPath.Length]))
 				return false;
 
 			// The remainder keeps its leading separator, e.g. base C:\S\components and
 			// C:\S\components\a.dll give \a.dll.
 			relativePath = fullPath.Substring(relativeToPath.Length);
 			return true;
+		}
+
+		static bool IsSeparator(char c)
+		{
+			return c == Path.DirectorySeparatorChar || c == Path.AltDirectorySeparatorChar;
 		}
 
 		/// <summary>
