@@ -202,39 +202,39 @@ namespace JalteZa.Framework
         #region Strongly Typed Get Values
         public ulong GetUInt64(string name)
         {
-            return ((ulong)GetValue(name, typeof(ulong)));
+            return ((ulong)(GetValue(name, typeof(ulong)) ?? default(ulong)));
         }
         public sbyte GetSByte(string name)
         {
-            return ((sbyte)GetValue(name, typeof(sbyte)));
+            return ((sbyte)(GetValue(name, typeof(sbyte)) ?? default(sbyte)));
         }
         public double GetDouble(string name)
         {
-            return ((double)GetValue(name, typeof(double)));
+            return ((double)(GetValue(name, typeof(double)) ?? default(double)));
         }
         public DateTime GetDateTime(string name)
         {
-            return ((DateTime)GetValue(name, typeof(DateTime)));
+            return ((DateTime)(GetValue(name, typeof(DateTime)) ?? default(DateTime)));
         }
         public float GetSingle(string name)
         {
-            return ((float)GetValue(name, typeof(float)));
+            return ((float)(GetValue(name, typeof(float)) ?? default(float)));
         }
         public bool GetBoolean(string name)
         {
-            return ((bool)GetValue(name, typeof(bool)));
+            return ((bool)(GetValue(name, typeof(bool)) ?? default(bool)));
         }
         public int GetInt32(string name)
         {
-            return ((int)GetValue(name, typeof(int)));
+            return ((int)(GetValue(name, typeof(int)) ?? default(int)));
         }
         public ushort GetUInt16(string name)
         {
-            return ((ushort)GetValue(name, typeof(ushort)));
+            return ((ushort)(GetValue(name, typeof(ushort)) ?? default(ushort)));
         }
         public short GetInt16(string name)
         {
-            return ((short)GetValue(name, typeof(short)));
+            return ((short)(GetValue(name, typeof(short)) ?? default(short)));
         }
         public string GetString(string name)
         {
@@ -242,23 +242,23 @@ namespace JalteZa.Framework
         }
         public byte GetByte(string name)
         {
-            return ((byte)GetValue(name, typeof(byte)));
+            return ((byte)(GetValue(name, typeof(byte)) ?? default(byte)));
         }
         public char GetChar(string name)
         {
-            return ((char)GetValue(name, typeof(char)));
+            return ((char)(GetValue(name, typeof(char)) ?? default(char)));
         }
         public long GetInt64(string name)
         {
-            return ((long)GetValue(name, typeof(long)));
+            return ((long)(GetValue(name, typeof(long)) ?? default(long)));
         }
         public decimal GetDecimal(string name)
         {
-            return ((decimal)GetValue(name, typeof(decimal)));
+            return ((decimal)(GetValue(name, typeof(decimal)) ?? default(decimal)));
         }
         public uint GetUInt32(string name)
         {
-            return (uint)GetValue(name, typeof(uint));
+            return (uint)(GetValue(name, typeof(uint)) ?? default(uint));
         }
         #endregion
         /// <summary>
@@ -288,7 +288,7 @@ namespace JalteZa.Framework
         }
         public T GetValue<T>(string name)
         {
-            return (T)GetValue(name, typeof(T));
+            return (T)(GetValue(name, typeof(T)) ?? default(T));
         }
         public T GetValue<T>(string name, T defaultValue)
         {
