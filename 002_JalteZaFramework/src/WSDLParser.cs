@@ -52,11 +52,16 @@ namespace JalteZa.Framework
             {
                 return url;
             }
-            // Setting the address triggers a full load and parse. A parser that has loaded once
-            // keeps its cached description and document, so a later different address keeps the
-            // old description, and methods from both loads pile up in Methods.
+            // Setting the address triggers a full load and parse. A different address discards
+            // the cached description, document and methods before loading.
             set
             {
+                if (value != url)
+                {
+                    sd = null;
+                    doc = null;
+                    methods = null;
+                }
                 url = value;
                 FillMethodsArray();
             }
@@ -642,6 +647,8 @@ namespace JalteZa.Framework
             {
                 this.Url = Url;                
             }
+
+            if (Methods == null) return null;
 
             foreach (WebMethod webMethod in Methods)
             {
