@@ -103,11 +103,12 @@ namespace JalteZa.Framework
             string serviceUrl = string.Empty;
 
             XmlTextReader reader = null;
+            WebResponse resp = null;
             if (credentials != null)
             {
                 HttpWebRequest req = (HttpWebRequest)HttpWebRequest.Create(url);
                 req.Credentials = credentials;
-                WebResponse resp = req.GetResponse();
+                resp = req.GetResponse();
                 reader = new XmlTextReader(resp.GetResponseStream());
             }
             else
@@ -117,7 +118,16 @@ namespace JalteZa.Framework
 
             // Service, port and binding data are taken only from the first service, first port and
             // first extension; any others are ignored.
-            ServiceDescription service_desc = ServiceDescription.Read(reader);
+            ServiceDescription service_desc;
+            try
+            {
+                service_desc = ServiceDescription.Read(reader);
+            }
+            finally
+            {
+                reader.Close();
+                if (resp != null) resp.Close();
+            }
             
             if (service_desc.Services.Count > 0)
             {
@@ -157,14 +167,20 @@ namespace JalteZa.Framework
             }
             else
             {
-                // For a web address, relative imports resolve against the endpoint address from
-                // the first port, not the description's own address; with no endpoint they must be
-                // absolute.
-                if (!string.IsNullOrEmpty(serviceUrl))
+                // For a web address, relative imports resolve against the description's own
+                // address; when that is not absolute, the endpoint address from the first port is
+                // used, and with no endpoint they must be absolute.
+                if (!Uri.TryCreate(url, UriKind.Absolute, out serviceUri) && !string.IsNullOrEmpty(serviceUrl))
                     serviceUri = new Uri(serviceUrl);
             }
 
             XmlSchemaSet xmlSchemas = new XmlSchemaSet();
+            if (credentials != null)
+            {
+                XmlUrlResolver resolver = new XmlUrlResolver();
+                resolver.Credentials = credentials;
+                xmlSchemas.XmlResolver = resolver;
+            }
 
             foreach (XmlSchema schema in service_desc.Types.Schemas)
             {
@@ -207,6 +223,7 @@ namespace JalteZa.Framework
 
             // The description must be added before its imports are read, so the recursive calls
             // below add their documents after this one.
+            service_desc.RetrievalUrl = url;
             importer.AddServiceDescription(service_desc, null, null);
 
             foreach (Import import in service_desc.Imports)
@@ -220,9 +237,10 @@ namespace JalteZa.Framework
 
                     try
                     {
-                        // Recurses with the same importer and credentials; a cycle of documents
-                        // importing each other has no guard here.
-                        ReadService(credentials, uri.AbsoluteUri, importer);
+                        // Recurses with the same importer and credentials; documents already read
+                        // are skipped.
+                        if (!IsAlreadyRead(importer, uri.AbsoluteUri))
+                            ReadService(credentials, uri.AbsoluteUri, importer);
                     }
                     catch (Exception ex)
                     {
@@ -234,6 +252,15 @@ namespace JalteZa.Framework
             }
 
             return service_desc;
+        }
+
+        private static bool IsAlreadyRead(ServiceDescriptionImporter importer, string url)
+        {
+            foreach (ServiceDescription sd in importer.ServiceDescriptions)
+            {
+                if (sd.RetrievalUrl == url) return true;
+            }
+            return false;
         }
 
         public CodeCompileUnit GenerateProxy(ICredentials credentials)
