@@ -95,7 +95,7 @@ namespace JalteZa.Framework
 		}
 
 		/// <summary>
-		/// Throws rather than returning false for any other type, including null, because "is" is
+		/// Returns false for any other type, including null, because "is" is
 		/// false for null.
 		/// </summary>
 		public override bool Equals(object obj)
@@ -105,7 +105,7 @@ namespace JalteZa.Framework
 				return (obj as WebServiceMethodInfo).GetSignature() == GetSignature();
 			}
 			else
-				throw new ArgumentException("argument obj must be WebServiceMethodInfo");
+				return false;
 		}
 
 		public override int GetHashCode()
