@@ -218,12 +218,12 @@ using System.Xml.Serialization;
         }
 
         /// <summary>
-        /// Hash codes come from object identity while Equals compares content, so equal methods may
-        /// hash differently in hash-based collections.
+        /// Hash codes come from the method name, which Equals always compares, so equal methods
+        /// hash alike in hash-based collections.
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return Name == null ? 0 : Name.GetHashCode();
         }
 
         /// <summary>
