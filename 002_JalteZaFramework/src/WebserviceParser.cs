@@ -96,8 +96,10 @@ namespace JalteZa.Framework
                     _attributes[type.Name + "." + member.Name ] = member.CustomAttributes;
                 }
             }
-            // thisSoapClientTypes and thisDataTypes are not cleared here, so calling Load twice on
-            // the same parser adds the types of both assemblies.
+            // thisSoapClientTypes and thisDataTypes are cleared here, so calling Load twice on
+            // the same parser keeps only the types of the latest assembly.
+            thisSoapClientTypes.Clear();
+            thisDataTypes.Clear();
             FindSoapClientsInWSDLAssembly();
         }
 
