@@ -83,6 +83,7 @@ namespace JalteZa.Framework
             {
                 // Assumes the protocol base type is the first entry in BaseTypes, which is where
                 // FindClasses found it.
+                string originalBaseType = cls.BaseTypes[0].BaseType;
                 if (useWSE3) cls.BaseTypes[0].BaseType = "Microsoft.Web.Services3.WebServicesClientProtocol";
                 
                 CodeTypeMemberCollection oldMembers = new CodeTypeMemberCollection();
@@ -130,6 +131,8 @@ namespace JalteZa.Framework
                 // will not stack duplicate attributes.
                 foreach (CodeMemberMethod m in newMembers)
                     m.CustomAttributes.Remove(logTrace);
+
+                cls.BaseTypes[0].BaseType = originalBaseType;
             }
 
             // Header classes are written after the proxy class, inside the same namespace block.
