@@ -66,6 +66,11 @@ namespace JalteZa.Framework
                                     // such as formatting, are not carried over.
                                     currentChild.DataBindings.Add(currentBinding.PropertyName, newDataset, currentBinding.BindingMemberInfo.BindingMember);
                                 }
+                                else if (currentBinding.DataSource is DataTable && ((DataTable)currentBinding.DataSource).DataSet == oldDataset)
+                                {
+                                    currentChild.DataBindings.Remove(currentBinding);
+                                    currentChild.DataBindings.Add(currentBinding.PropertyName, newDataset.Tables[((DataTable)currentBinding.DataSource).TableName], currentBinding.BindingMemberInfo.BindingMember);
+                                }
                             }
                         }
 
