@@ -20,6 +20,8 @@ namespace JalteZa.Tests.Core.Models
             public override MonitoringHealthResult DoRunHealthMonitor(IData currentData)
             {
                 long free = Convert.ToInt64(currentData["freeMb"]);
+                // plenty of space: nothing to report, which counts as healthy
+                if (free >= 1000) return null;
                 return new MonitoringHealthResult(free >= 100 ? "healthy" : "low", "disk", free + " MB free");
             }
 
@@ -81,6 +83,12 @@ namespace JalteZa.Tests.Core.Models
         {
             Assert.AreEqual("ok", engine.Start(ModelTestSupport.Data("freeMb", 500L))["status"]);
             Assert.AreEqual("alarm", engine.Start(ModelTestSupport.Data("freeMb", 20L))["status"]);
+        }
+
+        [Test]
+        public void MonitorWithNothingToReportIsHealthy()
+        {
+            Assert.AreEqual("ok", engine.Start(ModelTestSupport.Data("freeMb", 5000L))["status"]);
         }
     }
 }
