@@ -62,6 +62,22 @@ namespace JalteZa.Tests.Core.Licensing
         }
 
         [Test]
+        public void ProcessManagerServerIsFoundAndMadeDefaultWhenNoServerIsDefault()
+        {
+            LocalMachineInfo info = new LocalMachineInfo();
+            ServerRegistration processManager = new ServerRegistration();
+            processManager.NickName = "process manager";
+            processManager.IpAddress = "127.0.0.2";
+            processManager.IsDefault = false;
+            processManager.ServerRole = new JalteZaServerType[] { JalteZaServerType.JalteZa_Ensemble };
+            info.JalteZaServers = new ServerRegistration[] { processManager };
+
+            Assert.AreSame(processManager, info.GetDefaultEnsembleServer());
+            info.DefaultJalteZaServer = processManager;
+            Assert.IsTrue(processManager.IsDefault);
+        }
+
+        [Test]
         public void UnknownServerIsReported()
         {
             try
