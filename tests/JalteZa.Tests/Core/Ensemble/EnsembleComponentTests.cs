@@ -49,6 +49,7 @@ namespace JalteZa.Tests.Core.Ensemble
         {
             portal = new PortalService();
             portal.AddUser("admin@example.org", "secret", "Ada", "Admin");
+            portal.AddUser("clerk@example.org", "filing", "Carl", "Clerk");
             portal.AddProfileDefinition("PD-customer", "Customer", "what we know of a customer");
             portal.AddProfileValueDefinition("PV-limit", "PD-customer", "CreditLimit", "Currency", false, null, "Money", 1);
             portal.AddProfileValueDefinition("PV-segment", "PD-customer", "Segment", "Text", false, null, "Sales", 2);
@@ -89,6 +90,25 @@ namespace JalteZa.Tests.Core.Ensemble
             Assert.AreEqual(step.GetSessionID(data), data["session"]);
             Assert.AreEqual(portal.BaseUrl + "/Userman/Userman.asmx", step.GetProxy(data).Url);
             Assert.AreEqual(portal.BaseUrl + "/Docman/Docman.asmx", step.GetProxy<Docman>(data, EnsembleService.DocmanService).Url);
+        }
+
+        [Test]
+        public void StepUsesTheSessionOfEachProcess()
+        {
+            WhoAmIStep step = Step("secret");
+            IData adminData = new OrchestrationData();
+            IData clerkData = new OrchestrationData();
+            adminData["session"] = step.GetProxy(adminData).LoginUser("admin@example.org", "secret");
+            clerkData["session"] = step.GetProxy(clerkData).LoginUser("clerk@example.org", "filing");
+            step.SessionIDSource = EnsembleSessionSource.UseSessionFromProcess;
+            step.SessionID = new VariableOrValueDataType(typeof(string));
+            step.SessionID.Add("session");
+
+            step.Run(adminData);
+            step.Run(clerkData);
+
+            Assert.AreEqual("admin@example.org", adminData["email"]);
+            Assert.AreEqual("clerk@example.org", clerkData["email"]);
         }
 
         [Test]
