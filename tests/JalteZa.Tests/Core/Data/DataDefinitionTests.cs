@@ -17,6 +17,10 @@ namespace JalteZa.Tests.Core.Data
             Assert.IsTrue(customer.IsValid(true));
             Assert.IsTrue(scores.IsValid(true));
             Assert.AreEqual(new int[] { 1, 2 }, scores.DefaultValue);
+            DataDefinition names = new DataDefinition("names", typeof(string), true);
+            names.DefaultValue = new string[] { null, "Ada" };
+            Assert.IsTrue(names.IsValid(true));
+            Assert.AreEqual(new string[] { null, "Ada" }, names.DefaultValue);
 
             Assert.IsFalse(new DataDefinition("order total", typeof(string)).IsValid(true));
             DataDefinition count = new DataDefinition("count", typeof(int));

@@ -32,6 +32,11 @@ namespace JalteZa.Tests.Core.Data
             merge.AppendText(".</p>");
 
             Assert.AreEqual("<p>Dear Ada <Lovelace>, you owe 12.</p>", merge.GetMergedData(Data()));
+
+            HTMLMergeDataType anchored = new HTMLMergeDataType();
+            anchored.AppendText("<a name=\"top\"></a>Dear ");
+            anchored.AppendVariableMergeField(customer);
+            Assert.AreEqual("<a name=\"top\"></a>Dear Ada <Lovelace>", anchored.GetMergedData(Data()));
         }
 
         [Test]

@@ -39,6 +39,12 @@ namespace JalteZa.Tests.Core.Data
             Assert.AreEqual(new DateTime(2007, 2, 12, 8, 0, 0), schedule.GetNextScheduledSlot(new DateTime(2007, 2, 5, 9, 15, 0)));
             // No slot within two days.
             Assert.IsNull(schedule.GetNextScheduledSlot(2, new DateTime(2007, 2, 5, 9, 15, 0)));
+
+            // A pattern whose interval is not set yet gives its start time only.
+            TimeOfDayIntervalPattern unset = new TimeOfDayIntervalPattern();
+            unset.StartTime = new Time(8, 0, 0);
+            unset.EndTime = new Time(9, 0, 0);
+            Assert.AreEqual(1, unset.GetAllRuntimes().Length);
         }
 
         [Test]
@@ -48,7 +54,7 @@ namespace JalteZa.Tests.Core.Data
             evening.RunAtTime = new Time(23, 30, 0);
             DayOfWeekPattern monday = new DayOfWeekPattern();
             monday.Monday = true;
-            monday.TimePatterns = new TimePattern[] { evening };
+            monday.TimePatterns = new TimePattern[] { evening, new TimeOfDayPattern() };
             ScheduleDataType schedule = new ScheduleDataType();
             schedule.DayPatterns = new DayPattern[] { monday };
 
