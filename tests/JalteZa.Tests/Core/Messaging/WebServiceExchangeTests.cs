@@ -44,6 +44,8 @@ namespace JalteZa.Tests.Core.Messaging
                 Assert.IsFalse(exchange.Contains(first));
                 exchange.Consume(leased.LeaseID);
                 Assert.AreEqual("second", exchange.Pop(second).PayLoad);
+                exchange.Put(new Message("third"));
+                Assert.AreEqual("third", exchange.Pop(typeof(string)).PayLoad, "Pop(Type) returns the one popped message");
                 Assert.AreEqual(0, exchange.Count);
                 Assert.IsNull(exchange.Get(first));
             }
