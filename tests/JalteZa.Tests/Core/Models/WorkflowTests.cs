@@ -142,6 +142,22 @@ namespace JalteZa.Tests.Core.Models
             }
         }
 
+        /// <summary>A task with one escalation (sequence 101) that is due at once; it records its status.</summary>
+        private class EscalatingTask : ApprovalTask, IEscalationWorkflowComponent, IStatusWorkflowComponent
+        {
+            public void HandleEscalation(string taskID, string workflowID, IData data, int level) { }
+
+            public EscalationReturnStructure[] GetEscalationDateTimes(string taskID, string workflowID, IData data)
+            {
+                return new EscalationReturnStructure[] { new EscalationReturnStructure(101, DateTime.Now.AddSeconds(-1)) };
+            }
+
+            public string GetStatusDescriptionForStart(string taskID, string workflowID, IData data) { return "started"; }
+            public string GetStatusDescriptionForEscalation(string taskID, string workflowID, IData data, int escalationNumber) { return "escalated"; }
+            public string GetStatusDescriptionForTimeout(string taskID, string workflowID, IData data) { return "timed out"; }
+            public string GetStatusDescriptionForFinish(string taskID, string workflowID, IData data) { return "finished"; }
+        }
+
         private WorkflowProject project;
         private WorkflowExecutionEngine engine;
 
@@ -261,6 +277,28 @@ namespace JalteZa.Tests.Core.Models
 
             Assert.AreEqual(0, TasksLeft(trackingId));
             Assert.AreEqual("expired", item.Data["decision"]);
+        }
+
+        [Test]
+        public void DueEscalationIsRecordedWithItsSequence()
+        {
+            SetUp(new EscalatingTask());
+            ModelTestSupport.PrepareMachine();
+            string trackingId = engine.Start(ModelTestSupport.Data("amount", 5L));
+            WaitingTask(trackingId);
+
+            engine.ProcessTimeoutsAndEscalations();
+
+            // the escalation runs on the engine's worker; wait up to 10 seconds for its status
+            WorkStatusItem escalation = null;
+            for (int i = 0; i < 100 && escalation == null; i++)
+            {
+                Thread.Sleep(100);
+                foreach (WorkStatusItem status in new MemoryStatusService().Retrieve(trackingId).StatusItems ?? new WorkStatusItem[0])
+                    if (status.EventType == WorkStatusItem.ITEM_ESCALATED) escalation = status;
+            }
+            Assert.IsNotNull(escalation, "the escalation is recorded");
+            Assert.AreEqual(101, escalation.EscalationSequenceNumber);
         }
 
         [Test]
