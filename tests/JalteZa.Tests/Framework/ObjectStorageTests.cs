@@ -165,6 +165,20 @@ namespace JalteZa.Tests.Framework
         }
 
         [Test]
+        public void ListsWithANullFirstItemAreStoredAndReadBack()
+        {
+            StoredNode node = new StoredNode();
+            node.Values = new Hashtable();
+            node.Values["numbers"] = new int?[] { null, 5 };
+            node.Values["list"] = new ArrayList(new object[] { null, "x" });
+
+            StoredNode read = (StoredNode)new ObjectStorage().DeserializeFromString(new ObjectStorage().SerializeToString(node));
+
+            Assert.AreEqual(new int?[] { null, 5 }, read.Values["numbers"]);
+            Assert.AreEqual(new object[] { null, "x" }, ((ArrayList)read.Values["list"]).ToArray());
+        }
+
+        [Test]
         public void ConverterIsFoundForAnInterfaceType()
         {
             Assert.IsInstanceOf(typeof(IDictionaryTypeConverter),
