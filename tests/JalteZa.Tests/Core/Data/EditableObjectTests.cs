@@ -45,6 +45,21 @@ namespace JalteZa.Tests.Core.Data
         }
 
         [Test]
+        public void AnEditableObjectGetsTheChoicesOfItsOwnCall()
+        {
+            ParamType colour = new ParamType();
+            colour.Name = "Colour";
+            colour.DataType = typeof(string);
+            colour.Choices = new string[] { "red" };
+            PrimitivePropertyGridUtility.GetEditableComplexObject(new ParamType[] { colour }, null);
+            colour.Choices = new string[] { "green", "blue" };
+
+            object editable = PrimitivePropertyGridUtility.GetEditableComplexObject(new ParamType[] { colour }, null);
+
+            Assert.AreEqual(new string[] { "green", "blue" }, editable.GetType().GetProperty("ColourListItemSource").GetValue(editable, null));
+        }
+
+        [Test]
         public void ASimpleValueIsWrappedAndUnwrapped()
         {
             // Images of the resources load System.Memory; on Mono the compiler then only warns that
