@@ -16,6 +16,9 @@ namespace JalteZa.Tests.Framework
             Assert.AreEqual("${CustomLibPath}" + Path.DirectorySeparatorChar + "vendor" + Path.DirectorySeparatorChar + "a.dll", relative);
             Assert.AreEqual(full, InstallationPaths.ResolvePath(relative));
             Assert.AreEqual("/elsewhere/a.dll", InstallationPaths.MakeInstallationRelativePath("/elsewhere/a.dll"));
+            // A sibling folder whose name starts with the base's name is not below the base.
+            string sibling = Path.Combine(InstallationPaths.CustomLibPath + "-old", "a.dll");
+            Assert.AreEqual(sibling, InstallationPaths.MakeInstallationRelativePath(sibling));
             Assert.Throws<ArgumentException>(delegate { InstallationPaths.ResolvePath("${NoSuchPath}/a.dll"); });
         }
 
