@@ -156,6 +156,12 @@ namespace JalteZa.Tests.Framework
 
             people = (Person[])DALProxy.ExecuteQueryMultiRecord(DALProxy.BuildSelectQuery("Person", typeof(Person), null));
             Assert.AreEqual(2, people.Length);
+
+            // A null entry is a gap in the batch and counts as zero rows.
+            list = new DatabaseQueryList();
+            list.Add(null);
+            list.Add(DALProxy.BuildInsertQuery(NewPerson(4, "Di", 60)));
+            CollectionAssert.AreEqual(new int[] { 0, 1 }, DALProxy.ExecuteQueryList(list));
         }
 
         [Test]
