@@ -58,6 +58,10 @@ namespace JalteZa.Tests.Framework
             customerDecl.BaseTypes.Add(new CodeTypeReference(typeof(object)));
             customerDecl.Members.Add(new CodeMemberField(typeof(string), "Name") { Attributes = MemberAttributes.Public });
             ContainerType customer = CodeDomParser.ParseClass(customerDecl);
+            // A generic superclass keeps its type arguments, as interfaces do.
+            CodeTypeDeclaration namesDecl = new CodeTypeDeclaration("Names") { IsClass = true };
+            namesDecl.BaseTypes.Add(new CodeTypeReference(typeof(System.Collections.Generic.List<string>)));
+            Assert.AreEqual("System.Collections.Generic.List<System.String>", CodeDomParser.ParseClass(namesDecl).SuperClass.TypeName);
 
             DefinedEnumType status = StatusEnum();
             ContainerType order = OrderType(status, customer);
