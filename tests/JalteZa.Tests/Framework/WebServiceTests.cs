@@ -196,6 +196,9 @@ namespace JalteZa.Tests.Framework
             ContainerType options = (ContainerType)definition.GetTypebyName("Options");
             Assert.AreEqual("Mode", options.GetProperty("Mode").TypeDef.TypeName);
             Assert.IsInstanceOf(typeof(DefinedEnumType), definition.GetTypebyName("Mode"));
+            // A WSE proxy generated first leaves the plain proxy to come.
+            new WebserviceProxyGeneration().GenerateWSEProxy(definition, "Wse");
+            StringAssert.Contains("class Calc", new WebserviceProxyGeneration().GenerateProxy(definition, "Plain"));
 
             // The model is stored and read back whole.
             WebserviceProxyDefinition copy = (WebserviceProxyDefinition)new ObjectStorage().DeserializeFromString(new ObjectStorage().SerializeToString(definition));
