@@ -237,6 +237,19 @@ namespace JalteZa.Tests.Framework
             }
             Assert.IsTrue(collector.Messages.Exists(delegate(string m) { return m.Contains("<Mode>Doubled</Mode>"); }));
             Assert.IsTrue(collector.Messages.Exists(delegate(string m) { return m.Contains("<AddResult>10</AddResult>"); }));
+
+            // The same parser loading another description describes that service's client.
+            string otherFile = wsdlFile + ".other.wsdl";
+            File.WriteAllText(otherFile, CalcSoapService.Wsdl(service.Url).Replace("wsdl:service name=\"Calc\"", "wsdl:service name=\"Calc2\""));
+            try
+            {
+                parser.Load(otherFile);
+                Assert.AreEqual("Calc2", parser.Parse(new Type[0]).ProxyClassName);
+            }
+            finally
+            {
+                File.Delete(otherFile);
+            }
         }
 
         private class MessageCollector : ILogPlugin
