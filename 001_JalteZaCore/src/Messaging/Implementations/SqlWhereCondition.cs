@@ -24,8 +24,8 @@ namespace JalteZa.Core.Messaging.Implementations
 			this.fieldName = fieldName;
 			this.conditionType = conditionType;
 			this.value = value;
-			// The parameter name is derived once from the field name, so two conditions on the
-			// same field share one parameter name and one command parameter.
+			// The parameter name is derived once from the field name with a fresh sequence number,
+			// so two conditions on the same field get different parameter names.
 			this.paramName = this.GetParameterName(this.fieldName);
 		}
         public SqlWhereCondition(string fieldName, SqlOperatorType conditionType):this(fieldName,conditionType,null)
@@ -138,8 +138,8 @@ namespace JalteZa.Core.Messaging.Implementations
 					bool foundParam = false;
                     foreach (System.Data.SqlClient.SqlParameter param in command.Parameters)
                     {
-						// An existing parameter with the same name is overwritten rather than
-						// added twice, so the last condition applied on a shared name wins.
+						// An existing parameter with the same name (this condition applied before)
+						// is overwritten rather than added twice.
 						if (param.ParameterName == ParamName)
 						{
 							foundParam = true;
