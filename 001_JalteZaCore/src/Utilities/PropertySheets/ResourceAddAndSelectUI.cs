@@ -175,36 +175,36 @@ namespace JalteZa.Core.Utilities.PropertySheets
 			Resource res = null;
 			foreach (string fileName in dlg.FileNames)
 			{
-			string selectedFileName = fileName;
-			if (this.type.Equals("AudioPromptFile"))
-			{
-				// With Multiselect, each file chosen is processed in turn here.
-				
-				string tempDir = Path.Combine(Path.GetTempPath(), "divoPrompts");
-				if (!Directory.Exists(tempDir))
-					Directory.CreateDirectory(tempDir);
+				string selectedFileName = fileName;
+				if (this.type.Equals("AudioPromptFile"))
+				{
+					// With Multiselect, each file chosen is processed in turn here.
+					
+					string tempDir = Path.Combine(Path.GetTempPath(), "divoPrompts");
+					if (!Directory.Exists(tempDir))
+						Directory.CreateDirectory(tempDir);
 
-				Process p = new Process();
-				string toolsPath = AppDomain.CurrentDomain.BaseDirectory;
-				// sox is expected in ..\tools\sox relative to the application base directory.
-				toolsPath = Path.Combine(toolsPath, "..\\tools\\sox");
-				p.StartInfo.FileName = Path.Combine(toolsPath, "sox.exe");
-				string output = Path.Combine(tempDir, Path.GetFileName(selectedFileName));
-				p.StartInfo.Arguments = "\"" + selectedFileName + "\" -r 8000 -c1 \"" + output + "\"";
-				p.StartInfo.CreateNoWindow = true;
-				p.StartInfo.RedirectStandardOutput = true;
-				p.StartInfo.RedirectStandardError = true;
-				p.StartInfo.UseShellExecute = false;
-				p.Start();
-				// The wait ensures the converted file is complete before it is added.
-				p.WaitForExit();
+					Process p = new Process();
+					string toolsPath = AppDomain.CurrentDomain.BaseDirectory;
+					// sox is expected in ..\tools\sox relative to the application base directory.
+					toolsPath = Path.Combine(toolsPath, "..\\tools\\sox");
+					p.StartInfo.FileName = Path.Combine(toolsPath, "sox.exe");
+					string output = Path.Combine(tempDir, Path.GetFileName(selectedFileName));
+					p.StartInfo.Arguments = "\"" + selectedFileName + "\" -r 8000 -c1 \"" + output + "\"";
+					p.StartInfo.CreateNoWindow = true;
+					p.StartInfo.RedirectStandardOutput = true;
+					p.StartInfo.RedirectStandardError = true;
+					p.StartInfo.UseShellExecute = false;
+					p.Start();
+					// The wait ensures the converted file is complete before it is added.
+					p.WaitForExit();
 
-				selectedFileName = output;
-			}
+					selectedFileName = output;
+				}
 
-			res = CurrentProjectHolder.GetInstance().Project.AddResource(selectedFileName, false, true, outputDirectory);
-			// The type is set before RefreshResources, so the new resource passes the type filter.
-			res.ResourceType = type;
+				res = CurrentProjectHolder.GetInstance().Project.AddResource(selectedFileName, false, true, outputDirectory);
+				// The type is set before RefreshResources, so the new resource passes the type filter.
+				res.ResourceType = type;
 			}
 
 			this.RefreshResources();
