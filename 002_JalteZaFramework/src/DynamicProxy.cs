@@ -117,26 +117,26 @@ namespace JalteZa.Framework
 				XmlReaderSettings readerSettings = new XmlReaderSettings();
 				// DTDs in the fetched description are ignored rather than processed.
 				readerSettings.DtdProcessing = DtdProcessing.Ignore;
-				MemoryStream mstr = new MemoryStream();
+				MemoryStream descriptionStream = new MemoryStream();
 				if (BasicAuthentication == true )
 				{
-					HttpWebRequest rewq;
-					HttpWebResponse rewp;
+					HttpWebRequest request;
+					HttpWebResponse response;
 
-					rewq = (HttpWebRequest)WebRequest.Create(Url+"?WSDL");
+					request = (HttpWebRequest)WebRequest.Create(Url+"?WSDL");
                     // Explicit Credentials override the user name, password and domain when both
                     // are present.
                     if (BasicAuthentication && !useCredentials)
                     {
-                        rewq.Credentials = new System.Net.NetworkCredential(UserName, Password, Domain);
+                        request.Credentials = new System.Net.NetworkCredential(UserName, Password, Domain);
                     }
                     if (useCredentials)
                     {
-                        rewq.Credentials = this.Credentials;
+                        request.Credentials = this.Credentials;
                     }
-					using (rewp = (HttpWebResponse)rewq.GetResponse())
+					using (response = (HttpWebResponse)request.GetResponse())
 					
-					using (XmlReader reader = XmlReader.Create(rewp.GetResponseStream(), readerSettings))
+					using (XmlReader reader = XmlReader.Create(response.GetResponseStream(), readerSettings))
 						soapDescription.Load(reader);
 				}
 				else
@@ -145,10 +145,10 @@ namespace JalteZa.Framework
 
                 // The loaded document is written to memory and reread, because
                 // ServiceDescription.Read needs a stream.
-                soapDescription.Save(mstr);
-				mstr.Seek(0,SeekOrigin.Begin);
-				ServiceDescription sd = ServiceDescription.Read(mstr);
-                mstr.Close();
+                soapDescription.Save(descriptionStream);
+				descriptionStream.Seek(0,SeekOrigin.Begin);
+				ServiceDescription sd = ServiceDescription.Read(descriptionStream);
+                descriptionStream.Close();
 				ServiceName = sd.Services[0].Name;
 				ServiceNamespace = sd.TargetNamespace;
 			}
