@@ -21,7 +21,7 @@ namespace JalteZa.Framework
             if (colDefinitionCol.Length == 0)
                 return null;
 
-            return ((ColumnDefinitionAttribute)colDefinitionCol[0]).DbType;
+            return colDefinitionCol[0].DbType;
 		}
 
         /// <summary>

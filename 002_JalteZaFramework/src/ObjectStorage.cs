@@ -255,7 +255,7 @@ namespace JalteZa.Framework
 		private static T DeepCloneOrCopyCore<T>( T storable, ObjectStorageUsage usage ) where T : IStorable
 		{
 			ObjectStorage os = new ObjectStorage(usage);
-			ObjectStorageContainer container = os.Serialize((IStorable) storable);
+			ObjectStorageContainer container = os.Serialize(storable);
 			foreach(ObjectStorageObjectData data in container.ReferenceObjectDatas)
 			{
 				data.RealReferenceObject = null;
@@ -465,7 +465,7 @@ namespace JalteZa.Framework
 						finally
 						{
 							if( strm != null )
-								((IDisposable)strm).Dispose();
+								strm.Dispose();
 						}
 					}
 					catch

@@ -178,7 +178,7 @@ namespace JalteZa.Framework.DataLayer
 			}
 			// Returns a typed array of entityType; an empty result gives a zero-length array, not
 			// null.
-			return (Array) list.ToArray( entityType );
+			return list.ToArray( entityType );
 		}
 
 		public static Array ExecuteQueryMultipleRecords ( IDbConnection con, string sqlQuery, IDataParameter[] sqlParams, Type entityType )
