@@ -310,10 +310,9 @@ namespace JalteZa.Framework.AOP
                 }
                 foreach (AspectBeforeMethodAttribute theAttribute in beforeAttributes)
                 {
-                    AspectBeforeMethodAttribute AspectAttribute = theAttribute as AspectBeforeMethodAttribute;
                     // On the first call, the constructor, target is still null here because it is
                     // only resolved after forwarding.
-                    AspectAttribute.BeforeInvoke(target, methodMsg, type);
+                    theAttribute.BeforeInvoke(target, methodMsg, type);
                 }
             }
 
@@ -381,8 +380,7 @@ namespace JalteZa.Framework.AOP
 
                 foreach (AspectAfterMethodAttribute theAttribute in afterAttributes)
                 {
-                    AspectAfterMethodAttribute aspectAttribute = theAttribute as AspectAfterMethodAttribute;
-                    aspectAttribute.AfterInvoke(target, methodMsg, type, timeTaken);
+                    theAttribute.AfterInvoke(target, methodMsg, type, timeTaken);
                 }
             }
 
