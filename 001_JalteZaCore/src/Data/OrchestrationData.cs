@@ -463,7 +463,7 @@ namespace JalteZa.Core.Data {
 								if(!existingObject.GetType().Equals(value.GetType())) {
 									bool succeeded = false;
 									if(CurrentProjectHolder.GetInstance().Project != null) {
-										IDataHandler handler = ((IDataHandler) ComponentClassHandler.GetInstance().GetHandlerForType(existingObject.GetType()));
+										IDataHandler handler = ComponentClassHandler.GetInstance().GetHandlerForType(existingObject.GetType());
 										if(handler != null) {
 											if(handler is ISingleValueDataHandler) {
 												try {

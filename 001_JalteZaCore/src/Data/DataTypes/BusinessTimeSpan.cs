@@ -169,7 +169,7 @@ namespace JalteZa.Core.Data.DataTypes
         public DateTime ProcessDateTimeFrom(DateTime dateTime)
         {
             TimeSpan timeSpan = new TimeSpan(TimeSpan.Ticks);
-            TimeSpan daySpan = System.TimeSpan.FromDays((int)timeSpan.Days);
+            TimeSpan daySpan = System.TimeSpan.FromDays(timeSpan.Days);
             TimeSpan timeOfDaySpan = timeSpan - daySpan;
 
             DateTime result = dateTime;
@@ -345,7 +345,7 @@ namespace JalteZa.Core.Data.DataTypes
                              : (end < businessDayEnd ? (end < businessDayBegin ? businessDayBegin : end) : businessDayEnd));
 
                 if (time1 < time2)
-                    result += ((TimeSpan)time2.Subtract(time1)).TotalSeconds;
+                    result += time2.Subtract(time1).TotalSeconds;
             }
 
             //Get number of seconds in a whole day (business day)
