@@ -436,9 +436,8 @@ namespace JalteZa.Core.Messaging {
       /// <param name="data"></param>
       public static void WriteToStream( Stream s, List<Byte[]> data ) {
          string bytesInString = "";
-         foreach ( byte[] bytz in data ) {
-            byte[] byts = bytz;
-            bytesInString += byts.Length + "|";
+         foreach ( byte[] bytes in data ) {
+            bytesInString += bytes.Length + "|";
          }
          if ( !padding.ContainsKey( bytesInString.Length ) ) {
             string pad = "";
@@ -449,10 +448,9 @@ namespace JalteZa.Core.Messaging {
          s.Write( Encoding.ASCII.GetBytes( bytesInString ), 0, 1000 );
 
          int bytesWritten = 1000;
-         foreach ( byte[] bytz in data ) {
-            byte[] byts = bytz;
-            s.Write( byts, 0, byts.Length );
-            bytesWritten += byts.Length;
+         foreach ( byte[] bytes in data ) {
+            s.Write( bytes, 0, bytes.Length );
+            bytesWritten += bytes.Length;
          }
       }
    }
