@@ -114,8 +114,8 @@ namespace JalteZa.Core.Data
 					t.IsArray ? t.GetElementType() : t);
 				if (dh == null)
 					throw new Exception(Translate.This("could not find data handler for type ") + t);
-				string moo = dh.StoreToExchangeName();
-				if (moo == null)
+				string exchangeName = dh.StoreToExchangeName();
+				if (exchangeName == null)
 				{
                     // A missing store name in design mode is reported as design-mode data, not as
                     // a configuration error.
@@ -128,7 +128,7 @@ namespace JalteZa.Core.Data
                         throw new BusinessRuleException(Translate.This("Could not find storage name for external storage"));
                     }
 				}
-				exc = MessageExchangeFactory.GetExchange(moo);
+				exc = MessageExchangeFactory.GetExchange(exchangeName);
 				if (exc == null)
 					throw new Exception(Translate.This("could not find message "
 						+ "exchange named ") + dh.StoreToExchangeName());

@@ -334,7 +334,7 @@ namespace JalteZa.Core.Data.DataTypes
 
 			// Values are appended in a fixed order: variables, then constants, then array mapping,
 			// then single mapping, then model results. The built array keeps that order.
-			ArrayList stuff = new ArrayList();
+			ArrayList elements = new ArrayList();
 
 			// GetValue needs a current project, either at execution time or inside the
 			// orchestration tool. Without one it throws, even if only constants are set.
@@ -370,17 +370,17 @@ namespace JalteZa.Core.Data.DataTypes
 						foreach (object ob in retVals)
 						{
 							if (sLoad != null)
-								(stuff).Add(sLoad.Convert(ob));
+								elements.Add(sLoad.Convert(ob));
 							else
-								(stuff).Add(ob);
+								elements.Add(ob);
 						}
 					}
 					else
 					{
 						if (sLoad != null)
-							stuff.Add(sLoad.Convert(retVal));
+							elements.Add(sLoad.Convert(retVal));
 						else
-							stuff.Add(retVal);
+							elements.Add(retVal);
 					}
 				}
 			}
@@ -390,7 +390,7 @@ namespace JalteZa.Core.Data.DataTypes
 			{
 				foreach (object retVal in this.ConstantValues)
 				{
-					stuff.Add(retVal);
+					elements.Add(retVal);
 				}
 			}
 
@@ -404,7 +404,7 @@ namespace JalteZa.Core.Data.DataTypes
 
 				foreach (object mo in mapped)
 				{
-					stuff.Add(mo);
+					elements.Add(mo);
 				}
 			}
 
@@ -412,7 +412,7 @@ namespace JalteZa.Core.Data.DataTypes
 			{
 				object mapped = this.SingleMappingModel.DoMapping(data);
 				if (mapped != null)
-					stuff.Add(mapped);
+					elements.Add(mapped);
 			}
 
 		   if (this.useModelForArrayValues && this._fetchModel != null)
@@ -434,18 +434,18 @@ namespace JalteZa.Core.Data.DataTypes
 					// add each value
 					foreach (object retVal in items)
 					{
-						stuff.Add(retVal);
+						elements.Add(retVal);
 					}
 				}
 			}
 
 			// remove extra nulls added for mapping if the model didn't yield
 			// anything.
-			while (stuff.Contains(null))
-				stuff.Remove(null);
+			while (elements.Contains(null))
+				elements.Remove(null);
 
 			// return the new array
-			return (Array)(stuff.ToArray(this.DataType));
+			return (Array)(elements.ToArray(this.DataType));
 		}
 
 		/// <summary>

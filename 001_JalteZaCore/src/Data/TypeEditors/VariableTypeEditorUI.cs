@@ -383,7 +383,7 @@ namespace JalteZa.Core.Data.TypeEditors
             IDataHandler[] handlers = ComponentClassHandler.GetInstance().GetHandlersForTypes(types);
             // Several handlers can report the same path; this list keeps the first copy and drops
             // the rest so no path is added twice.
-            ArrayList fullGuys = new ArrayList();
+            ArrayList uniqueVariables = new ArrayList();
             
             foreach(IDataHandler handler in handlers)
             {
@@ -400,13 +400,13 @@ namespace JalteZa.Core.Data.TypeEditors
                 {
                     foreach(string var in variables)
                     {
-                        if (!fullGuys.Contains(var))
-                            fullGuys.Add(var);
+                        if (!uniqueVariables.Contains(var))
+                            uniqueVariables.Add(var);
                     }
                 }
             }
 
-            foreach(String fullVar in fullGuys)
+            foreach(String fullVar in uniqueVariables)
             {
                 // Paths are split only on '.', so any other separator stays inside the node text.
                 string[] split = fullVar.Split('.');

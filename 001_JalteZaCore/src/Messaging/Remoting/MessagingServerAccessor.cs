@@ -188,8 +188,8 @@ namespace JalteZa.Core.Messaging.Remoting
 
             if (serverConfig.GetConfiguration(MessagingServer.Q_LogQueueName) == null)
             {
-                var bugger = new BranchingExchangeConfiguration(MessagingServer.Q_LogQueueName, true, true, KeyGenerationStrategy.Guid, "LogFileWriter-", MessagingServer.Q_LoggingSink);
-                serverConfig.AddExchangeConfiguration(bugger);
+                var logQueueConfiguration = new BranchingExchangeConfiguration(MessagingServer.Q_LogQueueName, true, true, KeyGenerationStrategy.Guid, "LogFileWriter-", MessagingServer.Q_LoggingSink);
+                serverConfig.AddExchangeConfiguration(logQueueConfiguration);
             }
 
             if (serverConfig.GetConfiguration(MessagingServer.Q_LoggingInformationQueueName) == null)
