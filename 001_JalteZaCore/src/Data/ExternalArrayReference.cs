@@ -213,20 +213,20 @@ namespace JalteZa.Core.Data
 				}
 			} else
 			{
-				List<ExternalReference> ims = new List<ExternalReference>();
+				List<ExternalReference> referenceList = new List<ExternalReference>();
 				if (references != null)
-					ims.AddRange(references);
+					referenceList.AddRange(references);
 				if (o is Array)
 				{
 					foreach (object ob in (o as Array))
 					{
-						ims.Add(new ExternalReference(ob, d));
+						referenceList.Add(new ExternalReference(ob, d));
 					}
 				} else
 				{
-					ims.Add(new ExternalReference(o, d));
+					referenceList.Add(new ExternalReference(o, d));
 				}
-				references = ims.ToArray();
+				references = referenceList.ToArray();
 			}
 		}
 
@@ -274,19 +274,19 @@ namespace JalteZa.Core.Data
 				}
 			} else
 			{
-				List<ExternalReference> ims = new List<ExternalReference>();
+				List<ExternalReference> referenceList = new List<ExternalReference>();
 				if (references != null && references.Length != 0)
 				{
 					foreach(ExternalReference rf in references)
 						if (rf.Get() != o)
 						{
-							ims.Add(rf);
+							referenceList.Add(rf);
 						}
 				}
 				
 				// Dropped references are not cleaned up here, so their stored copies stay until
 				// removed some other way.
-				references = ims.ToArray();
+				references = referenceList.ToArray();
 			}
 
 		}

@@ -362,9 +362,9 @@ namespace JalteZa.Core.Data {
 											// and null results are dropped, so the output can be
 											// shorter than the input.
 											if(value != null && value.GetType().IsArray) {
-												Array objects2 = (Array) value;
-												foreach(object obj4 in objects2) {
-													objects.Add(obj4);
+												Array valueArray = (Array) value;
+												foreach(object item in valueArray) {
+													objects.Add(item);
 												}
 											} else if (value != null){
 												objects.Add(value);

@@ -193,8 +193,8 @@ namespace JalteZa.Core.Data.TypeEditors
 					}
 					else
 					{
-						LinkReturnMappingForm codl = new LinkReturnMappingForm(linkMappingDataTypeColection, (IOrchestrationComponent)context.Instance);
-						edSvc.ShowDialog(codl);
+						LinkReturnMappingForm form = new LinkReturnMappingForm(linkMappingDataTypeColection, (IOrchestrationComponent)context.Instance);
+						edSvc.ShowDialog(form);
 						((IValid)(IOrchestrationComponent)context.Instance).IsValid(true);
 					}
 				}

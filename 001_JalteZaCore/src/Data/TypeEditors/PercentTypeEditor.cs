@@ -155,13 +155,13 @@ namespace JalteZa.Core.Data.TypeEditors
 						provider.GetService(typeof(IWindowsFormsEditorService));
 					if (edSvc != null)
 					{
-						PercentTypeEditorUI tn = new PercentTypeEditorUI();
-						tn.Percentage = (int)context.PropertyDescriptor.GetValue(context.Instance);
-						tn.OnDone += new TypeEditorEditingDone(this.Done);
+						PercentTypeEditorUI ui = new PercentTypeEditorUI();
+						ui.Percentage = (int)context.PropertyDescriptor.GetValue(context.Instance);
+						ui.OnDone += new TypeEditorEditingDone(this.Done);
 						// Blocks until OK closes the drop-down or the user clicks away; either way
 						// the track bar value is taken, so there is no cancel.
-						edSvc.DropDownControl(tn);
-						value = tn.Percentage;
+						edSvc.DropDownControl(ui);
+						value = ui.Percentage;
 					}
 				}
 
