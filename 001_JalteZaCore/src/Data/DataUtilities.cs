@@ -70,7 +70,7 @@ namespace JalteZa.Core.Data
 			{
 				foreach (DataDefinition ddl in m.InputData)
 				{
-					dd = (DataDefinition)ddl;
+					dd = ddl;
 					if (dd.Name == null)
 						continue;
 					d[dd.Name] = dd;
@@ -87,7 +87,7 @@ namespace JalteZa.Core.Data
 					{
 						foreach (DataDefinition ddl in dds)
 						{
-							dd = (DataDefinition)ddl;
+							dd = ddl;
 							if (dd.Name == null)
 								continue;
 							d[dd.Name] = dd;
@@ -105,7 +105,7 @@ namespace JalteZa.Core.Data
 						{
 							foreach (DataDefinition ddl in dds)
 							{
-								dd = (DataDefinition)ddl;
+								dd = ddl;
 								if (dd.Name == null)
 									continue;
 								d[dd.Name] = dd;

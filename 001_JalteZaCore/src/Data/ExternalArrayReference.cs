@@ -157,8 +157,7 @@ namespace JalteZa.Core.Data
 			{
 				if (references == null || references.Length == 0)
 				{
-					return (object[])((
-						ArrayList)ret).ToArray(
+					return (object[])ret.ToArray(
 							TypeUtilities.FindTypeByFullName(typeName));
 				}
 				return (object[])references[0].Get();
@@ -172,8 +171,7 @@ namespace JalteZa.Core.Data
 						ret.Add(o);
 					}
 				}
-				return (object[])((
-					ArrayList)ret).ToArray(TypeUtilities.FindTypeByFullName(typeName));
+				return (object[])ret.ToArray(TypeUtilities.FindTypeByFullName(typeName));
 			}
 		}
 

@@ -445,7 +445,7 @@ namespace JalteZa.Core.Data.DataTypes
 				elements.Remove(null);
 
 			// return the new array
-			return (Array)(elements.ToArray(this.DataType));
+			return elements.ToArray(this.DataType);
 		}
 
 		/// <summary>
@@ -455,7 +455,7 @@ namespace JalteZa.Core.Data.DataTypes
 		{
 			get
 			{
-				return (Array)_defValue;
+				return _defValue;
 			}
 			set
 			{
