@@ -351,7 +351,7 @@ namespace JalteZa.Core.Messaging.Implementations
             // that case but GetSql does not check it.
             foreach (FieldDefinition fd in primaryTable.Fields)
             {
-                FieldDefinition f = (FieldDefinition)fd;
+                FieldDefinition f = fd;
                 if (f.InResultSet)
                 {
                     this.addField(fieldList, this.primaryTable, f);
@@ -360,7 +360,7 @@ namespace JalteZa.Core.Messaging.Implementations
 
             foreach (JoinDefinition jd in this.JoinList)
             {
-                JoinDefinition jsd = (JoinDefinition)jd;
+                JoinDefinition jsd = jd;
                 if (jsd.ToJoinTableSource.AllFields)
                 {
                     fieldList.Add(jsd.ToJoinTableSource.AliasName + ".*");
@@ -369,7 +369,7 @@ namespace JalteZa.Core.Messaging.Implementations
                 {
                     foreach (FieldDefinition fd in jsd.ToJoinTableSource.Fields)
                     {
-                        FieldDefinition f = (FieldDefinition)fd;
+                        FieldDefinition f = fd;
                         if (f.InResultSet)
                         {
                             this.addField(fieldList, jsd.ToJoinTableSource, f);
@@ -425,7 +425,7 @@ namespace JalteZa.Core.Messaging.Implementations
                 int i = 0;
                 foreach(JoinDefinition jlist in this.JoinList)
                 {
-                    JoinDefinition jd = (JoinDefinition)jlist;
+                    JoinDefinition jd = jlist;
                     
                     if (regex.IsMatch(jd.ToJoinTableSource.AliasName))
                     {

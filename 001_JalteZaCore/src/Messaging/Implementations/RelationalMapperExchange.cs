@@ -544,7 +544,7 @@ namespace JalteZa.Core.Messaging.Implementations
 								{
 									foreach (AbstractRelationalMappingObject child in childMoList)
 									{
-										AbstractRelationalMappingObject cm = (AbstractRelationalMappingObject)child;
+										AbstractRelationalMappingObject cm = child;
 										log.LogDebug(this, "Pushing child onto stack..." + cm);
 										if (rea.UpdatePolicy == RelationshipUpdatePolicy.Always || cm.IsDirty())
 											toSave.Push(cm);
@@ -571,7 +571,7 @@ namespace JalteZa.Core.Messaging.Implementations
 
 									foreach (AbstractRelationalMappingObject ra in childMoList)
 									{
-										AbstractRelationalMappingObject cm = (AbstractRelationalMappingObject)ra;
+										AbstractRelationalMappingObject cm = ra;
 										InsertStatement objectRelationInsertStatement = new InsertStatement(r.JoinTableName);
 										objectRelationInsertStatement.Values.Add(new FieldSetValue(r.KeyMapsTo, cur.GetPrimaryKeyId()));
 										objectRelationInsertStatement.Values.Add(new FieldSetValue(r.KeyMapsTo + "_type", cur.GetType().FullName));
@@ -1329,7 +1329,7 @@ namespace JalteZa.Core.Messaging.Implementations
 										// now push child onto stack
 										foreach (AbstractRelationalMappingObject ra in childMoList)
 										{
-											AbstractRelationalMappingObject cm = (AbstractRelationalMappingObject)ra;
+											AbstractRelationalMappingObject cm = ra;
 											if (cm != null)
 											{
 												log.LogDebug(this, "Pushing child onto stack..." + cm);
@@ -1350,7 +1350,7 @@ namespace JalteZa.Core.Messaging.Implementations
 									{
 										foreach (AbstractRelationalMappingObject ra in childMoList)
 										{
-											AbstractRelationalMappingObject cm = (AbstractRelationalMappingObject)ra;
+											AbstractRelationalMappingObject cm = ra;
 											if (cm != null)
 											{
 												log.LogDebug(this, "Pushing child onto stack..." + cm);
