@@ -1686,7 +1686,7 @@ namespace JalteZa.Core.Messaging
         {
             ExchangeAttributeQuery[] query = new ExchangeAttributeQuery[] 
             { 
-                new ExchangeAttributeQuery(new ExchangeAttribute("DataTypeOfPayload", payloadType.FullName), MessageQueryAttributeQueryType.Equals)
+                new ExchangeAttributeQuery(new ExchangeAttribute(Message.PAYLOAD_TYPE, payloadType.FullName), MessageQueryAttributeQueryType.Equals)
             };
             return Get(messageID, query);
         }
@@ -1698,7 +1698,7 @@ namespace JalteZa.Core.Messaging
             {
                 myQueries.AddRange(attributes);
             }
-            myQueries.Add(new ExchangeAttributeQuery(new ExchangeAttribute("DataTypeOfPayload", payloadType.FullName), MessageQueryAttributeQueryType.Equals));
+            myQueries.Add(new ExchangeAttributeQuery(new ExchangeAttribute(Message.PAYLOAD_TYPE, payloadType.FullName), MessageQueryAttributeQueryType.Equals));
             return Get(myQueries.ToArray(), queryType);
         }
 
@@ -1706,7 +1706,7 @@ namespace JalteZa.Core.Messaging
         {
             ExchangeAttributeQuery[] query = new ExchangeAttributeQuery[] 
             { 
-                new ExchangeAttributeQuery(new ExchangeAttribute("DataTypeOfPayload", payloadType.FullName), MessageQueryAttributeQueryType.Equals)
+                new ExchangeAttributeQuery(new ExchangeAttribute(Message.PAYLOAD_TYPE, payloadType.FullName), MessageQueryAttributeQueryType.Equals)
             };
             return Get(count, query);
         }
@@ -1716,7 +1716,7 @@ namespace JalteZa.Core.Messaging
             
             ExchangeAttributeQuery[] query = new ExchangeAttributeQuery[] 
             { 
-                new ExchangeAttributeQuery(new ExchangeAttribute("DataTypeOfPayload", payloadType.FullName), MessageQueryAttributeQueryType.Equals)
+                new ExchangeAttributeQuery(new ExchangeAttribute(Message.PAYLOAD_TYPE, payloadType.FullName), MessageQueryAttributeQueryType.Equals)
             };
 
             return Get(count, attributeToOrderBy, order, query);
@@ -1729,7 +1729,7 @@ namespace JalteZa.Core.Messaging
             {
                 myQueries.AddRange(attributes);
             }
-            myQueries.Add(new ExchangeAttributeQuery(new ExchangeAttribute("DataTypeOfPayload", payloadType.FullName), MessageQueryAttributeQueryType.Equals));
+            myQueries.Add(new ExchangeAttributeQuery(new ExchangeAttribute(Message.PAYLOAD_TYPE, payloadType.FullName), MessageQueryAttributeQueryType.Equals));
             return Get(count, myQueries.ToArray(), queryType, attributeToOrderBy, order);
         }
 
