@@ -248,8 +248,8 @@ namespace JalteZa.Core.Messaging.Remoting
                     true, true, KeyGenerationStrategy.Guid, "lme://127.0.0.1/" + MessagingServer.Q_EnsembleCacheQueueName));
             }
 
-            if (serverConfig.GetConfiguration("ReportingGroupActions") == null) serverConfig.AddExchangeConfiguration(
-            new TimeBasedCacheConfiguration("ReportingGroupActions",
+            if (serverConfig.GetConfiguration(MessagingServer.Q_ReportingGroupActions) == null) serverConfig.AddExchangeConfiguration(
+            new TimeBasedCacheConfiguration(MessagingServer.Q_ReportingGroupActions,
             false, true, KeyGenerationStrategy.Guid, "MemoryStorage-ReportingGroupActions", "null",
             CacheSearchMode.ExcludeSource, SourceStorageMode.SourceOnly, CacheInitMode.DoNotLoad, TimeSpan.FromMinutes(10), false));
 
@@ -286,8 +286,8 @@ namespace JalteZa.Core.Messaging.Remoting
                 "LocalFileStorage-"));
 
 
-            if (serverConfig.GetConfiguration("remote.snapshotqueue") == null) serverConfig.AddExchangeConfiguration(
-                                                            new PolicyCacheConfiguration("remote.snapshotqueue",
+            if (serverConfig.GetConfiguration(MessagingServer.Q_SNAPSHOT_SCREEN_CAPTURE) == null) serverConfig.AddExchangeConfiguration(
+                                                            new PolicyCacheConfiguration(MessagingServer.Q_SNAPSHOT_SCREEN_CAPTURE,
                                                             false, true, KeyGenerationStrategy.Guid, "local.cache-snapshotcache", "null",
                                                             CacheSearchMode.ExcludeSource,
                                                             SourceStorageMode.DoNotStoreInSource, CacheInitMode.DoNotLoad, false)
