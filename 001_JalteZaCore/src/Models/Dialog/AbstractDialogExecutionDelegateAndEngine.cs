@@ -177,7 +177,7 @@ namespace JalteZa.Core.Models.Dialog
 				{
 					state.ExecutedComponent(data, aphpt.Model, aphpt);
 					aphpt.RunTrigger(data, component, path);
-					foreach(IComponentLink cl in ((ISinglePathComponent)aphpt).GetNextComponentLinks())
+					foreach(IComponentLink cl in aphpt.GetNextComponentLinks())
 					{
 						state.FollowingLink(data, aphpt.Model, cl);
 						engine.ExecuteComponent(data, cl.DestinationComponent);

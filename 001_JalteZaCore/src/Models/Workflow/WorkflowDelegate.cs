@@ -78,7 +78,7 @@ namespace JalteZa.Core.Models.Workflow
 				if (!WorkStatusServiceFactory.GetService().Exists(context2.WorkflowTrackingID))
 					WorkStatusServiceFactory.GetService().Store(new WorkStatus(context2.WorkflowTrackingID));
 				WorkStatusServiceFactory.GetService().Add(context2.WorkflowTrackingID,
-					new WorkStatusItem(taskID, comp.Id, comp.Name, comp.Description, WorkStatusItem.ITEM_STARTED, ((IStatusWorkflowComponent)(comp as IStatusWorkflowComponent)).GetStatusDescriptionForStart(taskID, context2.WorkflowTrackingID, data)));	
+					new WorkStatusItem(taskID, comp.Id, comp.Name, comp.Description, WorkStatusItem.ITEM_STARTED, (comp as IStatusWorkflowComponent).GetStatusDescriptionForStart(taskID, context2.WorkflowTrackingID, data)));	
 			}
 
 			// Start runs only after the item is queued and status recorded, so a task that

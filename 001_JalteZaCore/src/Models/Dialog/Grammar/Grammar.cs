@@ -121,8 +121,8 @@ namespace JalteZa.Core.Models.Dialog.Grammar  {
                     this.Root = null;
                 }
                 else {
-                    zime = new Rule[((Rule[])(value)).Length];
-                    ((Rule[])(value)).CopyTo(zime, 0);
+                    zime = new Rule[value.Length];
+                    value.CopyTo(zime, 0);
 
                     if (this.rules == null && this.Root == null && zime.Length > 0) 
                         this.Root = zime[0].Name;
@@ -205,8 +205,8 @@ namespace JalteZa.Core.Models.Dialog.Grammar  {
                     this.ruleRefs = null;
                 }
                 else {
-                    zime = new IRulePart[((object[])(value)).Length];
-                    ((object[])(value)).CopyTo(zime, 0);
+                    zime = new IRulePart[value.Length];
+                    value.CopyTo(zime, 0);
                     this.ruleRefs = zime;
                 }
             }
