@@ -216,42 +216,42 @@ namespace JalteZa.Core.Models.Dialog.FormsDialogExecutionEngine
 			this.engine.Start (data);
 		}
 
-		private ExecutionDone eq;
+		private ExecutionDone executionDone;
 
 		public event ExecutionDone OnExecutionDone
 		{
 			add
 			{
-				this.eq += value;
+				this.executionDone += value;
 			}
 			remove
 			{ 
-				this.eq -= value;
+				this.executionDone -= value;
 			}
 		}
 		public void FireExecutionDone()
 		{
-			if (eq!=null)
-				eq();
+			if (executionDone!=null)
+				executionDone();
 		}
 
-		private EventHandler er;
+		private EventHandler executed;
 		public event EventHandler Executed
 		{
 			add
 			{
-				this.er += value;
+				this.executed += value;
 			}
 			remove
 			{
-				this.er -= value;
+				this.executed -= value;
 			}
 		}
 
 		private void OnExecuted (EventArgs e)
 		{
-			if (er!=null) 
-				er(this,e);
+			if (executed!=null) 
+				executed(this,e);
 		}
 		/// <summary>
 		/// Shows one form step: disposes of the previous step's controls, runs the component in a
