@@ -44,8 +44,8 @@ namespace JalteZa.Core.Models.Brivoron
 				// Invalid characters are stripped before validation, so the stored name can differ
 				// from what was entered.
 				if(value != null) value = StringStripper.StripInvalidCharactersFromLanguageName(value);
-				string error6 = VariableValidation.ValidateTopLevelVariableName(value);
-				if(!string.IsNullOrEmpty(error6)) throw new Exception(error6);
+				string error = VariableValidation.ValidateTopLevelVariableName(value);
+				if(!string.IsNullOrEmpty(error)) throw new Exception(error);
 				_serviceName = value;
 			}
 		}
@@ -59,8 +59,8 @@ namespace JalteZa.Core.Models.Brivoron
 			{ 
 				if(value == null || value.Length == 0) throw new Exception(Translate.This("method name cannot be null"));
 				if(value.IndexOf(" ") != -1) throw new Exception(Translate.This("method name cannot have a space in it"));				
-				string error6 = VariableValidation.ValidateTopLevelVariableName(value);
-				if(!string.IsNullOrEmpty(error6)) throw new Exception(error6);
+				string error = VariableValidation.ValidateTopLevelVariableName(value);
+				if(!string.IsNullOrEmpty(error)) throw new Exception(error);
 				// Here validation runs on the unstripped value, before stripping, unlike
 				// ServiceName.
 				if(value != null) value = StringStripper.StripInvalidCharactersFromLanguageName(value);
@@ -81,8 +81,8 @@ namespace JalteZa.Core.Models.Brivoron
 				string[] parts = value.Split('.');
 				foreach(string part in parts)
 				{
-					string error6 = VariableValidation.ValidateTopLevelVariableName(part);
-					if(!string.IsNullOrEmpty(error6)) throw new Exception(Translate.This("name space part's") + " " + error6);
+					string error = VariableValidation.ValidateTopLevelVariableName(part);
+					if(!string.IsNullOrEmpty(error)) throw new Exception(Translate.This("name space part's") + " " + error);
 				}
 				
 				_namespace = value; 

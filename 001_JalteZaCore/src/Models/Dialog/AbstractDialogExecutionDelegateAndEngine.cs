@@ -113,8 +113,8 @@ namespace JalteZa.Core.Models.Dialog
 
 				// Data can be missing when a cleanup policy has already discarded it after a
 				// linked model returned; such entries are skipped rather than failing.
-				IData data5 = state[ech.DataID];
-				if(data5 == null)
+				IData componentData = state[ech.DataID];
+				if(componentData == null)
 				{
 					log.LogWarn(this, "could not find the data for component "+tLcomp.Name+".  The likely source of this is if a component is in a linked model that has returned to the prior model. To fix, either nest your models so this does not happen or change the data cleanup policy in the deployment setttings");
 					continue;
@@ -123,16 +123,16 @@ namespace JalteZa.Core.Models.Dialog
 				if(tLcomp is IGoBackSkippableDialogComponent)
 				{
 					//attach new data and check to skip
-					IGoBackSkippableDialogComponent ein = (IGoBackSkippableDialogComponent)tLcomp;
-					// Receives the current step's data rather than data5, so the skip brivoron
+					IGoBackSkippableDialogComponent skippable = (IGoBackSkippableDialogComponent)tLcomp;
+					// Receives the current step's data rather than componentData, so the skip brivoron
 					// reflects answers already given.
-					if(ein.SkipMe(data))
+					if(skippable.SkipMe(data))
 						continue;
 				}
 
 				foreach(string DataID in clearSessionIDs)
 					state.ClearCallbackInfo(DataID);
- 				state.SetCurrentComponentAndData(tLcomp, data5);
+ 				state.SetCurrentComponentAndData(tLcomp, componentData);
                 // Response.Redirect with endResponse false does not abort the thread, and the
                 // break ends the loop after this first match. If nothing matches, no redirect
                 // happens.
@@ -172,14 +172,14 @@ namespace JalteZa.Core.Models.Dialog
 			if ( nextLinks.Length == 0 )
 			{
 				//Could be connected to a "dangling" trigger
-				IHangingPathTrigger aphpt = MultiPathProcessComponentExecutionDelegate.FindTriggerForComponent(data,component,path);
-				if(aphpt!=null)
+				IHangingPathTrigger trigger = MultiPathProcessComponentExecutionDelegate.FindTriggerForComponent(data,component,path);
+				if(trigger!=null)
 				{
-					state.ExecutedComponent(data, aphpt.Model, aphpt);
-					aphpt.RunTrigger(data, component, path);
-					foreach(IComponentLink cl in aphpt.GetNextComponentLinks())
+					state.ExecutedComponent(data, trigger.Model, trigger);
+					trigger.RunTrigger(data, component, path);
+					foreach(IComponentLink cl in trigger.GetNextComponentLinks())
 					{
-						state.FollowingLink(data, aphpt.Model, cl);
+						state.FollowingLink(data, trigger.Model, cl);
 						engine.ExecuteComponent(data, cl.DestinationComponent);
 					}
 					

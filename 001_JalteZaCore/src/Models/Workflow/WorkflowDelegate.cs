@@ -162,13 +162,13 @@ namespace JalteZa.Core.Models.Workflow
 							// original data.
 							if (postTriggerNextLinks.Length != 1)
 							{
-								foreach (IComponentLink twig in postTriggerNextLinks)
+								foreach (IComponentLink link in postTriggerNextLinks)
 								{
-									context.FollowingLink(data, comp.Model, twig);
+									context.FollowingLink(data, comp.Model, link);
 									IData data2 = data.Clone(data.ExternalDataAllowed);
 									context[data2.Id] = data2;
 									context.RegisterAlternateCallback(data.Id, data2.Id);
-									engine.ExecuteComponent(data2, twig.DestinationComponent);
+									engine.ExecuteComponent(data2, link.DestinationComponent);
 								}
 							}
 							else

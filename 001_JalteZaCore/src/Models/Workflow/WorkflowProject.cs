@@ -737,15 +737,15 @@ namespace JalteZa.Core.Models.Workflow
 				IComponentModel cmodel = this.GetComponentModelById(m.ModelID);
 				if ( m.IsInvocationTarget) 
 				{
-					ExecutionMethod model3 = new ExecutionMethod();
-					model3.ModelId = m.ModelID;
-					global::JalteZa.Core.Models.Brivoron.BrivoronProject.SetupMethod(model3, m.ExecutionMethodName, cmodel.OutputData, cmodel.InputData);
+					ExecutionMethod invocationMethod = new ExecutionMethod();
+					invocationMethod.ModelId = m.ModelID;
+					global::JalteZa.Core.Models.Brivoron.BrivoronProject.SetupMethod(invocationMethod, m.ExecutionMethodName, cmodel.OutputData, cmodel.InputData);
 					// An invocation target without outputs is still listed as returning a string.
 					if ( cmodel.OutputData.Count == 0)
 					{
-						model3.ReturnType = typeof(string);
+						invocationMethod.ReturnType = typeof(string);
 					}
-					methods.Add(model3);
+					methods.Add(invocationMethod);
 					ExecutionMethod test2 = new ExecutionMethod();
 					test2.IsTestMethod = true;
 					test2.ModelId = m.ModelID;
@@ -857,8 +857,8 @@ namespace JalteZa.Core.Models.Workflow
 				ArrayList methodscs = new ArrayList();
 				foreach ( MethodInfo methodw in methodsWc ) 
 				{
-					object[] annnotswf = methodw.GetCustomAttributes(typeof(WorkflowDataAccessMethodAttribute) , true);
-					if ( annnotswf != null && annnotswf.Length != 0 ) 
+					object[] attributes = methodw.GetCustomAttributes(typeof(WorkflowDataAccessMethodAttribute) , true);
+					if ( attributes != null && attributes.Length != 0 ) 
 					{
 						ArrayList parmsc = new ArrayList();
 						foreach ( ParameterInfo pinfo in methodw.GetParameters()) 
@@ -872,16 +872,16 @@ namespace JalteZa.Core.Models.Workflow
 							param.ParamterType = pinfo.ParameterType;
 							parmsc.Add(param);
 						}
-						ExecutionMethod modelc = new ExecutionMethod();
-						modelc.ReturnType = methodw.ReturnType;
-						modelc.MethodName = methodw.Name;
-						modelc.MethodExecutionParameters = (ExecutionParamter[])parmsc.ToArray(typeof(ExecutionParamter));
-						methodscs.Add(modelc);
+						ExecutionMethod componentMethod = new ExecutionMethod();
+						componentMethod.ReturnType = methodw.ReturnType;
+						componentMethod.MethodName = methodw.Name;
+						componentMethod.MethodExecutionParameters = (ExecutionParamter[])parmsc.ToArray(typeof(ExecutionParamter));
+						methodscs.Add(componentMethod);
 					}
 					else 
 					{
-						annnotswf = methodw.GetCustomAttributes(typeof(WorkflowResponseMethodAttribute), true);
-						if ( annnotswf != null && annnotswf.Length != 0 ) 
+						attributes = methodw.GetCustomAttributes(typeof(WorkflowResponseMethodAttribute), true);
+						if ( attributes != null && attributes.Length != 0 ) 
 						{
 							ArrayList parmsc = new ArrayList();
 							foreach ( ParameterInfo pinfo in methodw.GetParameters()) 
@@ -895,11 +895,11 @@ namespace JalteZa.Core.Models.Workflow
 								parmsc.Add(param);
 							}
 
-							ExecutionMethod modelc = new ExecutionMethod();
-							modelc.MethodName = methodw.Name;
-							modelc.ReturnType = methodw.ReturnType;
-							modelc.MethodExecutionParameters = (ExecutionParamter[])parmsc.ToArray(typeof(ExecutionParamter));
-							methodscs.Add(modelc);
+							ExecutionMethod componentMethod = new ExecutionMethod();
+							componentMethod.MethodName = methodw.Name;
+							componentMethod.ReturnType = methodw.ReturnType;
+							componentMethod.MethodExecutionParameters = (ExecutionParamter[])parmsc.ToArray(typeof(ExecutionParamter));
+							methodscs.Add(componentMethod);
 						}
 					}
                 

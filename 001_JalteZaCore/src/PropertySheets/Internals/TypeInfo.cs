@@ -197,11 +197,11 @@ namespace JalteZa.Core.PropertySheets.Internals
 				PropertyInfo pi = descriptor.ComponentType.GetProperty(descriptor.Name);
 				if(pi != null)
 				{
-					Attribute[] nores = Attribute.GetCustomAttributes(pi, typeof(ReadOnlyAttribute), true);
-                    if (nores.Length == 0)
+					Attribute[] readOnlyAttributes = Attribute.GetCustomAttributes(pi, typeof(ReadOnlyAttribute), true);
+                    if (readOnlyAttributes.Length == 0)
                         readOnly = false;
                     else
-                        readOnly = ((ReadOnlyAttribute)nores[0]).IsReadOnly;
+                        readOnly = ((ReadOnlyAttribute)readOnlyAttributes[0]).IsReadOnly;
 				}
 			}
 			if (!readOnly)

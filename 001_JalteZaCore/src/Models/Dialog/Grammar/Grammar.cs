@@ -115,19 +115,19 @@ namespace JalteZa.Core.Models.Dialog.Grammar  {
                 // Assigns a copy, so later changes to the caller's array do not reach the grammar.
                 // Root is taken from the first rule only when no rules and no Root were set before, and a null
                 // value clears Root.
-                Rule[] zime;
+                Rule[] copy;
                 if (value == null) {
                     this.rules = null;
                     this.Root = null;
                 }
                 else {
-                    zime = new Rule[value.Length];
-                    value.CopyTo(zime, 0);
+                    copy = new Rule[value.Length];
+                    value.CopyTo(copy, 0);
 
-                    if (this.rules == null && this.Root == null && zime.Length > 0) 
-                        this.Root = zime[0].Name;
+                    if (this.rules == null && this.Root == null && copy.Length > 0) 
+                        this.Root = copy[0].Name;
 
-                    this.rules = zime;
+                    this.rules = copy;
                 }
             }
         }
@@ -200,14 +200,14 @@ namespace JalteZa.Core.Models.Dialog.Grammar  {
                 return this.ruleRefs;
             }
             set {
-                IRulePart[] zime;
+                IRulePart[] copy;
                 if (value == null) {
                     this.ruleRefs = null;
                 }
                 else {
-                    zime = new IRulePart[value.Length];
-                    value.CopyTo(zime, 0);
-                    this.ruleRefs = zime;
+                    copy = new IRulePart[value.Length];
+                    value.CopyTo(copy, 0);
+                    this.ruleRefs = copy;
                 }
             }
         }
