@@ -33,12 +33,12 @@ namespace JalteZa.Core.Models.Monitoring {
             while (!ShutDown) {
 
                 try {
-                    RunInstructions inst1 = null;
+                    RunInstructions current = null;
                     if (inst != null) {
                         foreach (RunInstructions temp in inst) {
 
                             if (DateTime.Now.Hour >= temp.BeginHours) {
-                                inst1 = temp;
+                                current = temp;
                             }
 
                             if (DateTime.Now.Hour < temp.BeginHours) {
@@ -48,7 +48,7 @@ namespace JalteZa.Core.Models.Monitoring {
                     }
 
                     // With no matching instruction the process runs every 15 seconds.
-                    if (inst1 == null) {
+                    if (current == null) {
                         engine.Start(new OrchestrationData());
 
                         //alwasys have a 15 second minimum pause between runs
@@ -57,7 +57,7 @@ namespace JalteZa.Core.Models.Monitoring {
 
                     } else {
                         // A stopped time window is checked again once a minute.
-                        if (inst1.Stopped) {
+                        if (current.Stopped) {
                             Thread.Sleep(new TimeSpan(0, 1, 0)); //pause a minute to check again for a start condition
                             continue;
                         }
@@ -65,7 +65,7 @@ namespace JalteZa.Core.Models.Monitoring {
 
                         // A zero or negative pause throws from the TimeSpan or Sleep call, and
                         // that error is only logged.
-                        Thread.Sleep(new TimeSpan(0, 0, inst1.PauseSecondsBetweenRuns));
+                        Thread.Sleep(new TimeSpan(0, 0, current.PauseSecondsBetweenRuns));
                     }
                 } catch (Exception err) {
                     if (log.IsErrorEnabled) log.LogException(null, err);
