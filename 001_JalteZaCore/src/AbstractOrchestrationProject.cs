@@ -2455,11 +2455,11 @@ namespace JalteZa.Core {
         }
 
         void RaiseOnValidChange() {
-            if (bs != null)
-                bs(this, invalidReasons.Length == 0);
+            if (validChangeHandlers != null)
+                validChangeHandlers(this, invalidReasons.Length == 0);
         }
 
-        private ValidChange bs;
+        private ValidChange validChangeHandlers;
         public bool IsValid(bool rerun) {
             if (rerun) Revalidate();
             return invalidReasons.Length == 0;
@@ -2485,11 +2485,11 @@ namespace JalteZa.Core {
             // Synchronized add/remove keeps concurrent subscriptions from losing handlers.
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                bs = (ValidChange)System.Delegate.Combine(bs, value);
+                validChangeHandlers = (ValidChange)System.Delegate.Combine(validChangeHandlers, value);
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                bs = (ValidChange)System.Delegate.Remove(bs, value);
+                validChangeHandlers = (ValidChange)System.Delegate.Remove(validChangeHandlers, value);
             }
         }
         #endregion
