@@ -1704,12 +1704,12 @@ namespace JalteZa.Core {
                         continue;
 
                     string aname = Path.GetFileNameWithoutExtension(resource.ResourceName);
-                    Assembly tempa = Assembly.Load(aname);
-                    if (tempa != null) {
-                        JalteZaAssemblyInfo loa = new JalteZaAssemblyInfo();
-                        loa.Name = aname;
-                        loa.AssemblyData = tempa;
-                        assemblies[loa.Name] = loa;
+                    Assembly assembly = Assembly.Load(aname);
+                    if (assembly != null) {
+                        JalteZaAssemblyInfo assemblyInfo = new JalteZaAssemblyInfo();
+                        assemblyInfo.Name = aname;
+                        assemblyInfo.AssemblyData = assembly;
+                        assemblies[assemblyInfo.Name] = assemblyInfo;
                     }
                 }
 
@@ -1800,10 +1800,10 @@ namespace JalteZa.Core {
 
                 // make up a unique key based on the assembly name
                 if (AssembyResolver(asmbly.FullName.Split(',')[0]) == null) {
-                    JalteZaAssemblyInfo lba = new JalteZaAssemblyInfo();
-                    lba.Name = asmbly.FullName.Split(',')[0];
-                    lba.AssemblyData = asmbly;
-                    assemblies[lba.Name] = lba;
+                    JalteZaAssemblyInfo assemblyInfo = new JalteZaAssemblyInfo();
+                    assemblyInfo.Name = asmbly.FullName.Split(',')[0];
+                    assemblyInfo.AssemblyData = asmbly;
+                    assemblies[assemblyInfo.Name] = assemblyInfo;
                 }
 
                 // determine if there is a default component library type

@@ -218,11 +218,11 @@ namespace JalteZa.Core
                     if (m.IsValid(true))
                         continue;
 
-                    InvalidReason[] iy = m.GetInvalidReasons();
-                    if (iy == null)
+                    InvalidReason[] mappingReasons = m.GetInvalidReasons();
+                    if (mappingReasons == null)
                         continue;
 
-                    foreach (InvalidReason i in iy)
+                    foreach (InvalidReason i in mappingReasons)
                         ret.Add(new InvalidReason(this, i.Reason, i.Level, new string[] { "DisabledMapping" }));
 
                 }

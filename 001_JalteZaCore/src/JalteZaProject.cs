@@ -245,8 +245,8 @@ namespace JalteZa.Core
           }
 
           // then try to load the missing assembly
-          System.Reflection.Assembly ass = System.Reflection.Assembly.Load(assemblyName);
-          found = ass.GetType(typename);
+          System.Reflection.Assembly loadedAssembly = System.Reflection.Assembly.Load(assemblyName);
+          found = loadedAssembly.GetType(typename);
           if (found != null)
               return found;
 

@@ -134,7 +134,7 @@ namespace JalteZa.Core
                 if (!machineInfo.GetDefaultServer().StorePassword)
                     machineInfo.GetDefaultServer().EnsemblePassword = null;
 
-                System.Xml.Serialization.XmlSerializer xss = new XmlSerializer(typeof(LocalMachineInfo));
+                System.Xml.Serialization.XmlSerializer serializer = new XmlSerializer(typeof(LocalMachineInfo));
                 if (File.Exists(targetFile))
                 {
                     log.LogDebug(this, string.Format("localmachineinfo file exists, deleting it"));
@@ -144,7 +144,7 @@ namespace JalteZa.Core
                 {
                     using (FileStream file = File.OpenWrite(targetFile))
                     {
-                        xss.Serialize(file, info);
+                        serializer.Serialize(file, info);
                     }
                 }
                 catch (Exception e)
