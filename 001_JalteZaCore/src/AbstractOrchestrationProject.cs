@@ -1347,14 +1347,14 @@ namespace JalteZa.Core {
             DateTime time = DateTime.Now;
             // Date and time separators are replaced or removed because '/' and ':' are not valid
             // in file names. The result depends on the current culture.
-            string timeString = time.ToShortDateString();
-            timeString = timeString.Replace('-', '_');
-            timeString = timeString.Replace('/', '_');
+            string dateString = time.ToShortDateString();
+            dateString = dateString.Replace('-', '_');
+            dateString = dateString.Replace('/', '_');
+            dateString = dateString.Replace(" ", "");
+            string timeString = time.ToShortTimeString();
+            timeString = timeString.Replace(':', '_');
             timeString = timeString.Replace(" ", "");
-            string timeString2 = time.ToShortTimeString();
-            timeString2 = timeString2.Replace(':', '_');
-            timeString2 = timeString2.Replace(" ", "");
-            FileInfo packageFile = new FileInfo(backupPath + "_" + timeString + "_" + timeString2 + ".package");
+            FileInfo packageFile = new FileInfo(backupPath + "_" + dateString + "_" + timeString + ".package");
             if (packageFile.Exists)
                 packageFile.Delete();
 
