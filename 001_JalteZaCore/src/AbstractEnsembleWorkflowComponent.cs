@@ -1009,7 +1009,6 @@ namespace JalteZa.Core
         #region assignments
 
 
-          AssignmentStructureDate _asTrucDate = new AssignmentStructureDate();
           List<TaskAssignmentStructure.TaskAssignment> tasskAssignemnts = new List<TaskAssignmentStructure.TaskAssignment>();
 
           String assi;
