@@ -1167,11 +1167,11 @@ namespace JalteZa.Core
         TaskAssignmentStructure.TaskResponse response = new TaskAssignmentStructure.TaskResponse();
         // The base URL must be present in the data; if it is missing, ToString throws.
         response.URL = data[AbstractOrchestrationProject.BASE_URL_PROPERTY_NAME_WITH_PREFIX].ToString();
-        response.Type = "UrlOfProcess";
+        response.Type = WorkflowTasksConstant.PROCESS_URL;
         responses.Add(response);
         response = new TaskAssignmentStructure.TaskResponse();
         response.URL = data[AbstractOrchestrationProject.BASE_URL_PROPERTY_NAME_WITH_PREFIX].ToString() + "/" + WebServiceName + ".asmx";
-        response.Type = "UrlOfResponseService";
+        response.Type = WorkflowTasksConstant.SERVICE_URL;
         responses.Add(response);
 
         // The response service URL is the base URL followed by "/<WebServiceName>.asmx".
@@ -1251,7 +1251,7 @@ namespace JalteZa.Core
     {
       TaskAssignmentStructure.TaskResponse primaryResponse = new TaskAssignmentStructure.TaskResponse();
       primaryResponse.Primary = true;
-      primaryResponse.Type = "PageURL";
+      primaryResponse.Type = WorkflowTasksConstant.PAGE_URL;
       primaryResponse.Name = GetResponsePageName(data);
       primaryResponse.URL = GetURLToResponsePage(data, workflowTaskId, workflowTrackingId, webserviceURL);
       return new TaskAssignmentStructure.TaskResponse[] { primaryResponse};
