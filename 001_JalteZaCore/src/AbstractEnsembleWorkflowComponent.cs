@@ -51,8 +51,8 @@ namespace JalteZa.Core
 		private VariableOrValueDataType _latedate = new VariableOrValueDataType(typeof(DateTime));
 	private VariableOrValueDataType _duedate = new VariableOrValueDataType(typeof(DateTime));
 		
-		private int _formHeight = 400;
-		private int _formwidth = 400;
+		private int _formHeight = WorkflowTasksConstant.FORM_HEIGHT;
+		private int _formwidth = WorkflowTasksConstant.FORM_WIDTH;
 		private String _typeId = "Form";
 		
 		private bool _useAsProjectName = true;
@@ -987,8 +987,8 @@ namespace JalteZa.Core
         
         ts.ProjectName = CurrentProjectHolder.GetInstance().Project.ProjectSetupData.Name;
         // A zero size falls back to 400, the field default.
-        ts.FormHeight = (FormHeight == 0) ? 400 : FormHeight;
-        ts.FormWidth = (FormWidth == 0) ? 400 : FormWidth;
+        ts.FormHeight = (FormHeight == 0) ? WorkflowTasksConstant.FORM_HEIGHT : FormHeight;
+        ts.FormWidth = (FormWidth == 0) ? WorkflowTasksConstant.FORM_WIDTH : FormWidth;
         ts.DisplayFormat = _respondDisplayFormat;
         
         // A null or empty type ID becomes "Form".
