@@ -159,11 +159,11 @@ namespace JalteZa.Core.ExecutionEngine
 			if(proj == null)
 				throw new Exception(Translate.This("current project is not set"));
 			// No break, so if several project models share the id, the last match wins.
-			foreach(Model tz in proj.ProjectSetupData.Models)
+			foreach(Model projectModel in proj.ProjectSetupData.Models)
 			{
-				if(proj.GetComponentModel(tz).Id.Equals(ecomp.Model.Id))
+				if(proj.GetComponentModel(projectModel).Id.Equals(ecomp.Model.Id))
 				{
-					model = tz;
+					model = projectModel;
 				}
 			}
 			

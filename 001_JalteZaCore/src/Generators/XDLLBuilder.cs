@@ -63,11 +63,11 @@ namespace JalteZa.Core.Generators
 			// Store the manifest.xml
 			stream.PutNextEntry(new ZipEntry("manifest.xml"));
 			// The manifest is ASCII encoded, so non-ASCII characters in file names become '?'.
-			byte[] uv = Encoding.ASCII.GetBytes(builder.ToString());
-			stream.Write(uv, 0, uv.Length);
+			byte[] manifestBytes = Encoding.ASCII.GetBytes(builder.ToString());
+			stream.Write(manifestBytes, 0, manifestBytes.Length);
 
 			// Store the actual assemblies
-			byte[] u;
+			byte[] assemblyBytes;
 			string assemblyName = null;
 
 			//First add all main files
@@ -79,10 +79,10 @@ namespace JalteZa.Core.Generators
 					try
 					{
 						FileStream fileReader = File.OpenRead(assemblyName);
-						u = new byte[fileReader.Length];
+						assemblyBytes = new byte[fileReader.Length];
 						// A single Read call is relied on to fill the whole buffer for the file's
 						// length.
-						fileReader.Read(u,0,u.Length);
+						fileReader.Read(assemblyBytes,0,assemblyBytes.Length);
 						fileReader.Close();
 					}
 					catch
@@ -92,7 +92,7 @@ namespace JalteZa.Core.Generators
 					// Entries use bare file names, so two inputs with the same name in different
 					// folders produce duplicate entries.
 					stream.PutNextEntry(new ZipEntry(Path.GetFileName(assemblyName)));
-					stream.Write(u, 0, u.Length);
+					stream.Write(assemblyBytes, 0, assemblyBytes.Length);
 				}
 			}
 

@@ -21,7 +21,7 @@ namespace JalteZa.Core.Profiles
 
         public override TypeConverter.StandardValuesCollection GetStandardValues(ITypeDescriptorContext context)
         {
-            List<string> ss = new List<string>();
+            List<string> names = new List<string>();
             try
             {
                 // The list is cached per converter instance and filled only while empty. Because a
@@ -53,7 +53,7 @@ namespace JalteZa.Core.Profiles
                 }
                 foreach (ProfileDefinition def in profileDefinitionsList)
                 {
-                    ss.Add(def.Name);
+                    names.Add(def.Name);
                 }
 
             }
@@ -61,7 +61,7 @@ namespace JalteZa.Core.Profiles
             {
                 log.LogError(this, ex, ex.Message);
             }
-            return new TypeConverter.StandardValuesCollection(ss.ToArray());
+            return new TypeConverter.StandardValuesCollection(names.ToArray());
 
         }
         private Log log = new Log(typeof(ProfileDefinitionTypeConverter));
