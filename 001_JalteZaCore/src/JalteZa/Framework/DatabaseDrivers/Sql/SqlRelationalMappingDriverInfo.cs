@@ -823,8 +823,7 @@ namespace Jalteza.Framework.DatabaseDrivers.Sql
                 {
                     if (type.Equals(prop.Name, StringComparison.CurrentCultureIgnoreCase))
                     {
-                        DataType d = (DataType)prop.GetValue(null, null);
-                        return d;
+                        return (DataType)prop.GetValue(null, null);
                     }
                 }
             }
