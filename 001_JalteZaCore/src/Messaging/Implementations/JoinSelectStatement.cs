@@ -189,13 +189,7 @@ namespace JalteZa.Core.Messaging.Implementations
 
             // Join conditions are parameterised too, so their values are added along with the
             // main where set.
-            foreach (JoinDefinition jd in joinList)
-            {
-                foreach (WhereCondition wc in jd.JoinFieldExpression.WhereConditions)
-                {
-                    wc.ApplyValuesToCommand(cmd);
-                }
-            }
+            ApplyJoinValuesToCommand(cmd);
             if (whereConditions.WhereConditions.Count != 0)
             {
                 whereConditions.ApplyValuesToCommand(cmd);
@@ -219,13 +213,7 @@ namespace JalteZa.Core.Messaging.Implementations
             // non-empty.
             if (joinList.Count > 0)
             {
-                foreach (JoinDefinition jd in joinList)
-                {
-                    foreach (WhereCondition wc in jd.JoinFieldExpression.WhereConditions)
-                    {
-                        wc.ApplyValuesToCommand(cmd);
-                    }
-                }
+                ApplyJoinValuesToCommand(cmd);
                 whereConditions.ApplyValuesToCommand(cmd);
             }
 
@@ -236,6 +224,17 @@ namespace JalteZa.Core.Messaging.Implementations
             sda.SelectCommand = cmd;
             sda.Fill(ds);
             return ds;
+        }
+
+        private void ApplyJoinValuesToCommand(SqlCommand cmd)
+        {
+            foreach (JoinDefinition jd in joinList)
+            {
+                foreach (WhereCondition wc in jd.JoinFieldExpression.WhereConditions)
+                {
+                    wc.ApplyValuesToCommand(cmd);
+                }
+            }
         }
 
         public List<JoinDefinition> JoinList
@@ -262,13 +261,7 @@ namespace JalteZa.Core.Messaging.Implementations
             // ordering, so it can exceed the rows a select returns. The join parameters are
             // applied as well.
             SqlCommand cmd = new SqlCommand("select count(*) from " + tableSource + wheres, conn);
-            foreach (JoinDefinition jd in joinList)
-            {
-                foreach (WhereCondition wc in jd.JoinFieldExpression.WhereConditions)
-                {
-                    wc.ApplyValuesToCommand(cmd);
-                }
-            }
+            ApplyJoinValuesToCommand(cmd);
             if (whereConditions.WhereConditions.Count != 0)
             {
                 whereConditions.ApplyValuesToCommand(cmd);
