@@ -710,15 +710,9 @@ namespace JalteZa.Core.Messaging.Implementations
 			string keyName = DbHelper.GetSafeName(tableAtt.GetKeyName(t));
 
 			SimpleSelectStatement select = GetSelectStatement(t);
+			if (count >= 0) select.Top = count;
 
-			Array all = BuildObjectsFromSelectStatement(t, select);
-			if (count >= 0 && all.Length > count)
-			{
-				Array limited = Array.CreateInstance(t, count);
-				Array.Copy(all, limited, count);
-				return limited;
-			}
-			return all;
+			return BuildObjectsFromSelectStatement(t, select);
 		}
 
 		public Array GetAllObjects(Type t, int count, string field, MessageExchangeOrder order)
