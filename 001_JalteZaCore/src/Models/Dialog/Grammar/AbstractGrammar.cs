@@ -77,6 +77,14 @@ namespace JalteZa.Core.Models.Dialog.Grammar
         {
             GRAMMARLOGGER.LogError(this.GetType().Name, message);
         }
+        /// <summary>
+        /// Builds the tag that returns the text as its value, with backslashes and single quotes
+        /// escaped so the quoted string stays intact.
+        /// </summary>
+        protected static string ValueTag(string text)
+        {
+            return "$ = '" + text.Replace("\\", "\\\\").Replace("'", "\\'") + "'";
+        }
         #endregion
     }
 }

@@ -67,9 +67,7 @@ namespace JalteZa.Core.Models.Dialog.Grammar
                     GRAMMARLOGGER.LogDebug(this.GetType().Name, "Character being processed for rule = [" + singleLetterRule + "]");
                 spellItem.AddRulePart(new RuleRef(baseURL + "/lettersanddigits.grxml#" + singleLetterRule));
             }
-            // The tag is built from the text, with backslashes and single quotes escaped so the
-            // quoted string stays intact.
-            String tag = "$ = '" + text.Replace("\\", "\\\\").Replace("'", "\\'") + "'";
+            String tag = ValueTag(text);
             if (GRAMMARLOGGER.IsDebugEnabled)
                 GRAMMARLOGGER.LogDebug(this.GetType().Name, "Using tag [" + tag + "]");
             spellItem.AddRulePart(new Tag(tag));

@@ -40,7 +40,7 @@ namespace JalteZa.Core.Models.Dialog.Grammar
                 {
                     string text = t;
                     Item sayItem = new Item(text);
-                    sayItem.AddRulePart(new Tag("$ = '" + text.Replace("\\", "\\\\").Replace("'", "\\'") + "'"));
+                    sayItem.AddRulePart(new Tag(ValueTag(text)));
                     allItem.AddRulePart(sayItem);
                 }
                 parts.Add(allItem);
