@@ -698,9 +698,8 @@ namespace JalteZa.Core.Models.Workflow
 					 // started as workflows and return a tracking string. Otherwise the model runs
 					 // as a brivoron model and returns its outputs.
 					 if (cModel.OutputData.Count==0 || 
-						(cModel.FindComponentsByType(typeof(IWorkflowComponent))!= null && 
-						cModel.FindComponentsByType(typeof(IWorkflowComponent)).Length!=0) ||
-						(cModel.FindComponentsByType(typeof(ILinkedModelComponent))!=null && cModel.FindComponentsByType(typeof(ILinkedModelComponent)).Length!=0)) {
+						cModel.FindComponentsByType(typeof(IWorkflowComponent)).Length!=0 ||
+						cModel.FindComponentsByType(typeof(ILinkedModelComponent)).Length!=0) {
 						BuildStartWorkflowMethod(model.ExecutionMethodName,model.ModelName, cModel.InputData, codeTypeDeclaration);
 					 } else if (cModel.OutputData.Count==1) {
 						BuildBrivoronMethod(model.ExecutionMethodName, model.ModelName, 
