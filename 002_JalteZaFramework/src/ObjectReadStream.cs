@@ -202,39 +202,39 @@ namespace JalteZa.Framework
         #region Strongly Typed Get Values
         public ulong GetUInt64(string name)
         {
-            return ((ulong)(GetValue(name, typeof(ulong)) ?? default(ulong)));
+            return GetValue<ulong>(name);
         }
         public sbyte GetSByte(string name)
         {
-            return ((sbyte)(GetValue(name, typeof(sbyte)) ?? default(sbyte)));
+            return GetValue<sbyte>(name);
         }
         public double GetDouble(string name)
         {
-            return ((double)(GetValue(name, typeof(double)) ?? default(double)));
+            return GetValue<double>(name);
         }
         public DateTime GetDateTime(string name)
         {
-            return ((DateTime)(GetValue(name, typeof(DateTime)) ?? default(DateTime)));
+            return GetValue<DateTime>(name);
         }
         public float GetSingle(string name)
         {
-            return ((float)(GetValue(name, typeof(float)) ?? default(float)));
+            return GetValue<float>(name);
         }
         public bool GetBoolean(string name)
         {
-            return ((bool)(GetValue(name, typeof(bool)) ?? default(bool)));
+            return GetValue<bool>(name);
         }
         public int GetInt32(string name)
         {
-            return ((int)(GetValue(name, typeof(int)) ?? default(int)));
+            return GetValue<int>(name);
         }
         public ushort GetUInt16(string name)
         {
-            return ((ushort)(GetValue(name, typeof(ushort)) ?? default(ushort)));
+            return GetValue<ushort>(name);
         }
         public short GetInt16(string name)
         {
-            return ((short)(GetValue(name, typeof(short)) ?? default(short)));
+            return GetValue<short>(name);
         }
         public string GetString(string name)
         {
@@ -242,23 +242,23 @@ namespace JalteZa.Framework
         }
         public byte GetByte(string name)
         {
-            return ((byte)(GetValue(name, typeof(byte)) ?? default(byte)));
+            return GetValue<byte>(name);
         }
         public char GetChar(string name)
         {
-            return ((char)(GetValue(name, typeof(char)) ?? default(char)));
+            return GetValue<char>(name);
         }
         public long GetInt64(string name)
         {
-            return ((long)(GetValue(name, typeof(long)) ?? default(long)));
+            return GetValue<long>(name);
         }
         public decimal GetDecimal(string name)
         {
-            return ((decimal)(GetValue(name, typeof(decimal)) ?? default(decimal)));
+            return GetValue<decimal>(name);
         }
         public uint GetUInt32(string name)
         {
-            return (uint)(GetValue(name, typeof(uint)) ?? default(uint));
+            return GetValue<uint>(name);
         }
         #endregion
         /// <summary>
