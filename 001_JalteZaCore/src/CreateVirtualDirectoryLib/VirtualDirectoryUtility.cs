@@ -115,11 +115,7 @@ namespace CreateVirtualDirectoryLib
 			
 			static bool VirtualDirectoryExists(string IISPath) 
 			{ 
-				try
-				{
-					return DirectoryEntry.Exists(IISPath);
-				}
-				catch{ throw; }
+				return DirectoryEntry.Exists(IISPath);
 			} 
 		} 
 } 
