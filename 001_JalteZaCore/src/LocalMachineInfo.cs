@@ -425,9 +425,9 @@ namespace JalteZa.Core
         // flagged server throws instead of returning null.
         public ServerRegistration GetDefaultServer()
 		{
-			foreach(ServerRegistration server in jalteZaServers)
-				if( server.IsDefault )
-					return server;
+			ServerRegistration server = FindDefaultServer();
+			if( server != null )
+				return server;
 
 			throw new Exception("no default server found");
 		}
