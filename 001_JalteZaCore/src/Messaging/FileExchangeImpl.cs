@@ -809,12 +809,15 @@ namespace JalteZa.Core.Messaging
 			string[] list = this.List;
 			foreach(string id in list)		
 			{
-				Message m = this.Get(id);
-				if (m != null)
+				lock (GetLockObject(id))
 				{
-					// found!
-					this.Remove(id);
-					return m;
+					Message m = this.Get(id);
+					if (m != null)
+					{
+						// found!
+						this.Remove(id);
+						return m;
+					}
 				}
 			}
 			return null;
@@ -829,9 +832,12 @@ namespace JalteZa.Core.Messaging
             if (ID == null)
                 throw new ArgumentNullException("ID");
 
-            Message m = this.Get(ID);
-            this.Remove(ID);
-            return m;
+            lock (GetLockObject(ID))
+            {
+                Message m = this.Get(ID);
+                this.Remove(ID);
+                return m;
+            }
         }
 
         // Pop
@@ -851,12 +857,15 @@ namespace JalteZa.Core.Messaging
 
             foreach (string id in this.List)
             {
-                Message m = this.Get(id);
-                if (m != null)
+                lock (GetLockObject(id))
                 {
-                    // found!
-                    messages.Add(m);
-                    this.Remove(id);
+                    Message m = this.Get(id);
+                    if (m != null)
+                    {
+                        // found!
+                        messages.Add(m);
+                        this.Remove(id);
+                    }
                 }
                 if (!(messages.Count < count))
                     break;
