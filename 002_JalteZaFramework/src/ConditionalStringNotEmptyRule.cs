@@ -6,8 +6,8 @@ namespace JalteZa.Framework
 {
 	/// <summary>
 	/// Requires the property to be non-empty only while the bool property named fieldName is true.
-	/// fieldName must be set through the two-argument constructor. With the other constructors it
-	/// stays null, and GetProperty throws.
+	/// fieldName is set through the two-argument constructor; with the other constructors through
+	/// FieldName, e.g. [ConditionalStringNotEmptyRule("Email is required", FieldName = "HasEmail")].
 	/// </summary>
 	public class ConditionalStringNotEmptyRule : RuleAttribute
 	{
@@ -45,6 +45,12 @@ namespace JalteZa.Framework
 		public string ErrorMessage
 		{
 			get{ return errorMessage; }
+		}
+
+		public string FieldName
+		{
+			get{ return fieldName; }
+			set{ fieldName = value; }
 		}
 
 		private string errorMessage;

@@ -48,6 +48,17 @@ namespace JalteZa.Tests.Framework
         }
     }
 
+    public class Contact
+    {
+        private bool hasEmail = true;
+        private string email;
+
+        public bool HasEmail { get { return hasEmail; } set { hasEmail = value; } }
+
+        [ConditionalStringNotEmptyRule("Email is required", BreakLevel.Warning, FieldName = "HasEmail")]
+        public string Email { get { return email; } set { email = value; } }
+    }
+
     [TestFixture]
     public class ValidationTests
     {
@@ -112,6 +123,18 @@ namespace JalteZa.Tests.Framework
             customer.HasEmail = false;
             customer.IsValid(true);
             Assert.AreEqual(new string[] { "Property Note must be supplied" }, Reasons(customer.GetInvalidReasons()).ToArray());
+        }
+
+        [Test]
+        public void ConditionalRuleWithOwnMessageNamesItsFieldByFieldName()
+        {
+            Contact contact = new Contact();
+            RuleBreak[] breaks = RuleEngine.RunRulesOnObject(contact);
+            Assert.AreEqual(1, breaks.Length);
+            Assert.AreEqual("Email is required", breaks[0].Description);
+            Assert.AreEqual(BreakLevel.Warning, breaks[0].Level);
+            contact.HasEmail = false;
+            Assert.AreEqual(0, RuleEngine.RunRulesOnObject(contact).Length);
         }
 
         [Test]
