@@ -346,7 +346,7 @@ namespace JalteZa.Core.Messaging {
 
 
 
-      private sealed class MessageBinder : SerializationBinder {
+      internal sealed class MessageBinder : SerializationBinder {
          public override Type BindToType( string assemblyName, string typeName ) {
             Type type = Type.GetType( typeName + ", " + assemblyName, false );
             if ( type == null || !IsAllowed( type ) )

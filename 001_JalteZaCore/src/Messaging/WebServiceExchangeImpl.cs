@@ -43,6 +43,7 @@ namespace JalteZa.Core.Messaging
             try 
             {
                 System.Runtime.Serialization.Formatters.Binary.BinaryFormatter desObj = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+                desObj.Binder = new Message.MessageBinder();
                 transferObject = desObj.Deserialize(serializationStream);
             }
             catch(System.Runtime.Serialization.SerializationException se)
