@@ -113,7 +113,7 @@ namespace JalteZa.Core.Messaging
                 throw new ArgumentNullException(leaseId);
             }
 
-            using (SqlCommand command = new SqlCommand("UPDATE " + messagesTableName + " SET LeaseExpireTime = DATEADD(ms,@mseconds, GETDATE()) WHERE Lease = @lease AND QueueName=@exchangeName AND (LeaseExpireTime IS NULL OR LeaseExpireTime<GETDATE())", Connection))
+            using (SqlCommand command = new SqlCommand("UPDATE " + messagesTableName + " SET LeaseExpireTime = DATEADD(ms,@mseconds, GETDATE()) WHERE Lease = @lease AND QueueName=@exchangeName AND LeaseExpireTime>=GETDATE()", Connection))
             {
                 command.Parameters.AddWithValue("@lease", leaseId);
                 command.Parameters.AddWithValue("@mseconds", (long)leaseTimeout.TotalMilliseconds);
