@@ -150,7 +150,7 @@ namespace JalteZa.Core.Data.DataTypes
                 if (z.MapToVariableName != null)
                 {
                     VariableValidationResult dataRequirements = new VariableValidationResult(
-                        z.MapFromVariableName,
+                        z.MapToVariableName,
                         z.IsArray ? VariableValidationType.Array : VariableValidationType.SingleValue,
                         new Type[] { z.MapFromType }, false);
                     results.Add(dataRequirements);

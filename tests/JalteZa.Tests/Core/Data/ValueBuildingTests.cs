@@ -81,5 +81,19 @@ namespace JalteZa.Tests.Core.Data
             Assert.AreEqual("4", result["count"]);
             Assert.AreEqual("done", result["status"]);
         }
+
+        [Test]
+        public void AReturnMappingListsTheParentVariableItWritesTo()
+        {
+            LinkReturnMappingDataTypeCollection mapping = new LinkReturnMappingDataTypeCollection();
+            LinkReturnMappingDataType total = new LinkReturnMappingDataType("total", typeof(int), false);
+            total.MapToVariableName = "orderTotal";
+            mapping.Add(total);
+            mapping.Add(new LinkReturnMappingDataType("note", typeof(string), false));
+
+            VariableValidationResult[] names = mapping.GetAllVariableNames();
+            Assert.AreEqual(1, names.Length);
+            Assert.AreEqual("orderTotal", names[0].VariableName);
+        }
     }
 }
