@@ -698,7 +698,7 @@ namespace JalteZa.Core.Data {
 								if(!hasRecursed && lastObject == null) {									
 									hasRecursed = true;
 									// Root values are read raw, so an external reference reaches
-									// the next piece unchanged.
+									// the next piece, which unwraps it and marks it dirty.
 									lastObject = data_val[piece.Name];
 								} else {
 									if(lastObject == null) throw new InvalidDataNameException(Translate.This("data value") + " " + piece.Name + " " + Translate.This("does not exist"));
@@ -737,6 +737,14 @@ namespace JalteZa.Core.Data {
 											lastObject = objects.ToArray();
 										}
 									} else {
+										// An external value is unwrapped and marked dirty here as
+										// on the last piece, because the set further down changes
+										// the stored object.
+										if(lastObject is ExternalReference) {
+											ExternalReference reference = (ExternalReference) lastObject;
+											lastObject = reference.Get();
+											reference.SetDirty();
+										}
 										PropertyOrVariableInfo pvi = DataUtilities.GetInfoForProperty(lastObject.GetType(), piece.Name);
 										if(pvi == null) {
 											if(lastObject is IDynamicDictionary) {

@@ -82,6 +82,18 @@ namespace JalteZa.Tests.Core.Data
         }
 
         [Test]
+        public void ANestedNameIsSetInsideAnExternallyStoredValue()
+        {
+            OrchestrationData data = new OrchestrationData();
+            Order order = new Order();
+            order.Lines = new OrderLine[] { new OrderLine() };
+            data["order"] = new ExternalReference(order, data);
+
+            data["order.Lines[first].Quantity"] = 3;
+            Assert.AreEqual(3, order.Lines[0].Quantity);
+        }
+
+        [Test]
         [ExpectedException(typeof(InvalidDataNameException))]
         public void ANameWithSpacesIsRefused()
         {
