@@ -172,6 +172,9 @@ namespace Jalteza.Framework.DatabaseDrivers.Sql
             DataSet ds = db.ExecuteWithResults("SELECT name FROM sysobjects WHERE name = @tableName AND type = 'U'",
                 new SqlParameter("@tableName", (object)t.TableName ?? DBNull.Value));
 
+            // Without fix the table is only looked up; nothing is created or altered.
+            if (!fix)
+                return;
             if (ds.Tables[0].Rows.Count == 0)
             {
                 GetCreateScriptNative(db, t);
@@ -606,6 +609,9 @@ namespace Jalteza.Framework.DatabaseDrivers.Sql
 
             Database db = GetDatabase(connectionString);
             Table table = db.Tables[t.TableName];
+            // Without fix the table is only looked up; nothing is created or altered.
+            if (!fix)
+                return;
             if (table == null)
             {
                 GetCreateScript(db, t);
@@ -1081,7 +1087,7 @@ namespace Jalteza.Framework.DatabaseDrivers.Sql
                 throw new Exception("Table : " + r.ToTable + " does not exist");
             }
             ForeignKey fk = toTable.ForeignKeys[r.RelationshipName];
-            if (fk == null)
+            if (fk == null && fix)
             {
                 fk = new ForeignKey(toTable, r.RelationshipName);
                 fk.ReferencedTable = fromTable.Name;
@@ -1121,7 +1127,7 @@ namespace Jalteza.Framework.DatabaseDrivers.Sql
             foreach (DataRow dr in ds.Tables[0].Rows)
                 relNames.Add((string)dr.ItemArray[0]);
 
-            if (!relNames.Contains(r.RelationshipName))
+            if (!relNames.Contains(r.RelationshipName) && fix)
             {
                 // Add
                 string sqlCommand = string.Format("ALTER TABLE [{0}] ADD CONSTRAINT [{1}] FOREIGN KEY ([{2}]) REFERENCES [{3}] ([{4}])",
