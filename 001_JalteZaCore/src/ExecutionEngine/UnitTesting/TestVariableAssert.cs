@@ -217,13 +217,14 @@ namespace JalteZa.Core.ExecutionEngine.UnitTesting
     }
 
     /// <summary>
-    /// Exists and DoesNotExist checks fail fast, but on success execution still falls through to
-    /// the read and comparison below.
+    /// Exists and DoesNotExist checks fail fast and end the run on success; Ignore checks nothing.
     /// </summary>
     public void Run(IData data)
     {
       switch (assertType)
       {
+        case TestVariableAssertType.Ignore:
+          return;
         case TestVariableAssertType.DoesNotExist:
           if (data.Exists(variableName))
             throw new TestFailedException(string.Format(Translate.This("Variable [{0}] must not exist"), variableName), message);

@@ -92,5 +92,15 @@ namespace JalteZa.Tests.Core.Models
         {
             Assert.IsInstanceOf(typeof(TestFailedException), RunScenario("WrongExpectation", 13L).Exception);
         }
+
+        [Test]
+        public void IgnoredArrayOutputMayBeMissing()
+        {
+            // a new end-data check is an Ignore check; the run did not set the array output
+            TestVariableAssert check = new TestVariableAssert();
+            check.VariableName = "lines";
+            check.VariableIsArray = true;
+            check.Run(new OrchestrationData());
+        }
     }
 }
