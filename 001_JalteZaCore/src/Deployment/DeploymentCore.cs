@@ -486,7 +486,9 @@ namespace JalteZa.Core.Deployment
         private bool DeleteVirtualDirectory(string ApplicationName, string DirectoryPath)
         {
             System.Diagnostics.ProcessStartInfo psi = new System.Diagnostics.ProcessStartInfo();
-            psi.FileName = AppDomain.CurrentDomain.BaseDirectory + CreateAppName;
+            psi.FileName = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, CreateAppName);
+            if (!File.Exists(psi.FileName))
+                psi.FileName = Path.Combine(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "bin"), CreateAppName);
             psi.Arguments = string.Format("-d {0} {1} {2}", QuoteArgument(ApplicationName), QuoteArgument(DirectoryPath), QuoteArgument(IISRootPath));
             psi.UseShellExecute = false;
             psi.CreateNoWindow = true;

@@ -168,6 +168,34 @@ namespace JalteZa.Tests.Core.Licensing
         }
 
         [Test]
+        public void ExpiredTemporaryApplicationIsRemovedByTheHelperInBin()
+        {
+            // the helper that makes and deletes virtual directories stands in the bin folder
+            string bin = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "bin");
+            string helper = Path.Combine(Directory.CreateDirectory(bin).FullName, "vdir-" + Guid.NewGuid().ToString("N") + ".sh");
+            File.WriteAllText(helper, "#!/bin/sh\necho Success\n");
+            System.Diagnostics.Process.Start("chmod", "+x " + helper).WaitForExit();
+            try
+            {
+                DeploymentCore core = RemoteDeploymentObject.core;
+                core.CreateIISVirtualDirectory = true;
+                core.CreateAppName = Path.GetFileName(helper);
+                string appName;
+                core.DeployTempApplication(Zip("index.html", "temporary"), -1000, null, out appName);
+                string tempFolder = Path.Combine(Path.Combine(root.FullName, "Debug"), appName);
+                Assert.IsTrue(File.Exists(Path.Combine(tempFolder, "index.html")));
+
+                core.DeployApplication("Orders", "Release", Zip("index.html", "orders"), true, null);
+
+                Assert.IsFalse(Directory.Exists(tempFolder));
+            }
+            finally
+            {
+                File.Delete(helper);
+            }
+        }
+
+        [Test]
         public void CustomLibraryIsInstalledWithItsUtcTime()
         {
             RemoteDeploymentObject remote = RemoteDeploymentObject.GetClientProxy("127.0.0.1", 11434);
