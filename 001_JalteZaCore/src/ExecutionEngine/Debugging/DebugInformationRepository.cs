@@ -203,8 +203,11 @@ namespace JalteZa.Core.ExecutionEngine.Debugging
 		public byte[] GetCurrentData(string executionId)
 		{
 			IData currentData;
-			if(!debugData.TryGetValue(executionId, out currentData))
-				return null;
+			lock(itemsToSend)
+			{
+				if(!debugData.TryGetValue(executionId, out currentData))
+					return null;
+			}
 
 			
 			MemoryStream ms = new MemoryStream(); 
@@ -216,65 +219,81 @@ namespace JalteZa.Core.ExecutionEngine.Debugging
 
 		public void ReplaceCurrentData(string executionId, byte[] data)
 		{
-			if(!debugData.ContainsKey(executionId))
-				return; 
+			lock(itemsToSend)
+			{
+				if(!debugData.ContainsKey(executionId))
+					return; 
 
-			MemoryStream ms = new MemoryStream(data); 
-			if(formatter.Binder == null)
-				formatter.Binder = new JalteZaTranslationBinder();
-			debugData[executionId] = (IData)formatter.Deserialize(ms); 
+				MemoryStream ms = new MemoryStream(data); 
+				if(formatter.Binder == null)
+					formatter.Binder = new JalteZaTranslationBinder();
+				debugData[executionId] = (IData)formatter.Deserialize(ms); 
+			}
 		}
 
 		public void SetBreakpoint(string componentTrackingId)
 		{
-			if(!breakPoints.Contains(componentTrackingId))
-				breakPoints.Add(componentTrackingId); 
+			lock(itemsToSend)
+			{
+				if(!breakPoints.Contains(componentTrackingId))
+					breakPoints.Add(componentTrackingId); 
+			}
 		}
 
 		public void RemoveBreakpoint(string componentTrackingId)
 		{
-			breakPoints.Remove(componentTrackingId); 
+			lock(itemsToSend)
+				breakPoints.Remove(componentTrackingId); 
 		}
 
 		public bool BreakOnComponent(IOrchestrationComponent component)
 		{
 			AbstractOrchestrationProject project = CurrentProjectHolder.GetInstance().Project;  
-			return breakPoints.Contains(project.GetComponentTrackingId(component));  
+			lock(itemsToSend)
+				return breakPoints.Contains(project.GetComponentTrackingId(component));  
 		}
 
 		public void ClearAllBreakpoints()
 		{
-			breakPoints.Clear();
+			lock(itemsToSend)
+				breakPoints.Clear();
 		}
 
 		public void Resume(string executionId)
 		{
-			processesToRestart.Add(executionId); 
+			lock(itemsToSend)
+				processesToRestart.Add(executionId); 
 		}
 		
 		public void Step(string executionID)
 		{ 
-			steppingList.Add(executionID); 
+			lock(itemsToSend)
+				steppingList.Add(executionID); 
 			Resume(executionID); 
 		}
 
 		public bool IsInBreak(string executionId)
 		{
-			return !processesToRestart.Contains(executionId); 
+			lock(itemsToSend)
+				return !processesToRestart.Contains(executionId); 
 		}
 
 		public bool IsStepping(string executionId)
 		{
-			return steppingList.Contains(executionId); 
+			lock(itemsToSend)
+				return steppingList.Contains(executionId); 
 		}
 
 		public IData GetResumingData(string executionId)
 		{
-			processesToRestart.Remove(executionId);
-			
 			IData formerData; 
-			if(debugData.TryGetValue(executionId, out formerData))
-				debugData.Remove(executionId); 
+			lock(itemsToSend)
+			{
+				processesToRestart.Remove(executionId);
+				
+				if(debugData.TryGetValue(executionId, out formerData))
+					debugData.Remove(executionId); 
+			}
 
 			return formerData; 
 		}
@@ -282,8 +301,11 @@ namespace JalteZa.Core.ExecutionEngine.Debugging
 		public void DoProcessBreak(AbstractExecutionEngine engine, TLExecutionContext context, 
 			IOrchestrationComponent componentToResumeWith, IData currentData)
 		{ 
-			steppingList.Remove(context.ID); 
-			debugData[context.ID] = currentData;
+			lock(itemsToSend)
+			{
+				steppingList.Remove(context.ID); 
+				debugData[context.ID] = currentData;
+			}
 			 
 			BreakHistory history = new BreakHistory(context.ID);
 			history.ModelId=componentToResumeWith.Model.Id;
@@ -299,23 +321,29 @@ namespace JalteZa.Core.ExecutionEngine.Debugging
 		#region option managment code 
 		public bool IsOptionOn(DebuggingOption option)
 		{ 
-			return globalOptions.Contains(option); 
+			lock(itemsToSend)
+				return globalOptions.Contains(option); 
 		}
 
 		public void ClearAllOptions()
 		{
-			globalOptions.Clear();
+			lock(itemsToSend)
+				globalOptions.Clear();
 		}
 
 		public void TurnOnOption(DebuggingOption option)
 		{
-			if(!globalOptions.Contains(option))
-				globalOptions.Add(option); 
+			lock(itemsToSend)
+			{
+				if(!globalOptions.Contains(option))
+					globalOptions.Add(option); 
+			}
 		}
 
 		public void TurnOffOption(DebuggingOption option)
 		{ 
-			globalOptions.Remove(option); 
+			lock(itemsToSend)
+				globalOptions.Remove(option); 
 		}
 
 		public bool IsOptionOn(DebuggingOption option, IOrchestrationComponent component)
@@ -324,38 +352,51 @@ namespace JalteZa.Core.ExecutionEngine.Debugging
 				return true; 
 
 			AbstractOrchestrationProject project = CurrentProjectHolder.GetInstance().Project; 
-			List<DebuggingOption> options = 
-				GetComponentOptions(project.GetComponentTrackingId(component), false); 
-			if(options!=null)
-				return options.Contains(option); 
+			lock(itemsToSend)
+			{
+				List<DebuggingOption> options = 
+					GetComponentOptions(project.GetComponentTrackingId(component), false); 
+				if(options!=null)
+					return options.Contains(option); 
+			}
 
 			return false;  
 		}
 
 		public void ClearAllComponentOptions()
 		{
-			componentOptions.Clear();
+			lock(itemsToSend)
+				componentOptions.Clear();
 		}
 
 		public void TurnOnOptionForComponent(DebuggingOption option, string componentTrackingId)
 		{
-			List<DebuggingOption> options = GetComponentOptions(componentTrackingId, true);
-			if(!options.Contains(option))
-				options.Add(option); 
+			lock(itemsToSend)
+			{
+				List<DebuggingOption> options = GetComponentOptions(componentTrackingId, true);
+				if(!options.Contains(option))
+					options.Add(option); 
+			}
 		}
 
 		public void TurnOffOptionForComponent(DebuggingOption option, string componentTrackingId)
 		{
-			List<DebuggingOption> options = GetComponentOptions(componentTrackingId, false);
-			if(options!=null)
-				options.Remove(option); 
+			lock(itemsToSend)
+			{
+				List<DebuggingOption> options = GetComponentOptions(componentTrackingId, false);
+				if(options!=null)
+					options.Remove(option); 
+			}
 		}
 
 		public void ClearAllComponentOptionsForComponent(string componentTrackingId)
 		{
-			List<DebuggingOption> options = GetComponentOptions(componentTrackingId, false);
-			if(options!=null)
-				options.Clear(); 
+			lock(itemsToSend)
+			{
+				List<DebuggingOption> options = GetComponentOptions(componentTrackingId, false);
+				if(options!=null)
+					options.Clear(); 
+			}
 		}
 
 		private List<DebuggingOption> GetComponentOptions(string componentTrackingId, bool forceCreate)
