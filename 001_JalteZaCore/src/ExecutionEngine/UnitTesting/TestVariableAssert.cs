@@ -235,9 +235,10 @@ namespace JalteZa.Core.ExecutionEngine.UnitTesting
           return;
       }
       
-      // For arrays the comparison is on Length, matching the int count kept as the expected value.
+      // For arrays the comparison is on Length, matching the int count kept as the expected value;
+      // a missing array stays null, as any missing variable does.
       object value = data[variableName];
-      if (variableIsArray)
+      if (variableIsArray && value != null)
         value = ((Array)value).Length;
 
       // Converts the actual value to the expected value's type so that, e.g., a stored long

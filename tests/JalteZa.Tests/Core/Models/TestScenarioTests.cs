@@ -102,5 +102,16 @@ namespace JalteZa.Tests.Core.Models
             check.VariableIsArray = true;
             check.Run(new OrchestrationData());
         }
+
+        [Test]
+        [ExpectedException(typeof(TestFailedException))]
+        public void CountCheckOnAMissingArrayOutputFails()
+        {
+            TestVariableAssert check = new TestVariableAssert();
+            check.VariableName = "lines";
+            check.VariableIsArray = true;
+            check.Condition = TestVariableAssertType.Equal;
+            check.Run(new OrchestrationData());
+        }
     }
 }
