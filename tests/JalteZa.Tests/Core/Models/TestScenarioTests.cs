@@ -110,6 +110,7 @@ namespace JalteZa.Tests.Core.Models
             TestVariableAssert check = new TestVariableAssert();
             check.VariableName = "lines";
             check.VariableIsArray = true;
+            check.VariableType = typeof(string);
             check.Condition = TestVariableAssertType.Equal;
             check.Run(new OrchestrationData());
         }
