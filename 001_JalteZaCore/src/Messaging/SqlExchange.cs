@@ -316,6 +316,10 @@ namespace JalteZa.Core.Messaging
 				using(SqlTransaction transaction = cnn.BeginTransaction(isolation)) {
 
 					int count = ConsumeLease(transaction, leaseID);
+					if(count == 0)
+					{
+						throw new ArgumentOutOfRangeException("leaseID", leaseID, Translate.This("Lease not found or expired"));
+					}
 					try {
 						exchangeToPostTo.Put(messageToPost);
 					}
@@ -352,6 +356,10 @@ namespace JalteZa.Core.Messaging
 				using(SqlTransaction transaction = cnn.BeginTransaction(isolation)) {
 
 					int count = ConsumeLease(transaction, leaseID);
+					if(count == 0)
+					{
+						throw new ArgumentOutOfRangeException("leaseID", leaseID, Translate.This("Lease not found or expired"));
+					}
 					SaveMessages(transaction, messageToPost);
 					transaction.Commit();
 				}
