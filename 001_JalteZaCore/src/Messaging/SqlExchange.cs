@@ -113,7 +113,8 @@ namespace JalteZa.Core.Messaging
                 throw new ArgumentNullException(leaseId);
             }
 
-            using (SqlCommand command = new SqlCommand("UPDATE " + messagesTableName + " SET LeaseExpireTime = DATEADD(ms,@mseconds, GETDATE()) WHERE Lease = @lease AND QueueName=@exchangeName AND LeaseExpireTime>=GETDATE()", Connection))
+            using (SqlConnection cnn = Connection)
+            using (SqlCommand command = new SqlCommand("UPDATE " + messagesTableName + " SET LeaseExpireTime = DATEADD(ms,@mseconds, GETDATE()) WHERE Lease = @lease AND QueueName=@exchangeName AND LeaseExpireTime>=GETDATE()", cnn))
             {
                 command.Parameters.AddWithValue("@lease", leaseId);
                 command.Parameters.AddWithValue("@mseconds", (long)leaseTimeout.TotalMilliseconds);
