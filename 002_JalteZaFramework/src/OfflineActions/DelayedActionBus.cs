@@ -110,7 +110,7 @@ namespace JalteZa.Framework.OfflineActions
 			else
 			{
 				BinaryFormatter formatter = new BinaryFormatter();
-				string filepath = Path.Combine(OfflineStoragePath, DateTime.Now.Ticks + ".action");
+				string filepath = Path.Combine(OfflineStoragePath, DateTime.Now.Ticks + "_" + Guid.NewGuid() + ".action");
 				FileStream stream = new FileStream(filepath,FileMode.Create,FileAccess.Write);
 				
 				formatter.Serialize(stream,delayedAction);
