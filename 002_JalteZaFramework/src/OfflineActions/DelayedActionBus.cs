@@ -66,9 +66,9 @@ namespace JalteZa.Framework.OfflineActions
 				try
 				{
 					
-					FileStream stream = new FileStream(actionFile.FullName,FileMode.Open,FileAccess.Read);
-					IDoLater delayedAction = (IDoLater)formatter.Deserialize(stream);
-					stream.Close();
+					IDoLater delayedAction;
+					using (FileStream stream = new FileStream(actionFile.FullName,FileMode.Open,FileAccess.Read))
+						delayedAction = (IDoLater)formatter.Deserialize(stream);
 
 					delayedAction.DoIt();
 

@@ -85,5 +85,17 @@ namespace JalteZa.Tests.Framework
             DelayedActionBus.PerformDelayedActions(false);
             Assert.AreEqual(1, RecordAction.Done.Count);
         }
+
+        [Test]
+        public void UnreadableActionFileIsReportedAndReleased()
+        {
+            DelayedActionBus.Initialize(true, appName);
+            string file = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), appName, "OfflineStorage", "old.action");
+            Directory.CreateDirectory(Path.GetDirectoryName(file));
+            File.WriteAllText(file, "not an action");
+
+            Assert.AreEqual(1, DelayedActionBus.PerformDelayedActions(false).Length);
+            using (File.Open(file, FileMode.Open, FileAccess.Read, FileShare.None)) { }
+        }
     }
 }
