@@ -169,8 +169,9 @@ namespace JalteZa.Framework
                                                       FileMode.Create);
 
                         // Entries with a compressed size of zero get an empty file created, and
-                        // nothing is read for them.
-                        if (entry.CompressedSize > 0)
+                        // nothing is read for them. An unknown size (-1, kept in a data
+                        // descriptor after the data) is read.
+                        if (entry.CompressedSize != 0)
                         {
                             while (true)
                             {
@@ -281,7 +282,8 @@ namespace JalteZa.Framework
                     byte[] chunk = new byte[arrayLength];
 
                     MemoryStream ms = new MemoryStream();
-                    if (entry.CompressedSize > 0)
+                    // An unknown size (-1, kept in a data descriptor after the data) is read too.
+                    if (entry.CompressedSize != 0)
                     {
                         while (true)
                         {

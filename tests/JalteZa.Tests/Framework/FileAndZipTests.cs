@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Text;
+using ICSharpCode.SharpZipLib.Zip;
 using JalteZa.Framework;
 using NUnit.Framework;
 
@@ -101,6 +102,28 @@ namespace JalteZa.Tests.Framework
             FileInfo again = new FileInfo(Path.Combine(dir, "again.zip"));
             ZipUtilities.ZipDirectory(again, new DirectoryInfo(Path.Combine(dir, "src")), new string[] { ".tmp" });
             Assert.IsTrue(FileUtilities.AreFilesTheSame(zip.FullName, again.FullName, true));
+        }
+
+        private class UnseekableStream : MemoryStream
+        {
+            public override bool CanSeek { get { return false; } }
+        }
+
+        [Test]
+        public void StreamedZipWithDataDescriptorsIsRead()
+        {
+            // Written to a stream that cannot seek, the sizes follow each entry's data.
+            UnseekableStream streamed = new UnseekableStream();
+            ZipOutputStream zipOutputStream = new ZipOutputStream(streamed);
+            zipOutputStream.PutNextEntry(new ZipEntry("a.txt"));
+            zipOutputStream.Write(Encoding.UTF8.GetBytes("alpha"), 0, 5);
+            zipOutputStream.Close();
+
+            DirectoryInfo target = new DirectoryInfo(Path.Combine(dir, "out"));
+            ZipUtilities.UnzipStream(new MemoryStream(streamed.ToArray()), target);
+            Assert.AreEqual("alpha", File.ReadAllText(Path.Combine(target.FullName, "a.txt")));
+            ZipArchiveMap map = new ZipArchiveMap(new MemoryStream(streamed.ToArray()));
+            Assert.AreEqual("alpha", Encoding.UTF8.GetString(map.Get("a.txt")));
         }
 
         [Test]
