@@ -140,6 +140,7 @@ namespace JalteZa.Framework
                 int scIndex = s.IndexOf(sc, ampIndex);
                 if (scIndex == -1)
                 {
+                    sb.Append(amp);
                     start = ampIndex + 1;
                     continue;
                 }
@@ -152,6 +153,7 @@ namespace JalteZa.Framework
                     continue;
 
                 String entity = s.Substring(ampIndex + 1, scIndex - (ampIndex + 1));
+                int decodedLength = sb.Length;
 
                 // If the entity starts with a # it's some sort of code
                 if (entity[0] == hashChar)
@@ -190,6 +192,13 @@ namespace JalteZa.Framework
                         sb.Append('&');
                     else if (entity == "apos")
                         sb.Append('\'');
+                }
+
+                // not an entity we know: keep the '&' and go on scanning right after it
+                if (sb.Length == decodedLength)
+                {
+                    sb.Append(amp);
+                    start = ampIndex + 1;
                 }
             }
             

@@ -24,6 +24,14 @@ namespace JalteZa.Tests.Framework
         }
 
         [Test]
+        public void AmpersandsThatStartNoEntityAreKept()
+        {
+            Assert.AreEqual("a & b & c", HTMLToTextConverter.ConvertToASCII("a & b &amp; c"));
+            Assert.AreEqual("Tom & Jerry", HTMLToTextConverter.ConvertToASCII("Tom & Jerry"));
+            Assert.AreEqual("R&D; <AA> &#z;", HTMLToTextConverter.ConvertToASCII("R&D; &lt;&#65;&#x41;&gt; &#z;"));
+        }
+
+        [Test]
         public void TextIsConvertedToHtmlAndCapitalized()
         {
             Assert.AreEqual("line 1<br/>line 2", ASCIIToHtmlConverter.ConvertToHtml("line 1\nline 2"));
