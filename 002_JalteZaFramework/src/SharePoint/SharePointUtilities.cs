@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Net;
 using System.Text;
@@ -193,9 +194,9 @@ namespace JalteZa.Framework.SharePoint
                 case SPFieldType.Counter:
                     return int.Parse(text);
                 case SPFieldType.Number:
-                    return float.Parse(text);
+                    return double.Parse(text, CultureInfo.InvariantCulture);
                 case SPFieldType.Currency:
-                    return decimal.Parse(text);
+                    return decimal.Parse(text, CultureInfo.InvariantCulture);
                 case SPFieldType.Guid:
                     return new Guid(text);
                 case SPFieldType.ModStat:

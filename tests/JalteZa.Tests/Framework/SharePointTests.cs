@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
+using System.Threading;
 using System.Xml;
 using JalteZa.Framework.SharePoint;
 using NUnit.Framework;
@@ -120,6 +122,23 @@ namespace JalteZa.Tests.Framework
             string text = SharePointUtilities.FieldValueToString(when, SPFieldType.DateTime);
             StringAssert.IsMatch(@"^2020-05-06T07:08:09[+-]\d\d:\d\d$", text);
             Assert.AreEqual(when, DateTimeOffset.Parse(text).LocalDateTime);
+        }
+
+        [Test]
+        public void NumbersAreReadWhateverTheCulture()
+        {
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            try
+            {
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+                Assert.AreEqual(1.5d, SharePointUtilities.StringToFieldValue("1.5", SPFieldType.Number));
+                Assert.AreEqual(0.1d, SharePointUtilities.StringToFieldValue("0.1", SPFieldType.Number));
+                Assert.AreEqual(2.25m, SharePointUtilities.StringToFieldValue("2.25", SPFieldType.Currency));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
         }
 
         [Test]
