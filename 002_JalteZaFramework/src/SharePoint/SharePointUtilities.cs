@@ -174,7 +174,7 @@ namespace JalteZa.Framework.SharePoint
                     // A null or non-bool value throws on the cast.
                     return ((bool)value) ? "TRUE" : "FALSE";
             }
-            return value == null ? null : value.ToString();
+            return value == null ? null : Convert.ToString(value, CultureInfo.InvariantCulture);
         }
 
         static public object StringToFieldValue(string text, SPFieldType fieldType)

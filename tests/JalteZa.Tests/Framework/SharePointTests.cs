@@ -125,7 +125,7 @@ namespace JalteZa.Tests.Framework
         }
 
         [Test]
-        public void NumbersAreReadWhateverTheCulture()
+        public void NumbersAreReadAndWrittenWhateverTheCulture()
         {
             CultureInfo culture = Thread.CurrentThread.CurrentCulture;
             try
@@ -134,6 +134,7 @@ namespace JalteZa.Tests.Framework
                 Assert.AreEqual(1.5d, SharePointUtilities.StringToFieldValue("1.5", SPFieldType.Number));
                 Assert.AreEqual(0.1d, SharePointUtilities.StringToFieldValue("0.1", SPFieldType.Number));
                 Assert.AreEqual(2.25m, SharePointUtilities.StringToFieldValue("2.25", SPFieldType.Currency));
+                Assert.AreEqual("1.5", SharePointUtilities.FieldValueToString(1.5d, SPFieldType.Number));
             }
             finally
             {
