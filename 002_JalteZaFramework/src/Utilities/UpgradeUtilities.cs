@@ -141,11 +141,16 @@ namespace JalteZa.Framework.Utilities
 		}
 
         /// <summary>
-        /// oldString is matched as plain text: its dots match only dots.
+        /// oldString is matched as plain text: its dots match only dots. Where newString ends with
+        /// oldString (a namespace prefix put in front), a match already preceded by that prefix is a
+        /// current name and is left alone, so the prefix is not put in front twice.
         /// </summary>
         static string DoReplace(string input, string oldString, string newString)
         {
-            return Regex.Replace(input, Regex.Escape(oldString), newString);
+            string pattern = Regex.Escape(oldString);
+            if (newString.EndsWith(oldString))
+                pattern = "(?<!" + Regex.Escape(newString.Substring(0, newString.Length - oldString.Length)) + ")" + pattern;
+            return Regex.Replace(input, pattern, newString);
         }
 	}
 }

@@ -66,5 +66,13 @@ namespace JalteZa.Tests.Framework
             Assert.AreEqual("JalteZa.Core.Model", UpgradeUtilities.DoAllReplaces("Brivoro.Orchestration.Model"));
             Assert.IsNull(UpgradeUtilities.DoAllReplaces(null));
         }
+
+        [Test]
+        public void CurrentEnsembleNamesAreNotUpgradedAgain()
+        {
+            Assert.AreEqual("JalteZa.Core.Ensemble.Discussions.Forum", UpgradeUtilities.DoAllReplaces("JalteZa.Core.Ensemble.Discussions.Forum"));
+            Assert.AreEqual("JalteZa.Core.Ensemble.WorkflowTasks.TaskInfo", UpgradeUtilities.DoAllReplaces("JalteZa.Core.Ensemble.WorkflowTasks.TaskInfo"));
+            Assert.AreEqual("JalteZa.Core.Ensemble.WorkflowTasks.TaskInfo", UpgradeUtilities.DoAllReplaces("Ensemble.WorkflowTasks.TaskInfo"));
+        }
     }
 }
