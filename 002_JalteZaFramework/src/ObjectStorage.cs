@@ -322,7 +322,7 @@ namespace JalteZa.Framework
 						case ObjectStorageValueType.bytes:
 							if(av.ByteValue != bv.ByteValue)
 							{
-								if (av.ByteValue == null)
+								if (av.ByteValue == null || bv.ByteValue == null)
 									return false;
 
 								if (av.ByteValue.Length != bv.ByteValue.Length)

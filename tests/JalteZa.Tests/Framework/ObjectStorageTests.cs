@@ -86,6 +86,41 @@ namespace JalteZa.Tests.Framework
         }
     }
 
+    /// <summary>Raw bytes that <see cref="RawBytesConverter"/> stores as one bytes value, null when there are none.</summary>
+    public class RawBytes
+    {
+        public readonly byte[] Data;
+        public RawBytes(byte[] data) { Data = data; }
+    }
+
+    public class RawBytesConverter : ObjectStorageRelationshipTypeConverter
+    {
+        public ObjectStorageObjectData AddObject(ObjectStorageContainer container, ObjectWriteStream ownerWriteStream,
+                                                 ObjectStorageObjectData dataHolder, string name, object value)
+        {
+            ObjectStorageValue v = new ObjectStorageValue();
+            v.Name = "value";
+            v.ValueType = ObjectStorageValueType.bytes;
+            v.ByteValue = ((RawBytes)value).Data;
+            dataHolder.AddValue(v);
+            return dataHolder;
+        }
+
+        public object GetObject(ObjectStorageContainer storageContainer, ObjectStorageObjectData values, Type valueType,
+                                ObjectStorageErrorHandler errorHandler)
+        {
+            return new RawBytes(values.GetValueByName("value").ByteValue);
+        }
+    }
+
+    public class RawBytesHolder : IStorable
+    {
+        public RawBytes Bytes;
+        public RawBytesHolder(byte[] data) { Bytes = new RawBytes(data); }
+        public void WriteToStream(ObjectWriteStream stream) { stream.AddValue("Bytes", Bytes); }
+        public void ReadFromStream(ObjectReadStream stream) { Bytes = stream.GetValue<RawBytes>("Bytes"); }
+    }
+
     [TestFixture]
     public class ObjectStorageTests
     {
@@ -93,6 +128,7 @@ namespace JalteZa.Tests.Framework
         public void RegisterConverter()
         {
             ObjectStorageTypeConverterFactory.GetInstance().RegisterTypeConverter(typeof(Temperature), new TemperatureConverter());
+            ObjectStorageTypeConverterFactory.GetInstance().RegisterTypeConverter(typeof(RawBytes), new RawBytesConverter());
         }
 
         [Test]
@@ -130,6 +166,15 @@ namespace JalteZa.Tests.Framework
             Assert.IsTrue(ObjectStorage.DeepEquals(original, clone));
             clone.Child.Name = "other";
             Assert.IsFalse(ObjectStorage.DeepEquals(original, clone));
+        }
+
+        [Test]
+        public void DeepEqualsTellsBytesFromNoBytes()
+        {
+            RawBytesHolder some = new RawBytesHolder(new byte[] { 1, 2 });
+            Assert.IsTrue(ObjectStorage.DeepEquals(some, new RawBytesHolder(new byte[] { 1, 2 })));
+            Assert.IsFalse(ObjectStorage.DeepEquals(some, new RawBytesHolder(null)));
+            Assert.IsFalse(ObjectStorage.DeepEquals(new RawBytesHolder(null), some));
         }
 
         [Test]
