@@ -51,8 +51,8 @@ namespace JalteZa.Core.ExecutionEngine
 		private static readonly Hashtable localeProperties = new Hashtable();
 
 	    /// <summary>
-	    /// Holds the built property data by culture name. The first object built for a culture is
-	    /// returned to every later caller.
+	    /// Holds the built property data by culture name. The object stored for a culture is
+	    /// returned to every later caller (threads building it at once each store theirs; the last stays).
 	    /// </summary>
 	    private static Dictionary<string, IData> propertiesCache = new Dictionary<string, IData>();
 
@@ -953,10 +953,14 @@ namespace JalteZa.Core.ExecutionEngine
 		public static IData GetPropertyData(string cultureName)
 		{
 			// Properties are evaluated only on the first call for a culture. Later calls return
-			// the stored values, not freshly evaluated ones.
-			if (propertiesCache.ContainsKey(cultureName))
+			// the stored values, not freshly evaluated ones. The cache is shared by all threads,
+			// so it is read and written under its own lock (not while evaluating).
+			lock (propertiesCache)
 			{
-				return propertiesCache[cultureName];
+				if (propertiesCache.ContainsKey(cultureName))
+				{
+					return propertiesCache[cultureName];
+				}
 			}
 
 			OrchestrationData data = new OrchestrationData(true,false);
@@ -968,7 +972,8 @@ namespace JalteZa.Core.ExecutionEngine
 				data[p.PropertyName] = p.Evaluate();
 			}
 
-			propertiesCache[cultureName] = data;
+			lock (propertiesCache)
+				propertiesCache[cultureName] = data;
 
 			return data;
 		}
