@@ -78,9 +78,10 @@ namespace JalteZa.Core.ExecutionEngine
 
         /// <summary>
         /// Each executing thread has one pending list here. If a thread has an entry, a run loop is
-        /// already active higher up that thread's stack.
+        /// already active higher up that thread's stack. Threads add and remove their entries at
+        /// once, so writes go through the synchronized wrapper.
         /// </summary>
-        private Hashtable threadsToExecute = new Hashtable();
+        private Hashtable threadsToExecute = Hashtable.Synchronized(new Hashtable());
 		/// <summary>
 		/// schedule a component to be executed, this method is called for the next component in a chain from the previous component that executed
 		/// </summary>
