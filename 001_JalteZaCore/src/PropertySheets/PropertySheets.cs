@@ -342,9 +342,26 @@ namespace JalteZa.Core.PropertySheets
         /// </summary>
         private void CreateView()
         {
-            // Drops every control of the previous style, the error list too, so each style builds
-            // its own set from scratch.
-            this.Controls.Clear();
+            // Disposes every control of the previous style, the error list too, so each style
+            // builds its own set from scratch. The context's editors are kept for the new view, so
+            // they are taken off the old panels first (with the panel's layout suspended, which
+            // would put them back); a replaced object's editors are disposed with its view.
+            if (context != null)
+                foreach (PropertyItem item in context.TypeInfo.PropertyItems)
+                    if (item.EditControl != null && item.EditControl.Parent != null)
+                    {
+                        item.EditControl.Parent.SuspendLayout();
+                        item.EditControl.Parent = null;
+                    }
+            while (this.Controls.Count > 0)
+                this.Controls[0].Dispose();
+            // Tab pages hidden off the strip and the tab view's image list are not among them.
+            if (tabControl != null)
+            {
+                foreach (PropertyTabPage page in allTabPages)
+                    page.Dispose();
+                imageList.Dispose();
+            }
             propertyPanel = null;
             tabControl = null;
             treePropertyPanel = null;

@@ -56,6 +56,39 @@ namespace JalteZa.Tests.Core.Data
             }
         }
 
+        [Test]
+        public void ANewViewDisposesThePreviousOneAndKeepsTheEditors()
+        {
+            DayOfMonthPattern pattern = new DayOfMonthPattern();
+            using (Form form = new Form())
+            {
+                PropertySheets sheets = new PropertySheets(PropertySheetsDisplayType.Panel);
+                form.Controls.Add(sheets);
+                sheets.SelectedObject = pattern;
+                form.Show();
+                Application.DoEvents();
+
+                // Tree and back again: the old view goes, the editors come along.
+                Control panelView = sheets.Controls[0];
+                sheets.DisplayType = PropertySheetsDisplayType.Tree;
+                Control treeView = sheets.Controls[0];
+                sheets.DisplayType = PropertySheetsDisplayType.Panel;
+                Application.DoEvents();
+                Assert.IsTrue(panelView.IsDisposed && treeView.IsDisposed, "the previous views are disposed");
+
+                MonthDaysChooserEditor days = Find<MonthDaysChooserEditor>(sheets);
+                foreach (CheckBox box in ((TableLayoutPanel)days.Controls[0]).Controls)
+                    if (box.Text == "5") box.Checked = true;
+                Assert.IsTrue(pattern.Days[4], "the kept editor still edits");
+
+                // A new object's view replaces the old one, with its editors.
+                panelView = sheets.Controls[0];
+                sheets.SelectedObject = new DayOfMonthPattern();
+                Assert.IsTrue(panelView.IsDisposed && days.IsDisposed, "the old object's view and editors are disposed");
+                Assert.IsNotNull(Find<MonthDaysChooserEditor>(sheets));
+            }
+        }
+
         private class EditingContext : ITypeDescriptorContext, IWindowsFormsEditorService
         {
             private readonly object instance;
