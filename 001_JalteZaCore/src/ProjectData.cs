@@ -656,7 +656,7 @@ namespace JalteZa.Core
 			if (null == Models)
 				return null;
             foreach (Model m in Models)
-                if (null != m.ModelID && m.ModelID.Equals(name))
+                if (null != m.ModelName && m.ModelName.Equals(name))
                     return m;
             return null;
 		}

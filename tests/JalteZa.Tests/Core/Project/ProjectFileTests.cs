@@ -86,6 +86,17 @@ namespace JalteZa.Tests.Core
 		}
 
 		[Test]
+		public void AModelIsFoundByItsName()
+		{
+			ProjectData data = new ProjectData();
+			Model orders = new Model("Orders", true);
+			orders.ModelID = "model-1";
+			data.AddModel(orders);
+
+			Assert.AreSame(orders, data.GetModelByName("Orders"));
+		}
+
+		[Test]
 		public void LinkPortsComeBackAsWritten()
 		{
 			ComponentLink link = new ComponentLink();
