@@ -544,6 +544,11 @@ namespace JalteZa.Core.Data {
 											adder.AddRange(existingArray);
 										adder.Remove(value);
 										if(lastProperty == null) {
+											// As for "[+]", the "name[-]" form replaces a root array in the table.
+											if(pieces.Length == 2) {
+												data_val[pieces[0].Name] = adder.ToArray(value.GetType());
+												return;
+											}
 											throw new Exception(Translate.This("property was not found on object"));
 										} 
 										if(!lastProperty.CanWrite) {

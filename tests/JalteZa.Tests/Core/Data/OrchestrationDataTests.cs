@@ -94,6 +94,17 @@ namespace JalteZa.Tests.Core.Data
         }
 
         [Test]
+        public void AValueIsRemovedFromARootArray()
+        {
+            OrchestrationData data = new OrchestrationData();
+            data["tags"] = new string[] { "new" };
+            data["tags[+]"] = "urgent";
+            data["tags[-]"] = "new";
+
+            CollectionAssert.AreEqual(new string[] { "urgent" }, (Array)data["tags"]);
+        }
+
+        [Test]
         [ExpectedException(typeof(InvalidDataNameException))]
         public void ANameWithSpacesIsRefused()
         {
