@@ -346,6 +346,7 @@ namespace JalteZa.Core.Data {
 										Array array = o is ExternalArrayReference ? ((ExternalArrayReference) o).ToArray() : (Array) o;
 										ArrayList objects = new ArrayList();
 										foreach(Object member in array) {
+											if(member == null) continue;
 											o = member;
 											PropertyOrVariableInfo pvi = DataUtilities.GetInfoForProperty(o.GetType(),piece.Name);
 											object value = null;
@@ -359,8 +360,8 @@ namespace JalteZa.Core.Data {
 											    value = pvi.GetValue(o);
 											}
 											// Array-valued results are flattened into one list,
-											// and null results are dropped, so the output can be
-											// shorter than the input.
+											// and null members and null results are dropped, so
+											// the output can be shorter than the input.
 											if(value != null && value.GetType().IsArray) {
 												Array valueArray = (Array) value;
 												foreach(object item in valueArray) {

@@ -105,6 +105,19 @@ namespace JalteZa.Tests.Core.Data
         }
 
         [Test]
+        public void APropertyIsReadAcrossAnArrayWithANullMember()
+        {
+            OrchestrationData data = new OrchestrationData();
+            Order first = new Order();
+            first.Customer = "Ada";
+            Order last = new Order();
+            last.Customer = "Bo";
+            data["orders"] = new Order[] { first, null, last };
+
+            CollectionAssert.AreEqual(new string[] { "Ada", "Bo" }, (Array)data["orders.Customer"]);
+        }
+
+        [Test]
         [ExpectedException(typeof(InvalidDataNameException))]
         public void ANameWithSpacesIsRefused()
         {
