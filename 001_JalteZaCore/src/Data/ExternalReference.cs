@@ -138,7 +138,8 @@ namespace JalteZa.Core.Data
 
 		/// <summary>
 		/// Cached value first; with no id or type name nothing was ever stored, so null. A fetched
-		/// payload is cached, and a failed fetch is logged and returns null rather than throwing.
+		/// payload is cached, a message missing from the exchange gives null, and a failed fetch is
+		/// logged and rethrown, so callers never take it for an empty value.
 		/// </summary>
 		public object Get()
 		{
@@ -163,13 +164,15 @@ namespace JalteZa.Core.Data
                 try
                 {
                     Message mess = exc.Get(type, id);
+                    if (mess == null)
+                        return null;
                     SetTempReference(mess.PayLoad);
                     return mess.PayLoad;
                 }
 				catch (Exception e)
 				{
-					log.LogError(this,e,"could not find item in external exchange.");
-					return null;
+					log.LogError(this,e,"could not read item from external exchange.");
+					throw;
 				}
 			}
 		}

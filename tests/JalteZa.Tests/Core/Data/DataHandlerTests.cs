@@ -1,6 +1,10 @@
 using System;
+using System.IO;
+using System.Runtime.Serialization.Formatters.Binary;
+using JalteZa.Core;
 using JalteZa.Core.Data;
 using JalteZa.Core.Data.DataTypes;
+using JalteZa.Core.Messaging;
 using JalteZa.Core.Utilities;
 using JalteZa.Framework;
 using NUnit.Framework;
@@ -20,6 +24,7 @@ namespace JalteZa.Tests.Core.Data
         public void CloseProject()
         {
             DataTestProject.Close();
+            ReloadHandlers();
         }
 
         [Test]
@@ -64,6 +69,43 @@ namespace JalteZa.Tests.Core.Data
 
             // No storage preference names an exchange for schedules, so the value cannot leave the data bag.
             Assert.Throws<BusinessRuleException>(delegate { reference.Commit(data); });
+        }
+
+        [Test]
+        public void AnAddToAStoredArrayThatCannotBeReadThrowsAndKeepsTheStoredItems()
+        {
+            // handlers keep the storage preference they first read, so they are reloaded first (and after each test)
+            ReloadHandlers();
+            string name = "jz-schedules-" + Guid.NewGuid().ToString("N");
+            string folder = Path.Combine(Path.GetTempPath(), name);
+            MessageExchangeFactory.SetOverrideMessageExchange(name, new FileExchangeImpl(KeyGenerationStrategy.Guid, folder, false, null, null));
+            CurrentProjectHolder.GetInstance().Project.ProjectSetupData.StorageOverrides = new StoragePreferenceOverride[] {
+                new StoragePreferenceOverride(true, false, true, typeof(ScheduleDataType).FullName, StorageLocationSpecification.Specified, name, null, SerializationPreferenceType.Binary) };
+            OrchestrationData data = new OrchestrationData();
+            ExternalArrayReference stored = new ExternalArrayReference(new ScheduleDataType[] { new ScheduleDataType(), new ScheduleDataType() }, data);
+            stored.Commit(data);
+
+            // a later step holds only the reference and reads the array from the exchange
+            BinaryFormatter formatter = new BinaryFormatter();
+            MemoryStream stream = new MemoryStream();
+            formatter.Serialize(stream, stored);
+            stream.Position = 0;
+            ExternalArrayReference later = (ExternalArrayReference)formatter.Deserialize(stream);
+
+            string file = Directory.GetFiles(folder)[0];
+            byte[] message = File.ReadAllBytes(file);
+            File.WriteAllText(file, "not a message");
+            Assert.Catch(delegate { later.Add(new ScheduleDataType(), data); });
+            File.WriteAllBytes(file, message);
+            Assert.AreEqual(2, later.ToArray().Length);
+            Directory.Delete(folder, true);
+        }
+
+        private static void ReloadHandlers()
+        {
+            DesignMode.IsInDesignMode = true;
+            NotificationBus.GetInstance(Constants.PROJECT_CHANGED).Notify(null);
+            DesignMode.IsInDesignMode = false;
         }
     }
 }
